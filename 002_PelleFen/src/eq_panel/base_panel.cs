@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PelleFen.eq_panel
+{
+    public partial class base_panel : DevExpress.XtraEditors.XtraUserControl
+    {
+        /// <summary>
+        /// Designer code builds the control's layout and size; subclasses rely on it running before
+        /// their own setup.
+        /// </summary>
+        public base_panel()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Identity and limits default to zero until a subclass or owner assigns them; equip_name
+        /// stays null until set.
+        /// </summary>
+        public virtual int equip_id { get; set; } = 0;
+        public virtual int equip_code { get; set; } = 0;
+        public virtual string equip_name { get; set; }
+        public virtual int equip_option { get; set; } = 0;
+
+        //온습도
+        public virtual double equip_hTemp { get; set; } = 0;    //온도 high limit
+        public virtual double equip_lTemp { get; set; } = 0;    //온도 low limit
+        public virtual double equip_hHumi { get; set; } = 0;    //습도 high limit
+        public virtual double equip_lHumi { get; set; } = 0;    //습도 low limit
+
+        //산소, 이산화탄소
+        public virtual double equip_hCo2 { get; set; } = 0;     //co2 high limit
+        public virtual double equip_lCo2 { get; set; } = 0;     //co2 low limit
+        public virtual double equip_hO2 { get; set; } = 0;      //o2 high limit
+        public virtual double equip_lO2 { get; set; } = 0;      //o2 low limit
+
+        //임펠러 RPM
+        public virtual double equip_lRpm { get; set; } = 0;     //rpm low limit
+        public virtual double equip_hRpm { get; set; } = 0;     //rpm high limit
+
+        public virtual void SetEQName(string eqname)
+        {
+        }
+
+        public virtual void SetEQID(string eqid)
+        {
+        }
+
+        public virtual void langChange(int index)
+        {
+        }
+
+        public virtual void setLanguage()
+        {
+        }
+
+        /// <summary>
+        /// The base version only reads the incoming ID and this panel's ID and changes nothing;
+        /// subclasses supply the real update.
+        /// </summary>
+        public virtual void updateData(Equip_data eqdata)
+        {
+            byte eqchk = eqdata.EquipID;
+            int eqID = this.equip_id;
+        }
+
+        public virtual void updateIcon(int icons)
+        {
+        }
+
+        public virtual void updatePMode(ushort eqData)
+        {
+        }
+
+        public virtual void updateStatus(int status)
+        {
+        }
+
+        public virtual void updateWStatus(int status)
+        {
+        }
+
+        public virtual void updateErrCode(string errMsg)
+        {
+		}
+
+		public virtual void updateTime(Equip_data eqData)
+		{
+		}
+		
+		public virtual void updateFanSpeed(ushort FanSpeed)
+		{
+		}
+
+        public virtual void updateRunStatus(string Tstatus, string Hstatus)
+        {
+        }
+
+        /// <summary>
+        /// Set calls pass straight to the shared manager in AppData.pMgr, so each panel writes
+        /// through that one object rather than holding device state itself.
+        /// </summary>
+        public virtual void SetValue(string key, ushort val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetData(eqName, eqID, key, val);
+        }
+        
+        public virtual void SetDoubleValue(string key, double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetDoubleData(eqName, eqID, key, val);
+        }
+
+        public virtual void SetTemp(double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetTempMgr(val, eqID, eqName);
+        }
+        public virtual void SetHumi(double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetHumiMgr(val, eqID, eqName);
+        }
+
+        public virtual void SetRPM(double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetRpmMgr(val, eqID, eqName);
+        }
+
+        public virtual void SetVIS(double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetVISMgr(val, eqID, eqName);
+        }
+
+        public virtual void SetUVA(double val, int eqID, string eqName)
+        {
+            AppData.pMgr.SetUVAMgr(val, eqID, eqName);
+        }
+
+        public virtual string[] GetItem(int item, string[] itemList)
+        {
+            var sImageName = new List<string>();
+            try
+            {
+                // An int mask has 32 bits, and C# masks a shift count to its low five bits, so
+                // entries from index 32 on test the same bits as index 0 onward.
+                for (int index = 0; index < itemList.Length; index++)
+                {
+                    // Bit n of item selects itemList[n]; e.g. item 5 (binary 101) with three names
+                    // returns the first and third. Bits above the list length are ignored.
+                    if ((item & (1 << index)) != 0)
+                    {
+                        sImageName.Add(itemList[index]);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // A null itemList lands here; the names collected so far, possibly none, are still
+                // returned instead of the exception.
+                AppData.WriteLog(0, "ERROR: GetItem()..." + ex);
+            }
+            return sImageName.ToArray();
+        }
+    }
+}
