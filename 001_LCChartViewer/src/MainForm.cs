@@ -9,7 +9,6 @@ using System.Reflection;
 using LC_ChartViewer.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using DevExpress.Utils.Extensions;
 using System.Diagnostics;
 using Process = System.Diagnostics.Process;
 
@@ -956,9 +955,7 @@ namespace LC_ChartViewer
                     {
                         sDate = _item.Item1;
                         sDate = sDate.Replace("\n", "_");
-                        // The "00" format pads to at least two integer digits and rounds away the
-                        // fraction. 25.34 is written as "25" and 5.6 as "06".
-                        line = string.Format("{0}, {1:00}, {2:00}, {3:00}, {4:00}, {5:00}, {6:00}", sDate, _item.Item2
+                        line = string.Format("{0}, {1:0.##}, {2:0.##}, {3:0.##}, {4:0.##}, {5:0.##}, {6:0.##}", sDate, _item.Item2
                             , _item.Item3, _item.Item4
                             , _item.Item5, _item.Item6, _item.Item7);
                         file.WriteLine(line);
