@@ -63,9 +63,9 @@ if [ -n "$UNITS_ONLY" ]; then
 	exit 0
 fi
 
-VS=$(ls "$STUBS"/versionserver/bin/*/net48/*.exe 2>/dev/null | head -n 1 || true)
+VS=$(ls "$STUBS"/versionserver/bin/*/net48/versionserver.exe 2>/dev/null | head -n 1 || true)
 if [ -n "$VS" ]; then
-	(cd "$RUN" && exec mono "$VS" "$VERSION_PORT") &
+	(cd "$RUN" && exec mono "$VS" "$VERSION_PORT" "${PELLEFEN_LATEST:-4.0.0}") &
 	PIDS+=($!)
 fi
 

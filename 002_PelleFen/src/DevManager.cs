@@ -468,7 +468,8 @@ namespace PelleFen
         public void AutoConnect(ref List<Equip_info> EquipList)
         {
             string[] al_port = new string[0];
-            al_port = SerialPort.GetPortNames();
+            // PELLEFEN_PORTS (e.g. "COM3,COM4") lists the ports to scan where the system names them otherwise.
+            al_port = Environment.GetEnvironmentVariable("PELLEFEN_PORTS")?.Split(',') ?? SerialPort.GetPortNames();
             Dictionary<string, object> devDic = new Dictionary<string, object>();
 
             string eqName = "";

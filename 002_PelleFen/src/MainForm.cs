@@ -12,12 +12,9 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using DevExpress.XtraSplashForm;
 using DevExpress.LookAndFeel;
 
 namespace PelleFen
@@ -279,7 +276,8 @@ namespace PelleFen
         public string ConnectGetVersion()
         {
             string res = "";
-            String url = "http://203.0.113.10:90/api/mVersion.php";
+            // PELLEFEN_UPDATE_URL points the check at another server (a local stand-in).
+            String url = Environment.GetEnvironmentVariable("PELLEFEN_UPDATE_URL") ?? "http://203.0.113.10:90/api/mVersion.php";
 
             // AES-256 암호화
             String json = "{\"para_os\":\"1\",\"para_ver\":\"40\",\"para_key\":\"API_KEY_PLACEHOLDER\",\"para_mode\":\"V\",\"para_json\":\"\"}";

@@ -35,8 +35,11 @@ namespace PelleFen
                     AppData.splashWin = SplashScreen1.Instance;
                     Application.Run(AppData.splashWin);
                 }));
+                t.SetApartmentState(ApartmentState.STA);
                 t.IsBackground = true;
                 t.Start();
+                // MainForm's constructor reports its progress to the splash window.
+                SpinWait.SpinUntil(() => AppData.splashWin != null);
 
                 Application.Run(new MainForm());
             }

@@ -213,7 +213,7 @@ namespace PelleFen
                 // data\\OF4-A_3_.
                 string[] tmps = CSVFilePath.Split('_');
                 string key = tmps[0] + "_" + tmps[1] + "_";
-                for(int i = 0; i < filePathList.Count; i++)
+                for(int i = filePathList.Count - 1; i >= 0; i--)
                 {
                     if (filePathList[i].StartsWith(key))
                         filePathList.RemoveAt(i);

@@ -13,7 +13,7 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric }
 
     public class AppearanceOptions
     {
@@ -131,7 +131,7 @@ namespace DevExpress.Utils
         }
     }
 
-    /// <summary>A list of images; a strip from ImageStream is cut into ImageSize-wide cells (square cells if no size is set).</summary>
+    /// <summary>A list of images; ImageStream replaces them with its strip cut into ImageSize-wide cells (square cells if no size is set).</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
         readonly List<Image> images = new List<Image>();
@@ -147,6 +147,7 @@ namespace DevExpress.Utils
             get { return null; }
             set
             {
+                images.Clear();
                 Image strip = value?.Strip;
                 if (strip == null)
                     return;

@@ -2,6 +2,7 @@
 // which no package registry serves. The wait form is shown and refreshed on the caller's thread.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraWaitForm
@@ -16,19 +17,29 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
+    using DevExpress.XtraEditors;
     using DevExpress.XtraWaitForm;
+
+    /// <summary>Base of a program's own splash form; it answers the commands its program sends.</summary>
+    public class SplashScreen : XtraForm
+    {
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
 
     public class SplashScreenManager : Component
     {
-        readonly Form parent;
+        readonly Control parent;
         readonly Type waitFormType;
         WaitForm form;
 
-        public SplashScreenManager(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut)
+        public SplashScreenManager(ContainerControl parent, Type waitFormType, bool useFadeIn, bool useFadeOut)
         {
-            parent = parentForm;
+            this.parent = parent;
             this.waitFormType = waitFormType;
         }
+
+        public SplashScreenManager(ContainerControl parent, Type waitFormType, bool useFadeIn, bool useFadeOut, Type parentType)
+            : this(parent, waitFormType, useFadeIn, useFadeOut) { }
 
         public int ClosingDelay { get; set; }
 
@@ -37,8 +48,19 @@ namespace DevExpress.XtraSplashScreen
             if (form != null)
                 return;
             form = (WaitForm)Activator.CreateInstance(waitFormType);
-            form.StartPosition = FormStartPosition.CenterParent;
-            form.Show(parent);
+            Form owner = parent?.FindForm() ?? parent as Form;
+            if (owner != null && owner.Visible)
+            {
+                form.StartPosition = FormStartPosition.Manual;
+                Rectangle b = owner.Bounds;
+                form.Location = new Point(b.X + (b.Width - form.Width) / 2, b.Y + (b.Height - form.Height) / 2);
+                form.Show(owner);
+            }
+            else
+            {
+                form.StartPosition = FormStartPosition.CenterScreen;
+                form.Show();
+            }
             form.Refresh();
         }
 

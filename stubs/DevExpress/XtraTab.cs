@@ -1,5 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraTab), which no package registry serves.
-// A panel that shows only the selected page, with a row of header buttons unless ShowTabHeader is False.
+// A panel that shows only the selected page, with a row of header buttons unless ShowTabHeader is False;
+// a page with PageVisible False loses its button. Appearances are kept but not acted on.
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -9,7 +11,40 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabPage : Panel
     {
+        bool pageVisible = true;
+        internal Button header;
+        internal XtraTabControl owner;
+
         public XtraTabPage() { Dock = DockStyle.Fill; }
+
+        public bool PageVisible
+        {
+            get { return pageVisible; }
+            set
+            {
+                pageVisible = value;
+                if (header != null)
+                    header.Visible = value;
+                owner?.PageVisibilityChanged(this);
+            }
+        }
+    }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class XtraTabPageCollection : Collection<XtraTabPage>
@@ -39,6 +74,9 @@ namespace DevExpress.XtraTab
         }
 
         public XtraTabPageCollection TabPages { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public PageAppearance AppearancePage { get; } = new PageAppearance();
+        public event TabPageChangedEventHandler SelectedPageChanged;
 
         public DefaultBoolean ShowTabHeader
         {
@@ -53,10 +91,12 @@ namespace DevExpress.XtraTab
             {
                 if (value == null || value == selected)
                     return;
+                XtraTabPage prev = selected;
                 selected = value;
                 foreach (XtraTabPage p in TabPages)
                     p.Visible = p == value;
                 value.BringToFront();
+                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, value));
             }
         }
 
@@ -68,7 +108,9 @@ namespace DevExpress.XtraTab
 
         internal void PageAdded(XtraTabPage page)
         {
-            Button b = new Button { Text = page.Text, AutoSize = true, Tag = page };
+            Button b = new Button { Text = page.Text, AutoSize = true, Tag = page, Visible = page.PageVisible };
+            page.header = b;
+            page.owner = this;
             b.Click += (s, e) => SelectedTabPage = page;
             page.TextChanged += (s, e) => b.Text = page.Text;
             header.Controls.Add(b);
@@ -77,6 +119,19 @@ namespace DevExpress.XtraTab
             page.Visible = selected == page;
             Controls.Add(page);
             page.BringToFront();
+        }
+
+        /// <summary>A hidden selected page hands the selection to the first visible page.</summary>
+        internal void PageVisibilityChanged(XtraTabPage page)
+        {
+            if (page != selected || page.PageVisible)
+                return;
+            foreach (XtraTabPage p in TabPages)
+                if (p.PageVisible)
+                {
+                    SelectedTabPage = p;
+                    return;
+                }
         }
 
         public void BeginInit() { }

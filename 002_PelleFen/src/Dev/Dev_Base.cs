@@ -811,25 +811,27 @@ namespace PelleFen.Dev
                 if (mMaster != null)
                 {
                     // Reads 85 registers from 300. buffer[0] is the event pointer at
-                    // ADDR_EVENT_POINT, and buffer[n] is the register at 300 + n.
+                    // ADDR_EVENT_POINT, buffer[n] is the register at 300 + n and its year/month
+                    // value is 50 registers further on.
                     ushort[] buffer = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)300, 85);
 
                     data.EventPointer = buffer[0];
 
                     // Year Month Event
-                    int nEventCnt_Y = buffer.Length;
+                    int nEventCnt_Y = buffer.Length - 50;
                     for (int i = 1; i < nEventCnt_Y; i++)
                     {
                         data.Event[i] = buffer[i];
-                        data.Event_YM[i + 50] = buffer[i + 50];
+                        data.Event_YM[i] = buffer[i + 50];
                     }
 
-                    // Day Hour Event
-                    int nEventCnt_D = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)400, 85).Length;
+                    // Day Hour Event: 400 + n, minute/second 50 further on
+                    buffer = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)400, 85);
+                    int nEventCnt_D = buffer.Length - 50;
                     for (int i = 1; i < nEventCnt_D; i++)
                     {
                         data.Event_DH[i] = buffer[i];
-                        data.Event_MS[i + 50] = buffer[i + 50];
+                        data.Event_MS[i] = buffer[i + 50];
                     }
 
                     comfail_cnt_event = 0;

@@ -348,13 +348,12 @@ namespace PelleFen.Dev
                         OptionList = data.OptionMsg;
 
                         // This is a second read starting at register 26 (ADDR_DRAWER_OPEN), so
-                        // arrData2[n] is register 26+n. Register 27 (ADDR_LEFT_DOOR) is therefore
-                        // arrData2[1], but it is assigned to RightDoorOpen, and register 28 goes
-                        // to LeftDoorOpen.
+                        // arrData2[n] is register 26+n: 27 (ADDR_LEFT_DOOR) is arrData2[1] and 28
+                        // (ADDR_RIGHT_DOOR) is arrData2[2].
                         ushort[] arrData2 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, 26, 10);
                         data.DrawerOpen = arrData2[0];
-                        data.LeftDoorOpen = arrData2[2];
-                        data.RightDoorOpen = arrData2[1];
+                        data.LeftDoorOpen = arrData2[1];
+                        data.RightDoorOpen = arrData2[2];
                         data.LampONOFF = arrData2[3];
                         data.DoorLock = arrData2[4];
                         data.DrawerLock = arrData2[5];

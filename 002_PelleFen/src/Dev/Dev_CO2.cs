@@ -1,4 +1,3 @@
-using DevExpress.Internal.WinApi.Windows.UI.Notifications;
 using DevExpress.XtraEditors;
 using Modbus.Device;
 using System;

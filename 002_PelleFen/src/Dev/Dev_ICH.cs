@@ -1,8 +1,6 @@
-using DevExpress.XtraPrinting;
 using Modbus.Device;
 using System;
 using System.Collections.Generic;
-using CustomControl;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.Dev
@@ -183,6 +181,20 @@ namespace PelleFen.Dev
         {
             try
             {
+                // The base constructor and this class's constructor both call ErrMap.
+                ICH_ErrList.Clear();
+                errMap.Add("Door Lock Error", 1);
+                errMap.Add("Upper Temp. Limit Deviation", 2);
+                errMap.Add("Lower Temp. Limit Deviation", 4);
+                errMap.Add("Door Open", 64);
+                errMap.Add("Temp. Sensor Error (Sensor 2)", 512);
+                errMap.Add("Temp. Rise Delay", 16);
+                errMap.Add("Temp. Detection Circuit Error (Board)", 32);
+                errMap.Add("Door Open Timeout", 16384);
+                errMap.Add("Absolute Upper Temp. Limit", 8);
+                errMap.Add("High Temp. Alarm", 256);
+                errMap.Add("Temp. Sensor Error (Sensor 1)", 1024);
+                errMap.Add("Temp. Detection Circuit Error (AD Error)", 4096);
                 ICH_ErrList.Add(("ErrorStatus0", "Low Water Level(물 부족)", 1));
                 ICH_ErrList.Add(("ErrorStatus0", "Temperature Sensor Error(온도 센서 이상)", 1));
                 ICH_ErrList.Add(("ErrorStatus0", "Humidity Sensor Error(습도 센서 이상)", 2));
@@ -379,12 +391,12 @@ namespace PelleFen.Dev
                         data.pHumi = (short)readval[mapinfo["ADDR_HUMI_NPV"] - 1] / 10.00;
                         data.sHumi = (short)readval[mapinfo["ADDR_HUMI_NSV"] - 1] / 10.00;
                         data.mHumi = (short)readval[mapinfo["ADDR_HUMI_MV"] - 1] / 10.00;
-                        data.pUVA = (short)readval[mapinfo["ADDR_UVA_NPV_SUM"] - 1] / 10.00;
+                        data.pUVA = (short)readval[mapinfo["ADDR_UVA_NPV"] - 1] / 10.00;
                         data.sUVA = (short)readval[mapinfo["ADDR_UVA_NSV_SUM"] - 1] / 10.00;
-                        data.pvSumUVA = (short)readval[mapinfo["ADDR_UVA_NPV"] - 1] / 10.00;
-                        data.pVIS = (short)readval[mapinfo["ADDR_VIS_NPV_SUM"] - 1] / 10.00;
+                        data.pvSumUVA = (short)readval[mapinfo["ADDR_UVA_NPV_SUM"] - 1] / 10.00;
+                        data.pVIS = (short)readval[mapinfo["ADDR_VIS_NPV"] - 1] / 10.00;
                         data.sVIS = (short)readval[mapinfo["ADDR_VIS_NSV_SUM"] - 1] / 10.00;
-                        data.pvSumVIS = (short)readval[mapinfo["ADDR_VIS_NPV"] - 1] / 10.00;
+                        data.pvSumVIS = (short)readval[mapinfo["ADDR_VIS_NPV_SUM"] - 1] / 10.00;
 
                         data.pMode = readval[mapinfo["ADDR_OPER_MODE"] - 1];
 
@@ -884,6 +896,7 @@ namespace PelleFen.Dev
                 ushort[] back = new ushort[25];
                 Array.Copy(mdata, 25, back, 0, 25);
                 mMaster.WriteMultipleRegisters((byte)EQADDRESS, (ushort)(address + 25), back);
+                bRet = true;
             }
             catch (Exception e)
             {

@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using PelleFen.Resource.UCForm;
 using Modbus.Device;
 using Newtonsoft.Json.Linq;
 using System;

@@ -79,8 +79,8 @@ namespace PelleFen.Dev
                         ushort[] imem = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], 0x0018);
 
                         data.TimerONOFF = imem[12];
-                        data.wTime      = imem[13];
-                        data.TempRunStop= imem[14];
+                        data.wTime      = imem[11];
+                        data.TempRunStop= imem[13];
                         data.sRpm       = imem[14];
                         data.pRpm       = imem[16];
                         data.Torque     = imem[17];

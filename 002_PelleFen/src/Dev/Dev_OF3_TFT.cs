@@ -1,4 +1,3 @@
-using DevExpress.Utils.Filtering.Internal;
 using DevExpress.XtraEditors;
 using Modbus.Device;
 using Newtonsoft.Json.Linq;

@@ -358,7 +358,7 @@ namespace PelleFen.Dev
                    
                     // One-byte models and MF2 report whole degrees. The others report tenths, so a
                     // raw value of 1500 becomes 150.0.
-                    if (myEQ == "MF2" || _1byteDevice.Contains(myEQ))
+                    if (AppData.devDefine.EQCode2Name(eqCode).StartsWith("MF2") || _1byteDevice.Contains(myEQ))
                     {
                         m_hTemp = res[0];
                         m_lTemp = res[1];

@@ -1,6 +1,5 @@
 using System;
 using Modbus.Device;
-using Modbus.Extensions.Enron;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.Dev

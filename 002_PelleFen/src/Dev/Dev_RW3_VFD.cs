@@ -1,7 +1,6 @@
 using System;
 using Modbus.Device;
 using System.Collections;
-using Modbus.Extensions.Enron;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 

@@ -45,7 +45,7 @@ namespace PelleFen.Dev
                 mapinfo.Add("ADDR_VER", 4);
 
 
-                mapinfo.Add("ADDR_REPORT", 9);
+                mapinfo.Add("ADDR_REPORT", 10);
                 mapinfo.Add("ADDR_RUNSTOP_R", 10);
                 mapinfo.Add("ADDR_OP_MODE", 11);
                 mapinfo.Add("ADDR_PROGRAM_NO", 12);
@@ -198,9 +198,8 @@ namespace PelleFen.Dev
                         // every poll.
                         Thread.Sleep(250);
                         ushort[] report = mMaster.ReadInputRegisters(EQADDRESS, (ushort)mapinfo["ADDR_REPORT"], 30);
-                        // The report block starts at register 10 (ADDR_RUNSTOP_R) although the
-                        // request uses ADDR_REPORT (9), so each index is the map address minus 10.
-                        // Example: ADDR_GET_PVP 15 gives index 5, and ADDR_TEMP_UNIT 36 gives
+                        // The report block starts at register 10 (ADDR_REPORT, ADDR_RUNSTOP_R), so
+                        // each index is the map address minus 10. Example: ADDR_GET_PVP 15 gives index 5, and ADDR_TEMP_UNIT 36 gives
                         // index 26. The 30 registers read cover indices 0 to 29, so any address
                         // mapped past 39 would go out of range.
                         Array.Copy(report, mapinfo["ADDR_GET_PVP"] -10, temp, 0, 4);

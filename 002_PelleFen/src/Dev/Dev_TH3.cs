@@ -21,6 +21,9 @@ namespace PelleFen.Dev
         /// the bus.
         /// </summary>
         public static Mutex th3mutex = new Mutex();
+        // Frees th3mutex when a call between WaitOne and ReleaseMutex has thrown; without it
+        // every later read or write waits forever.
+        static void ReleaseTh3Mutex() { try { th3mutex.ReleaseMutex(); } catch (ApplicationException) { } }
         Equip_data eData;
         /// <summary>
         /// 알람 타입별 처리 우선순위 에러메세지 콤마 구분시
@@ -333,6 +336,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: SetTimeEQ(): " + ex.ToString());
                 ret = false;
             }
@@ -371,6 +375,7 @@ namespace PelleFen.Dev
                     }
                     catch (Exception ex)
                     {
+                        ReleaseTh3Mutex();
 
                         comfail_cnt++;
                         AppData.WriteLog((int)LOG.EQ, "[" + EQName + "] ReadData TH3 Fail... Count : " + comfail_cnt.ToString());
@@ -590,6 +595,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
+                ReleaseTh3Mutex();
                 data.dataOK = false;
                 comfail_cnt_program++;
                 AppData.WriteLog((int)LOG.EQ, "[" + EQName + "] ReadProgData Th3 Fail... Count : " + comfail_cnt_program.ToString());
@@ -678,6 +684,7 @@ namespace PelleFen.Dev
             }
             catch (Exception)
             {
+                ReleaseTh3Mutex();
                 comfail_cnt_setting++;
                 AppData.WriteLog((int)LOG.EQ, "[" + EQName + "] ReadRawDataSet Th3 Fail... Count : " + comfail_cnt_setting.ToString());
 
@@ -767,6 +774,7 @@ namespace PelleFen.Dev
             }
             catch (Exception)
             {
+                ReleaseTh3Mutex();
                 comfail_cnt_setting++;
                 AppData.WriteLog((int)LOG.EQ, "[" + EQName + "] ReadSetData Th3 Fail... Count : " + comfail_cnt_setting.ToString());
 
@@ -828,6 +836,7 @@ namespace PelleFen.Dev
             }
             catch (Exception)
             {
+                ReleaseTh3Mutex();
                 comfail_cnt_event++;
                 AppData.WriteLog((int)LOG.EQ, "[" + EQName + "] ReadEventData Th3 Fail... Count : " + comfail_cnt_event.ToString());
 
@@ -865,6 +874,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_settingValue_Th3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_settingValue_Th3(): " + ex.Message.ToString());
                 rtn = false;
@@ -894,6 +904,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_setTime_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_setTime_TH3(): " + ex.Message.ToString());
                 rtn = false;
@@ -919,6 +930,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_setTime_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_setTime_TH3(): " + ex.Message.ToString());
                 rtn = false;
@@ -958,6 +970,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: WriteT_SV_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteT_SV_TH3(): " + ex.Message.ToString());
                 rtn = false;
@@ -986,6 +999,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: WriteH_SV_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteH_SV_TH3(): " + ex.Message.ToString());
                 rtn = false;
@@ -1008,6 +1022,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_Prog_No_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_Prog_No_TH3(): " + ex.Message.ToString());
                 rtn = false;
@@ -1170,6 +1185,7 @@ namespace PelleFen.Dev
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_setWait_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_setWait_TH3(): " + ex.Message.ToString());
                 rtn = false;

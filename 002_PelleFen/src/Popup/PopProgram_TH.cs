@@ -396,8 +396,8 @@ namespace PelleFen.Popup
                     // moves.
                     if (row.Step == "Wait")
                     {
-                        if (cce.EditValue == "True") set = true;
-                        else if (cce.EditValue == "False") set = false;
+                        if ("True".Equals(cce.EditValue)) set = true;
+                        else if ("False".Equals(cce.EditValue)) set = false;
                         view.SetRowCellValue(rowhandle, fieldname, set ? "True" : "False");
                     }                    
                 }

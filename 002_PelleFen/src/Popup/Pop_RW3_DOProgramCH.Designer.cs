@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using PelleFen.Common.egModbus.RWGauge;
 using PelleFen.Properties;
 using System;
 using System.ComponentModel;

@@ -686,17 +686,18 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : CK_RUNSTOP_CheckedChanged");
-                // The caption is redrawn only when m_bPCheck is set and the cached status is 1 or
-                // 2. The flag is cleared first so a later CheckedChanged does not redraw it.
+                // The caption is redrawn only when m_bPCheck is set, and shows the next action:
+                // stopped (0) before the click now reads Stop, running (1) reads Start. The flag
+                // is cleared first so a later CheckedChanged does not redraw it.
                 if (m_bPCheck)
                 {
                     m_bPCheck = false;
-                    if (m_runStatus == 1)
+                    if (m_runStatus == 0)
                     {
                         CK_RUNSTOP.Image = global::PelleFen.Properties.Resources.Stop_16x16_copy;
                         CK_RUNSTOP.Text = AppData.m_lang == 1 ? "정지" : "Stop";
                     }
-                    else if (m_runStatus == 2)
+                    else if (m_runStatus == 1)
                     {
                         CK_RUNSTOP.Image = global::PelleFen.Properties.Resources.Play_16x16_copy;
                         CK_RUNSTOP.Text = AppData.m_lang == 1 ? "시작" : "Start";
@@ -759,14 +760,14 @@ namespace PelleFen.eq_panel
                 if (m_bPCheck)
                 {
                     m_bPCheck = false;
-                    if (m_runStatus == 1)
+                    if (m_runStatus == 0)
                     {
                         CK_RUNSTOP_P.Image = global::PelleFen.Properties.Resources.Stop_16x16_copy;
                         CK_RUNSTOP_P.Text = AppData.m_lang == 1 ? "정지" : "Stop";
                         bt_hold.Visible = true;
                         bt_skip.Visible = true;
                     }
-                    else if (m_runStatus == 2)
+                    else if (m_runStatus == 1)
                     {
                         CK_RUNSTOP_P.Image = global::PelleFen.Properties.Resources.Play_16x16_copy;
                         CK_RUNSTOP_P.Text = AppData.m_lang == 1 ? "시작" : "Start";
@@ -789,13 +790,12 @@ namespace PelleFen.eq_panel
                 AppData.WriteLog(2, "[" + equip_name + "] : SetFan");
                 ushort nFan = 0;
                 PopFan2 pop = new PopFan2();
-                // If the dialog is cancelled, nFan stays 0 and 0 is still written to the fan
-                // register.
+                // If the dialog is cancelled, nothing is written to the fan register.
                 if (pop.ShowDialog() == DialogResult.OK)
                 {
                     nFan = pop.val;
+                    SetValue("ADDR_FIX_FAN_W", nFan, equip_id, equip_name);
                 }
-                SetValue("ADDR_FIX_FAN_W", nFan, equip_id, equip_name);
             }
             catch (Exception ex)
             {

@@ -398,7 +398,8 @@ namespace PelleFen.eq_panel
                     this.updateWStatus(1);
                     if (AppData.Check_Bit(eqData.iconStatus, 10) == true)
                     {
-                        LAB_RTIME.Text = (Whour - Rhour).ToString("D2") + " : " + ((Wmin - Rmin) - 1).ToString("D2") + " : " + (60 - Rsec).ToString("D2");
+                        int remain = wTime - rTime;
+                        LAB_RTIME.Text = (remain / 3600).ToString("D2") + " : " + (remain % 3600 / 60).ToString("D2") + " : " + (remain % 60).ToString("D2");
                     }
                 }
                 else

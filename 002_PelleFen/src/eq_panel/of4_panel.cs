@@ -442,8 +442,7 @@ namespace PelleFen.eq_panel
             }
         }
         /// <summary>
-        /// If the dialog is not confirmed, speed stays 0 and is still written, so cancelling sends
-        /// speed 0 to the device.
+        /// Writes the fan speed chosen in the dialog; a cancelled dialog writes nothing.
         /// </summary>
         public void SetFan()
         {
@@ -456,8 +455,8 @@ namespace PelleFen.eq_panel
                 if (frmPopup.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     speed = frmPopup.val;
+                    SetValue("ADDR_FIX_FAN_W", speed, equip_id, equip_name);
                 }
-                SetValue("ADDR_FIX_FAN_W", speed, equip_id, equip_name);
             }
             catch (Exception ex)
             {

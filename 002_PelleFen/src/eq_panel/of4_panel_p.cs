@@ -883,8 +883,8 @@ namespace PelleFen.eq_panel
         }
 
         /// <summary>
-        /// A cancelled dialog leaves nSpeed at 0, and 0 is still written to ADDR_FIX_FAN_W. So
-        /// cancelling sends speed 0 rather than sending nothing.
+        /// Writes the fan speed chosen in the dialog to ADDR_FIX_FAN_W; a cancelled dialog writes
+        /// nothing.
         /// </summary>
         public void SetFan()
         {
@@ -896,8 +896,8 @@ namespace PelleFen.eq_panel
                 if (pop.ShowDialog() == DialogResult.OK)
                 {
                     nSpeed = pop.val;
+                    SetValue("ADDR_FIX_FAN_W", nSpeed, equip_id, equip_name);
                 }
-                SetValue("ADDR_FIX_FAN_W", nSpeed, equip_id, equip_name);
             }
             catch (Exception ex)
             {

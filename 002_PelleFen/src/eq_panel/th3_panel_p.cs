@@ -2,9 +2,6 @@ using System;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using PelleFen.DX;
-using PelleFen.Packet;
-using static PelleFen.Packet.AppClass;
 namespace PelleFen.eq_panel {
     public partial class th3_panel_p : base_panel {
         public ushort m_msgStatus;

@@ -604,11 +604,9 @@ namespace PelleFen.eq_program
                 if (pop.ShowDialog() == DialogResult.OK)
                 {
                     data = pop.EData;
+                    // The edited program is written back only on OK.
+                    this.SetProgGCData(equip_name, equip_id, writeStartAddress, data, 1, 1);
                 }
-
-                // The data is written back even when the dialog is not OK. In that case it is the
-                // unchanged data read by GetProgData, so Cancel re-sends the current program.
-                this.SetProgGCData(equip_name, equip_id, writeStartAddress, data: data, parEdit: 1, parSave: 1);
 
             }
             catch (Exception ex)
@@ -749,8 +747,9 @@ namespace PelleFen.eq_program
                 object answer = DevExpress.XtraEditors.XtraInputBox.Show(args);
                 string resAnswer = answer?.ToString();
 
-                // If the box is cancelled or nothing is picked, resAnswer is null or empty, so it
-                // maps to 0 and Stop is written.
+                // A cancelled box or an empty pick writes nothing.
+                if (string.IsNullOrEmpty(resAnswer))
+                    return;
                 ushort setStr = updateClouser2Str(resAnswer);
 
                 this.SetProgData(equip_name, equip_id, "ADDR_PROG_CLOUSER_W", setStr);

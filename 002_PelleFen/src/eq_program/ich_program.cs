@@ -723,15 +723,12 @@ namespace PelleFen.eq_program
 
                 var frm = new PelleFen.Popup.PopProgram_ICH(data, equip_name, equip_lTemp, equip_hTemp);
 
-                // The edited data replaces the read data only on OK.
+                // The edited data replaces the read data and is written back only on OK.
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     data = frm.EData;
+                    SetProgGCData(equip_name, equip_id, writeStartAddress, data, 1, 1);
                 }
-
-                // This runs whatever the dialog returned. On any other result, the data read from
-                // GetProgData is what gets sent.
-                SetProgGCData(equip_name, equip_id, writeStartAddress, data, 1, 1);
             }
             catch (Exception ex)
             {
@@ -862,7 +859,9 @@ namespace PelleFen.eq_program
 
                 string result = DevExpress.XtraEditors.XtraInputBox.Show(args)?.ToString();
 
-                // A null or unlisted response maps to 0, so it writes the Stop code.
+                // A cancelled box or an empty pick writes nothing.
+                if (string.IsNullOrEmpty(result))
+                    return;
                 ushort tmpData = updateClouser2Str(result);
 
                 SetProgData(equip_name, equip_id, "ADDR_PROG_CLOUSER_W", tmpData);

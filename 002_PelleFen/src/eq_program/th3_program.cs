@@ -378,9 +378,8 @@ namespace PelleFen.eq_program
                         var row = (Prog_info_TH)view.GetRow(rowHandle);
                         if (row.Step == "Wait")
                         {
-                            // Assumes EditValue is a bool. With ValueChecked set to a string this
-                            // cast can throw inside the event.
-                            bool isChecked = (bool)edit.EditValue;
+                            // EditValue is the column's checked value, the string "True", or a bool.
+                            bool isChecked = Convert.ToBoolean(edit.EditValue);
                             view.SetRowCellValue(rowHandle, columnFieldName, isChecked ? "True" : "False");
                         }
                     }

@@ -1,6 +1,4 @@
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
-using ModbusManage;
 using System;
 using System.Linq;
 using System.Net.NetworkInformation;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Mask;
 using static System.Net.Mime.MediaTypeNames;
 using System.Data.Common;

@@ -405,14 +405,14 @@ namespace PelleFen.eq_setting
 				// TempUnit test.
 				if (data.TempUnit == 0)
 				{
-					textEdit1.Text = (data.TC1 / 10).ToString("0.0");
-					textEdit2.Text = (data.TC2 / 10).ToString("0.0");
-					textEdit3.Text = (data.TC3 / 10).ToString("0.0");
-					textEdit4.Text = (data.TC4 / 10).ToString("0.0");
-					textEdit5.Text = (data.TC5 / 10).ToString("0.0");
-					textEdit6.Text = (data.TC6 / 10).ToString("0.0");
-					textEdit7.Text = (data.TC7 / 10).ToString("0.0");
-					textEdit8.Text = (data.PT2 / 10).ToString("0.0");
+					textEdit1.Text = (data.TC1 / 10.0).ToString("0.0");
+					textEdit2.Text = (data.TC2 / 10.0).ToString("0.0");
+					textEdit3.Text = (data.TC3 / 10.0).ToString("0.0");
+					textEdit4.Text = (data.TC4 / 10.0).ToString("0.0");
+					textEdit5.Text = (data.TC5 / 10.0).ToString("0.0");
+					textEdit6.Text = (data.TC6 / 10.0).ToString("0.0");
+					textEdit7.Text = (data.TC7 / 10.0).ToString("0.0");
+					textEdit8.Text = (data.PT2 / 10.0).ToString("0.0");
 					labelControl16.Text = "°C";
 					labelControl17.Text = "°C";
 					labelControl18.Text = "°C";

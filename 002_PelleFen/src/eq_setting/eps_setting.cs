@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using PelleFen.Popup;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Helpers;
 using PelleFen.Properties;
 using System.Threading;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PelleFen.data;
 using PelleFen.Popup;
 
 namespace PelleFen.eq_setting

@@ -318,7 +318,7 @@ namespace PelleFen.eq_setting
                 // Baud rate and parity arrive as codes and are turned into display text by the
                 // base-class helpers.
                 String printBaudrate = setBaudrate((int)data.BaudRate);
-                String printParity = setParity((int)data.Parity);
+                String printParity = setParity(data.Parity);
 
                 TXT_BAUD.Text = printBaudrate;
                 TXT_PARITY.Text = printParity;

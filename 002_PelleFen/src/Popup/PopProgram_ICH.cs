@@ -1,0 +1,184 @@
+using DevExpress.XtraEditors;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace PelleFen.Popup
+{
+    /// <summary>
+    /// Editor for the ten steps of a light/humidity incubator (ICH) program: temperature and
+    /// humidity (both stored in tenths) and time h:m:s (Prog_H, Prog_M, Prog_C, shown as the
+    /// program page shows them). After OK the caller reads the edited program from EData; on any other result it
+    /// keeps the data it passed in.
+    /// </summary>
+    public partial class PopProgram_ICH : DevExpress.XtraEditors.XtraForm
+    {
+        const int STEP_COUNT = 10;
+
+        public Equip_Prog EData;
+        public List<Prog_info> EquipProgList;
+        private string equip_name = "";
+        private double lTemp;
+        private double hTemp;
+
+        public PopProgram_ICH(Equip_Prog data, string eqname, double lowTemp, double highTemp)
+        {
+            InitializeComponent();
+            EData = data ?? new Equip_Prog();
+            equip_name = eqname;
+            lTemp = lowTemp; hTemp = highTemp;
+            EquipProgList = new List<Prog_info>();
+            GC_POPGRID.DataSource = EquipProgList;
+        }
+
+        private void PopProgram_ICH_Load(object sender, EventArgs e)
+        {
+            PopGridDataLoad(EData);
+            TXT_PNUM.Text = EData.ProgNO.ToString();
+            switch (AppData.m_lang)
+            {
+                case 1:
+                    this.Text = "프로그램 설정";
+                    labelControl1.Text = "프로그램 번호";
+                    BT_PROGSET.Text = "설정";
+                    break;
+                case 2:
+                    this.Text = "Program Set";
+                    labelControl1.Text = "Program No.";
+                    BT_PROGSET.Text = "Set";
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Three rows, one column per step: Temp, Humi and Time.
+        /// </summary>
+        public void PopGridDataLoad(Equip_Prog data)
+        {
+            try
+            {
+                int lang = AppData.m_lang;
+                EquipProgList.Clear();
+
+                Prog_info temp = new Prog_info { Step = (lang == 1) ? "온도" : "Temp" };
+                Prog_info humi = new Prog_info { Step = (lang == 1) ? "습도" : "Humi" };
+                Prog_info time = new Prog_info { Step = (lang == 1) ? "시간" : "Time" };
+                for (int i = 0; i < STEP_COUNT; i++)
+                {
+                    setStep(temp, i, (data.Prog_SV[i] / 10.0).ToString("0.0"));
+                    setStep(humi, i, (data.Prog_SV_H[i] / 10.0).ToString("0.0"));
+                    setStep(time, i, data.Prog_H[i].ToString("00") + ":" + data.Prog_M[i].ToString("00") + ":" + data.Prog_C[i].ToString("00"));
+                }
+                EquipProgList.Add(temp);
+                EquipProgList.Add(humi);
+                EquipProgList.Add(time);
+
+                GC_POPGRID.RefreshDataSource();
+
+                gridView1.Columns[0].Caption = " ";
+                gridView1.Columns[0].OptionsColumn.AllowEdit = false;
+                for (int i = 0; i < STEP_COUNT; i++)
+                {
+                    gridView1.Columns[1 + i].Caption = (i + 1).ToString();
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(@"ERROR: PopGridDataLoad_ich()..." + ex.Message.ToString());
+                AppData.WriteLog(0, @"ERROR: PopGridDataLoad_ich()..." + ex.Message.ToString());
+            }
+        }
+
+        static void setStep(Prog_info info, int index, string value)
+        {
+            info.GetType().GetProperty(string.Format("s{0}", index + 1)).SetValue(info, value, null);
+        }
+
+        static string getStep(Prog_info info, int index)
+        {
+            object val = info.GetType().GetProperty(string.Format("s{0}", index + 1)).GetValue(info, null);
+            return (val == null) ? "" : val.ToString().Trim();
+        }
+
+        /// <summary>
+        /// Reads every step back. EData is changed only when all of them are valid; otherwise a
+        /// message names the first bad step and the dialog stays open.
+        /// </summary>
+        private void BT_PROGSET_Click(object sender, EventArgs e)
+        {
+            int lang = AppData.m_lang;
+            try
+            {
+                double[] sv = new double[STEP_COUNT];
+                double[] svHumi = new double[STEP_COUNT];
+                ushort[] hour = new ushort[STEP_COUNT];
+                ushort[] min = new ushort[STEP_COUNT];
+                ushort[] sec = new ushort[STEP_COUNT];
+
+                for (int i = 0; i < STEP_COUNT; i++)
+                {
+                    double dTemp, dHumi;
+                    if (!double.TryParse(getStep(EquipProgList[0], i), out dTemp)
+                        || (hTemp > lTemp && (dTemp < lTemp || dTemp > hTemp)))
+                    {
+                        stepError(i, (lang == 1) ? "온도 설정가능 범위 : " + lTemp + "~" + hTemp : "Temperature setting range : " + lTemp + "~" + hTemp);
+                        return;
+                    }
+                    if (!double.TryParse(getStep(EquipProgList[1], i), out dHumi)
+                        || dHumi < 0 || dHumi > 100)
+                    {
+                        stepError(i, (lang == 1) ? "습도 설정가능 범위 : 0~100" : "Humidity setting range : 0~100");
+                        return;
+                    }
+                    if (!parseTime(getStep(EquipProgList[2], i), out hour[i], out min[i], out sec[i]))
+                    {
+                        stepError(i, (lang == 1) ? "시간 형식 : 시:분:초 (0~999:0~59:0~59)" : "Time format : h:m:s (0~999:0~59:0~59)");
+                        return;
+                    }
+                    // Stored in tenths, rounded first so 25.5 becomes 255 and not 254.
+                    sv[i] = Math.Round(dTemp * 10);
+                    svHumi[i] = Math.Round(dHumi * 10);
+                }
+
+                for (int i = 0; i < STEP_COUNT; i++)
+                {
+                    EData.Prog_SV[i] = sv[i];
+                    EData.Prog_SV_H[i] = svHumi[i];
+                    EData.Prog_H[i] = hour[i];
+                    EData.Prog_M[i] = min[i];
+                    EData.Prog_C[i] = sec[i];
+                }
+            }
+            catch (Exception ex)
+            {
+                this.DialogResult = DialogResult.None;
+                XtraMessageBox.Show(@"ERROR: BT_PROGSET_Click_ich()..." + ex.Message.ToString());
+                AppData.WriteLog(0, @"ERROR: BT_PROGSET_Click_ich()..." + ex.Message.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Keeps the dialog open (BT_PROGSET carries DialogResult.OK) and tells which step is bad.
+        /// </summary>
+        private void stepError(int index, string msg)
+        {
+            this.DialogResult = DialogResult.None;
+            string head = (AppData.m_lang == 1) ? "단계 " : "Step ";
+            XtraMessageBox.Show(head + (index + 1).ToString() + " : " + msg);
+            AppData.WriteLog(1, "WARN: PopProgram_ICH step " + (index + 1).ToString() + " : " + msg);
+        }
+
+        /// <summary>
+        /// "h:m:s" with hours 0..999 and the other two parts 0..59.
+        /// </summary>
+        private static bool parseTime(string text, out ushort h, out ushort m, out ushort s)
+        {
+            h = 0; m = 0; s = 0;
+            string[] parts = text.Split(':');
+            if (parts.Length != 3) return false;
+            if (!ushort.TryParse(parts[0].Trim(), out h) || !ushort.TryParse(parts[1].Trim(), out m) || !ushort.TryParse(parts[2].Trim(), out s))
+                return false;
+            return h <= 999 && m <= 59 && s <= 59;
+        }
+    }
+}

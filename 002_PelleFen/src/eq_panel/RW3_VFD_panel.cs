@@ -1,0 +1,153 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using DevExpress.XtraEditors;
+
+namespace PelleFen.eq_panel
+{
+    /// <summary>
+    /// Bath panel for the VFD controller (Dev_RW3_VFD): temperature PV/SV, heater, wait timer,
+    /// running time, alarm text and run/stop (ADDR_SYS_RUN_STOP).
+    /// </summary>
+    public partial class RW3_VFD_panel : base_panel
+    {
+        // RunStatus from the report mode bits: 0 stop, 1 run.
+        private int m_runStatus = 0;
+
+        public RW3_VFD_panel()
+        {
+            InitializeComponent();
+        }
+
+        public override void SetEQName(string eqname)
+        {
+        }
+
+        public override void SetEQID(string eqid)
+        {
+        }
+
+        public override void langChange(int index)
+        {
+            if (index == 1)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
+            }
+            else if (index == 2)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+            }
+            setLanguage();
+        }
+
+        public override void setLanguage()
+        {
+            labelControl9.Text = Properties.language.EQName + " " + equip_name;
+            labelControl10.Text = Properties.language.EQID + " " + equip_id.ToString();
+            LAB_TEMP.Text = Properties.language.panel_Temp + " (℃)";
+            labelControl21.Text = Properties.language.panel_Status;
+            labelControl22.Text = Properties.language.panel_Wait;
+            labelControl23.Text = Properties.language.panel_Running;
+            labelControl24.Text = Properties.language.panel_Heat;
+        }
+
+        public override void updateData(Equip_data eqdata)
+        {
+            try
+            {
+                if (eqdata.EquipID != equip_id) return;
+                m_runStatus = eqdata.RunStatus;
+                int lang = AppData.m_lang;
+
+                LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
+                BT_TEMP_SV.Text = eqdata.sTemp.ToString("F1");
+                LAB_HEAT.Text = eqdata.Heating != 0 ? "on" : "off";
+
+                if (eqdata.wOn == 1) LAB_WSTATUS.Text = lang == 1 ? "시작 예약" : "Wait On";
+                else if (eqdata.wOff == 1) LAB_WSTATUS.Text = lang == 1 ? "종료 예약" : "Wait Off";
+                else LAB_WSTATUS.Text = lang == 1 ? "예약 없음" : "No Wait";
+                LAB_WTIME.Text = AppData.timeValueChange(eqdata.wTime);
+                LAB_RTIME.Text = AppData.timeValueChange(eqdata.rTime);
+
+                bool bRun = m_runStatus == 1;
+                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
+                CK_RUNSTOP.Checked = bRun;
+                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
+                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+
+                updateErrCode(eqdata.errMsg);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: updateData_RW3_VFD" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: updateData_RW3_VFD" + ex.Message.ToString());
+            }
+        }
+
+        public override void updateErrCode(string errMsg)
+        {
+            bool bErr = !string.IsNullOrEmpty(errMsg);
+            LAB_ERRCODE.Visible = bErr;
+            LAB_ERRCODE.Text = bErr ? (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg) : "";
+        }
+
+        private void BT_TEMP_SV_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : BT_TEMP_SV_Click");
+                double dTemp = Convert.ToDouble(BT_TEMP_SV.Text);
+                TextEdit txtEdit = new TextEdit();
+                txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txtEdit.Properties.Mask.EditMask = "f1";
+
+                int lang = AppData.m_lang;
+                string sLTemp = equip_lTemp.ToString("F1");
+                string sHTemp = equip_hTemp.ToString("F1");
+                XtraInputBoxArgs args = new XtraInputBoxArgs();
+                args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + sLTemp + " ~ " + sHTemp + ")" : "Enter a setting value. (setting range " + sLTemp + " ~ " + sHTemp + ")";
+                args.Caption = lang == 1 ? "온도 설정" : "Temperature setting";
+                args.DefaultResponse = dTemp.ToString("F1");
+                args.Editor = txtEdit;
+
+                // A null result means the box was cancelled and nothing is sent.
+                object input = XtraInputBox.Show(args);
+                if (input != null)
+                {
+                    dTemp = Convert.ToDouble(input.ToString());
+                    if (dTemp >= equip_lTemp && dTemp <= equip_hTemp)
+                    {
+                        SetTemp(dTemp, equip_id, equip_name);
+                    }
+                    else
+                    {
+                        AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
+                        AppData.WriteLog(1, "WARN: BT_TEMP_SV_Click()...범위에 맞는 값 입력해주세요...");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: BT_TEMP_SV_Click_RW3_VFD" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: BT_TEMP_SV_Click_RW3_VFD" + ex.Message.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Sends the opposite of the last status read: stopped writes 1, running writes 0.
+        /// </summary>
+        private void CK_RUNSTOP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_RUNSTOP_Click");
+                SetValue("ADDR_SYS_RUN_STOP", (ushort)(m_runStatus == 1 ? 0 : 1), equip_id, equip_name);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_RUNSTOP_Click_RW3_VFD" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_RUNSTOP_Click_RW3_VFD" + ex.Message.ToString());
+            }
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using DevExpress.XtraEditors;
+
+namespace PelleFen.eq_panel
+{
+    /// <summary>
+    /// Circulator panel (Dev_HH): temperature PV/SV and MV, run/stop, and pump and compressor
+    /// switches. The unit reports no pump or compressor state, so those two buttons show the last
+    /// command sent from here.
+    /// </summary>
+    public partial class hh_panel : base_panel
+    {
+        private short m_runStatus = 0;
+        private bool m_bPump = false;
+        private bool m_bComp = false;
+
+        public hh_panel()
+        {
+            InitializeComponent();
+        }
+
+        public override void SetEQName(string eqname)
+        {
+        }
+
+        public override void SetEQID(string eqid)
+        {
+        }
+
+        public override void langChange(int index)
+        {
+            if (index == 1)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
+            }
+            else if (index == 2)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+            }
+            setLanguage();
+        }
+
+        public override void setLanguage()
+        {
+            labelControl9.Text = Properties.language.EQName + " " + equip_name;
+            labelControl10.Text = Properties.language.EQID + " " + equip_id.ToString();
+            LAB_TEMP.Text = Properties.language.panel_Temp + " (℃)";
+            labelControl21.Text = Properties.language.panel_Status;
+            labelControl22.Text = Properties.language.panel_MV;
+            labelControl23.Text = Properties.language.panel_pump;
+            labelControl24.Text = Properties.language.icon_Compressor;
+        }
+
+        public override void updateData(Equip_data eqdata)
+        {
+            try
+            {
+                if (eqdata.EquipID != equip_id) return;
+                m_runStatus = eqdata.Status;
+                int lang = AppData.m_lang;
+
+                LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
+                BT_TEMP_SV.Text = eqdata.sTemp.ToString("F1");
+                LAB_MV.Text = eqdata.mTemp.ToString("F0") + " %";
+
+                // Status: 0 is stop, anything else run.
+                bool bRun = m_runStatus != 0;
+                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
+                CK_RUNSTOP.Checked = bRun;
+                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
+                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: updateData_HH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: updateData_HH" + ex.Message.ToString());
+            }
+        }
+
+        private void BT_TEMP_SV_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : BT_TEMP_SV_Click");
+                double dTemp = Convert.ToDouble(BT_TEMP_SV.Text);
+                TextEdit txtEdit = new TextEdit();
+                txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txtEdit.Properties.Mask.EditMask = "f1";
+
+                int lang = AppData.m_lang;
+                string sLTemp = equip_lTemp.ToString("F1");
+                string sHTemp = equip_hTemp.ToString("F1");
+                XtraInputBoxArgs args = new XtraInputBoxArgs();
+                args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + sLTemp + " ~ " + sHTemp + ")" : "Enter a setting value. (setting range " + sLTemp + " ~ " + sHTemp + ")";
+                args.Caption = lang == 1 ? "온도 설정" : "Temperature setting";
+                args.DefaultResponse = dTemp.ToString("F1");
+                args.Editor = txtEdit;
+
+                // A null result means the box was cancelled and nothing is sent.
+                object input = XtraInputBox.Show(args);
+                if (input != null)
+                {
+                    dTemp = Convert.ToDouble(input.ToString());
+                    if (dTemp >= equip_lTemp && dTemp <= equip_hTemp)
+                    {
+                        SetTemp(dTemp, equip_id, equip_name);
+                    }
+                    else
+                    {
+                        AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
+                        AppData.WriteLog(1, "WARN: BT_TEMP_SV_Click()...범위에 맞는 값 입력해주세요...");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: BT_TEMP_SV_Click_HH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: BT_TEMP_SV_Click_HH" + ex.Message.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Sends the opposite of the last status read: stopped writes 1, running writes 0.
+        /// </summary>
+        private void CK_RUNSTOP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_RUNSTOP_Click");
+                SetValue("ADDR_RUNSTOP_W", (ushort)(m_runStatus != 0 ? 0 : 1), equip_id, equip_name);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_RUNSTOP_Click_HH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_RUNSTOP_Click_HH" + ex.Message.ToString());
+            }
+        }
+
+        private void CK_PUMP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_PUMP_Click");
+                m_bPump = !m_bPump;
+                SetValue("ADDR_PUMP_ONOFF", (ushort)(m_bPump ? 1 : 0), equip_id, equip_name);
+                CK_PUMP.Checked = m_bPump;
+                CK_PUMP.Text = m_bPump ? "on" : "off";
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_PUMP_Click_HH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_PUMP_Click_HH" + ex.Message.ToString());
+            }
+        }
+
+        private void CK_COMP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_COMP_Click");
+                m_bComp = !m_bComp;
+                SetValue("ADDR_COMP_ONOFF", (ushort)(m_bComp ? 1 : 0), equip_id, equip_name);
+                CK_COMP.Checked = m_bComp;
+                CK_COMP.Text = m_bComp ? "on" : "off";
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_COMP_Click_HH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_COMP_Click_HH" + ex.Message.ToString());
+            }
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using DevExpress.XtraEditors;
+
+namespace PelleFen.eq_panel
+{
+    /// <summary>
+    /// Stirrer panel (Dev_MSH): speed PV/SV, torque, motor temperature, running time and run/stop.
+    /// Dev_MSH keeps the RPM limits (ADDR_RPM_MIN/ADDR_PRM_MAX) in the temperature limits, so
+    /// equip_lTemp/equip_hTemp bound the speed here.
+    /// </summary>
+    public partial class msh_panel : base_panel
+    {
+        private short m_runStatus = 0;
+
+        public msh_panel()
+        {
+            InitializeComponent();
+        }
+
+        public override void SetEQName(string eqname)
+        {
+        }
+
+        public override void SetEQID(string eqid)
+        {
+        }
+
+        public override void langChange(int index)
+        {
+            if (index == 1)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
+            }
+            else if (index == 2)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+            }
+            setLanguage();
+        }
+
+        public override void setLanguage()
+        {
+            labelControl9.Text = Properties.language.EQName + " " + equip_name;
+            labelControl10.Text = Properties.language.EQID + " " + equip_id.ToString();
+            labelControl21.Text = Properties.language.panel_Status;
+            labelControl22.Text = AppData.m_lang == 1 ? "토크" : "Torque";
+            labelControl23.Text = Properties.language.panel_Temp;
+            labelControl24.Text = Properties.language.panel_Running;
+        }
+
+        public override void updateData(Equip_data eqdata)
+        {
+            try
+            {
+                if (eqdata.EquipID != equip_id) return;
+                m_runStatus = eqdata.Status;
+                int lang = AppData.m_lang;
+
+                LAB_RPM_PV.Text = eqdata.pRpm.ToString("F0");
+                BT_RPM_SV.Text = eqdata.sRpm.ToString("F0");
+                LAB_TORQUE.Text = eqdata.Torque.ToString("F0");
+                LAB_MTEMP.Text = eqdata.pTemp.ToString("F0") + " ℃";
+                LAB_RTIME.Text = eqdata.rHour.ToString("D2") + " : " + eqdata.rMin.ToString("D2");
+
+                // Status: 0 is stop, anything else run.
+                bool bRun = m_runStatus != 0;
+                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
+                CK_RUNSTOP.Checked = bRun;
+                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
+                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: updateData_MSH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: updateData_MSH" + ex.Message.ToString());
+            }
+        }
+
+        private void BT_RPM_SV_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
+                int lang = AppData.m_lang;
+                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lTemp + " ~ " + equip_hTemp + ")"
+                                       : "Enter a setting value. (setting range " + equip_lTemp + " ~ " + equip_hTemp + ")";
+                AppData.ShowSettingMsgBox((int)equip_hTemp, (int)equip_lTemp, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_RPM_SV", equip_name, equip_id);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: BT_RPM_SV_Click_MSH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: BT_RPM_SV_Click_MSH" + ex.Message.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Sends the opposite of the last status read: stopped writes 1, running writes 0.
+        /// </summary>
+        private void CK_RUNSTOP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_RUNSTOP_Click");
+                SetValue("ADDR_RUNSTOP_W", (ushort)(m_runStatus != 0 ? 0 : 1), equip_id, equip_name);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_RUNSTOP_Click_MSH" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_RUNSTOP_Click_MSH" + ex.Message.ToString());
+            }
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using DevExpress.XtraEditors;
+
+namespace PelleFen.eq_panel
+{
+    /// <summary>
+    /// Sterilizer panel (Dev_ST): chamber temperature PV/SV, pressure, program and step, elapsed,
+    /// remaining and total times, alarm text and run/stop. The driver has no set-point register,
+    /// so the SV is shown only.
+    /// </summary>
+    public partial class st_panel : base_panel
+    {
+        // ADDR_RUNSTOP_R: 0 stop, anything else run.
+        private int m_runStatus = 0;
+
+        public st_panel()
+        {
+            InitializeComponent();
+        }
+
+        public override void SetEQName(string eqname)
+        {
+        }
+
+        public override void SetEQID(string eqid)
+        {
+        }
+
+        public override void langChange(int index)
+        {
+            if (index == 1)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
+            }
+            else if (index == 2)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+            }
+            setLanguage();
+        }
+
+        public override void setLanguage()
+        {
+            labelControl9.Text = Properties.language.EQName + " " + equip_name;
+            labelControl10.Text = Properties.language.EQID + " " + equip_id.ToString();
+            LAB_TEMP.Text = Properties.language.panel_Temp;
+            labelControl25.Text = Properties.language.panel_SV;
+            labelControl21.Text = Properties.language.panel_Status;
+            labelControl22.Text = AppData.m_lang == 1 ? "압력" : "Pressure";
+            labelControl23.Text = Properties.language.panel_Prog + " / " + Properties.language.panel_Step;
+            labelControl24.Text = Properties.language.panel_ProgElapsed;
+            labelControl26.Text = Properties.language.panel_ProgRemain;
+            labelControl27.Text = Properties.language.panel_totalTime;
+        }
+
+        public override void updateData(Equip_data eqdata)
+        {
+            try
+            {
+                if (eqdata.EquipID != equip_id) return;
+                m_runStatus = eqdata.sRun;
+                int lang = AppData.m_lang;
+                string unit = eqdata.TempUnit == 0 ? " ℃" : " ℉";
+
+                LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
+                LAB_SV.Text = eqdata.sTemp.ToString("F1") + unit;
+                LAB_PRESS.Text = eqdata.pCurr.ToString("F1");
+                // Status carries the sterilization step number (ADDR_SYS_STEP).
+                LAB_STEP.Text = eqdata.pNum.ToString("D2") + " / " + eqdata.Status.ToString();
+                LAB_ETIME.Text = eqdata.rHour.ToString("D2") + " : " + eqdata.rMin.ToString("D2") + " : " + eqdata.rSec.ToString("D2");
+                LAB_RMTIME.Text = eqdata.pRemainHour.ToString("D2") + " : " + eqdata.pRemainMin.ToString("D2") + " : " + eqdata.pRemainSec.ToString("D2");
+                LAB_TTIME.Text = eqdata.hRunHour.ToString("D2") + " : " + eqdata.hRunMin.ToString("D2") + " : " + eqdata.hRunSec.ToString("D2");
+
+                bool bRun = m_runStatus != 0;
+                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
+                CK_RUNSTOP.Checked = bRun;
+                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
+                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+
+                updateErrCode(eqdata.errMsg);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: updateData_ST" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: updateData_ST" + ex.Message.ToString());
+            }
+        }
+
+        public override void updateErrCode(string errMsg)
+        {
+            bool bErr = !string.IsNullOrEmpty(errMsg);
+            LAB_ERRCODE.Visible = bErr;
+            LAB_ERRCODE.Text = bErr ? (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg) : "";
+        }
+
+        /// <summary>
+        /// Sends the opposite of the last status read: stopped writes 1, running writes 0.
+        /// </summary>
+        private void CK_RUNSTOP_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : CK_RUNSTOP_Click");
+                SetValue("ADDR_RUNSTOP_W", (ushort)(m_runStatus != 0 ? 0 : 1), equip_id, equip_name);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("ERROR: CK_RUNSTOP_Click_ST" + ex.Message.ToString());
+                AppData.WriteLog(0, "ERROR: CK_RUNSTOP_Click_ST" + ex.Message.ToString());
+            }
+        }
+    }
+}
