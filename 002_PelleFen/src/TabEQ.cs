@@ -569,9 +569,11 @@ namespace PelleFen
 
 
                     // At start-up, the panels are built only when none exist yet or when they
-                    // belong to another unit than the first row.
+                    // belong to another unit than the first row; the placeholder panels made
+                    // while the list was empty leave the tab pages first.
                     if (E_panel == null || E_panel.equip_id != selectEQBrainID)
                     {
+                        CleanPanel();
                         PanelSelecter(selectEQ, EquipGridList[0]);
                     }
 
