@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+
+namespace Tests
+{
+    // Simulated units for the 002 tests: stubs/run-pellefen.sh --units-only starts devsim behind a
+    // pty linked as COMn in a fresh folder, which becomes the working directory (the program opens
+    // "COMn" there and writes its data\ and log\ folders there). Needs LD_PRELOAD=stubs/ptyshim.so.
+    sealed class Bench : IDisposable
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        readonly Process units;
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "bench" + Guid.NewGuid().ToString("N"));
+
+        public Bench(params string[] units)
+        {
+            Directory.CreateDirectory(Dir);
+            var psi = new ProcessStartInfo("bash", Root + "/stubs/run-pellefen.sh --units-only " + Dir + " " + string.Join(" ", units)) { UseShellExecute = false };
+            this.units = Process.Start(psi);
+            foreach (string u in units)
+                Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
+            Environment.CurrentDirectory = Dir;
+            Environment.SetEnvironmentVariable("PELLEFEN_PORTS", string.Join(",", units.Select(u => "COM" + u.Split(':')[1])));
+        }
+
+        public static void Wait(Func<bool> done, int ms = 10000)
+        {
+            for (int t = 0; t < ms && !done(); t += 50)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>The unit's register table as devsim last wrote it after a write.</summary>
+        public Dictionary<int, int> Registers(int id)
+        {
+            return File.ReadAllLines(Path.Combine(Dir, "devsim_COM" + id + ".txt")).Where(l => !l.EndsWith("absent"))
+                .Select(l => l.Split(' ')).ToDictionary(p => int.Parse(p[0]), p => int.Parse(p[1]));
+        }
+
+        public int Register(int id, int address)
+        {
+            int v;
+            return Registers(id).TryGetValue(address, out v) ? v : 0;
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", "-TERM " + units.Id).WaitForExit();
+            units.WaitForExit(5000);
+        }
+    }
+}
