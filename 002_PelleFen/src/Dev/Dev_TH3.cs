@@ -327,7 +327,7 @@ namespace PelleFen.Dev
                 {
                     th3mutex.WaitOne();
 
-                    mMaster.WriteMultipleRegisters((byte)EQADDRESS, (byte)mapinfo["ADDR_DATE_YY"], data);
+                    mMaster.WriteMultipleRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_DATE_YY"], data);
 
                     th3mutex.ReleaseMutex();
 
