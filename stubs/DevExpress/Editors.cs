@@ -376,6 +376,9 @@ namespace DevExpress.XtraEditors
                     Items.Add(o);
                 if (selected < Items.Count)
                     SelectedIndex = selected;
+                // The designer applies EditValue (from the form's resx) before it adds the items.
+                if (SelectedIndex < 0 && editValue != null)
+                    SelectedIndex = Items.IndexOf(editValue);
             }
             finally { rebuilding = false; }
         }
