@@ -248,6 +248,7 @@ namespace PelleFen.eq_event
             {
                 components.Dispose();
             }
+            if (disposing && readEventTimer != null) readEventTimer.Dispose();
             base.Dispose(disposing);
         }
 
