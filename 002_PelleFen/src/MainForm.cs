@@ -236,8 +236,7 @@ namespace PelleFen
                 DialogResult res = XtraMessageBox.Show(new_str, "Confirmation", MessageBoxButtons.YesNo);
                 if (res == DialogResult.Yes)
                 {
-                    try { System.Diagnostics.Process.Start("https://www.vendor.example"); }
-                    catch (Exception ex) { XtraMessageBox.Show("BT_UpdateCheck_Click_1 " + ex.Message.ToString()); AppData.WriteLog(0, "BT_UpdateCheck_Click_1 " + ex.Message.ToString()); }
+                    System.Diagnostics.Process.Start("https://www.vendor.example");
                     return;
                 }
             }
