@@ -4,7 +4,7 @@
 # and stops everything it started when the program ends.
 #
 #   stubs/run-pellefen.sh [TYPE:ID ...]                 units + version server + PelleFen in run/
-#   stubs/run-pellefen.sh --units-only DIR [TYPE:ID ...] only the units, links DIR/COMn; stays until killed
+#   stubs/run-pellefen.sh --units-only DIR [TYPE:ID ...] only the units, links DIR/COMn (socat's pid in DIR/devsim_COMn.pid); stays until killed
 #
 # Units default to "OF4:3 TH3:4 CO2:5 CLG3:6" (or $PELLEFEN_UNITS); TYPE is an image name in
 # stubs/devsim/images, ID the slave id and COM number. CONFIG=Debug|Release picks the PelleFen build.
@@ -52,6 +52,7 @@ for u in $UNITS; do
 	rm -f "$RUN/COM$id"
 	(cd "$RUN" && exec socat pty,raw,echo=0,link="COM$id" EXEC:"mono $DEVSIM $type $id" 2>>"$RUN/devsim_COM$id.log") &
 	PIDS+=($!)
+	echo $! >"$RUN/devsim_COM$id.pid"
 	for _ in $(seq 50); do [ -e "$RUN/COM$id" ] && break; sleep 0.1; done
 	[ -e "$RUN/COM$id" ] || { echo "unit $u did not come up" >&2; exit 1; }
 	PORTS=${PORTS:+$PORTS,}COM$id

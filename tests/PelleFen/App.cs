@@ -23,6 +23,8 @@ namespace Tests
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
         public string Input;
+        /// <summary>When set and it returns true, it has filled and submitted the dialog itself.</summary>
+        public Func<Form, bool> Fill;
 
         internal TabEQ Tab { get { return TabEQ.Instance; } }
 
@@ -42,6 +44,8 @@ namespace Tests
             {
                 lock (Messages)
                     Messages.Add(string.Join(" ", Texts(f)));
+                if (Fill != null && Fill(f))
+                    continue;
                 Control editor = All(f).FirstOrDefault(c => (c is TextBox || c is ComboBox) && c.Enabled);
                 if (Input != null && editor != null)
                 {

@@ -13,18 +13,32 @@ namespace Tests
     sealed class Bench : IDisposable
     {
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-        readonly Process units;
+        readonly List<Process> units = new List<Process>();
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "bench" + Guid.NewGuid().ToString("N"));
 
         public Bench(params string[] units)
         {
             Directory.CreateDirectory(Dir);
-            var psi = new ProcessStartInfo("bash", Root + "/stubs/run-pellefen.sh --units-only " + Dir + " " + string.Join(" ", units)) { UseShellExecute = false };
-            this.units = Process.Start(psi);
-            foreach (string u in units)
-                Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
+            Start(units);
             Environment.CurrentDirectory = Dir;
             Environment.SetEnvironmentVariable("PELLEFEN_PORTS", string.Join(",", units.Select(u => "COM" + u.Split(':')[1])));
+        }
+
+        /// <summary>Starts more units in this folder, or starts a stopped unit again.</summary>
+        public void Start(params string[] units)
+        {
+            foreach (string u in units)
+                File.Delete(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt"));
+            var psi = new ProcessStartInfo("bash", Root + "/stubs/run-pellefen.sh --units-only " + Dir + " " + string.Join(" ", units)) { UseShellExecute = false };
+            this.units.Add(Process.Start(psi));
+            foreach (string u in units)
+                Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
+        }
+
+        /// <summary>Stops unit id as if unplugged: its socat (pid kept by the script) and devsim end.</summary>
+        public void Stop(int id)
+        {
+            Process.Start("kill", File.ReadAllText(Path.Combine(Dir, "devsim_COM" + id + ".pid")).Trim()).WaitForExit();
         }
 
         public static void Wait(Func<bool> done, int ms = 10000)
@@ -51,8 +65,11 @@ namespace Tests
 
         public void Dispose()
         {
-            Process.Start("kill", "-TERM " + units.Id).WaitForExit();
-            units.WaitForExit(5000);
+            foreach (Process p in units)
+            {
+                Process.Start("kill", "-TERM " + p.Id).WaitForExit();
+                p.WaitForExit(5000);
+            }
         }
     }
 }
