@@ -224,12 +224,13 @@ namespace PelleFen
 
         /// <summary>
         /// Shows a popup on the main form from any thread, marshalling to the UI thread when
-        /// needed. Invoke blocks the caller until the popup call returns.
+        /// needed. BeginInvoke does not wait, so the poll thread never blocks on a UI thread that
+        /// is joining it (Refresh, Add, Delete).
         /// </summary>
         public void PushThreadPop(string msg)
         {
             if (AppData.pMain.InvokeRequired) {
-                AppData.pMain.Invoke((EventHandler)delegate {
+                AppData.pMain.BeginInvoke((EventHandler)delegate {
                     AppData.pMain.MessagePOP(msg);
                 });
             }

@@ -125,6 +125,17 @@ namespace Tests
         }
 
         [Fact]
+        public void PollThreadMessageDoesNotWaitForAUiThreadJoiningIt()
+        {
+            // Refresh, Add and Delete join the poll thread on the UI thread; a third failed read in
+            // that pass must not wait for the UI (it hung the program).
+            var poll = new Thread(() => AppData.pMgr.PushThreadPop("Please check the connection of the equipment."));
+            poll.Start();
+            Assert.True(poll.Join(3000));
+            Assert.True(app.Shown("Please check the connection"));
+        }
+
+        [Fact]
         public void SecondStartSaysAlreadyStartedAndReturns()
         {
             bool created;
