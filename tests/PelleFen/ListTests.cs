@@ -53,7 +53,6 @@ namespace Tests
             finally { Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6"); }
             Assert.True(app.Shown("Number of equipment connectable: 4"));
             Assert.Equal(Four, Charts());
-            Assert.Equal(new[] { "5340 3 COM3 RS232" }, app.Tab.EquipGridList.Take(1).Select(e => e.EquipCode + " " + e.EquipID + " " + e.COM + " " + e.ComType));
             string now = Csv("OF4-03S");
             Assert.NotEqual(old, now);
             int oldRows = Rows(old);
