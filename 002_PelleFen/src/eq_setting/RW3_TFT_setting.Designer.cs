@@ -16,6 +16,7 @@ namespace PelleFen.eq_setting
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.LAB_AUTORUN = new DevExpress.XtraEditors.LabelControl();
             this.R_AUTORUN = new DevExpress.XtraEditors.RadioGroup();
+            this.bt_autorun_Set = new DevExpress.XtraEditors.SimpleButton();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.tb_uncali1 = new DevExpress.XtraEditors.TextEdit();
@@ -326,6 +327,7 @@ namespace PelleFen.eq_setting
             // 
             this.groupControl2.Controls.Add(this.LAB_AUTORUN);
             this.groupControl2.Controls.Add(this.R_AUTORUN);
+            this.groupControl2.Controls.Add(this.bt_autorun_Set);
             this.groupControl2.AppearanceCaption.Options.UseFont = true;
             this.groupControl2.Location = new System.Drawing.Point(3, 3);
             this.groupControl2.Name = "groupControl2";
@@ -351,7 +353,16 @@ namespace PelleFen.eq_setting
             this.R_AUTORUN.Name = "R_AUTORUN";
             this.R_AUTORUN.Size = new System.Drawing.Size(150, 26);
             this.R_AUTORUN.TabIndex = 1;
-            this.R_AUTORUN.SelectedIndexChanged += new System.EventHandler(this.bt_autorun_Set_Click);
+            // 
+            // bt_autorun_Set
+            // 
+            this.bt_autorun_Set.Appearance.Options.UseFont = true;
+            this.bt_autorun_Set.Location = new System.Drawing.Point(290, 30);
+            this.bt_autorun_Set.Name = "bt_autorun_Set";
+            this.bt_autorun_Set.Size = new System.Drawing.Size(40, 27);
+            this.bt_autorun_Set.TabIndex = 2;
+            this.bt_autorun_Set.Text = "SET";
+            this.bt_autorun_Set.Click += new System.EventHandler(this.bt_autorun_Set_Click);
             // 
             // groupControl1
             // 
@@ -1812,5 +1823,8 @@ namespace PelleFen.eq_setting
             this.ResumeLayout(false);
 
         }
+
+        // The handler's name calls for a SET button beside R_AUTORUN; neither half declares one.
+        private DevExpress.XtraEditors.SimpleButton bt_autorun_Set;
     }
 }
