@@ -29,5 +29,23 @@ namespace Tests
             Assert.Equal("02 : 30", UI.Field<TextEdit>(page, "TXT_WON").Text);
             Assert.Equal(before, Written(3));
         }
+
+        [Fact]
+        public void DimTimeOutSetWritesTheValueTyped()
+        {
+            app.Tab.E_tab.SelectedTabPage = app.Tab.E4;
+            var page = (of4_setting)app.Tab.E_setting;
+            try
+            {
+                app.Input = "7";
+                UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
+                Bench.Wait(() => app.Bench.Register(3, 113) == 7);
+                Assert.Equal(7, app.Bench.Register(3, 113));
+                app.Input = "10";
+                UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
+                Bench.Wait(() => app.Bench.Register(3, 113) == 10);
+            }
+            finally { app.Input = null; app.Tab.E_tab.SelectedTabPage = app.Tab.E1; }
+        }
     }
 }
