@@ -550,9 +550,8 @@ namespace PelleFen.eq_program
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     newdata = frm.EData;
+                    this.SetProgGCData(this.equip_name, this.equip_id, this.writeStartAddress, newdata, (byte)m_progNo, m_SegNo);
                 }
-
-                this.SetProgGCData(this.equip_name, this.equip_id, this.writeStartAddress, newdata, (byte)m_progNo, m_SegNo);
             }
             catch (Exception ex)
             {
