@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTab;
+using PelleFen;
+using PelleFen.Popup;
+using Xunit;
+
+namespace Tests
+{
+    // The TH3 on COM4 (row 1) has program 1 at 7000.. (cycle at base + 6) and its segments in the
+    // 0x17/0x1A frames devsim keeps at 100000 + PTN*10000 + SEG*15: segment 1 is 30.00 C, 50.00 %,
+    // 1 h, wait (word 5) off.
+    [Collection("App")]
+    public class ProgramTests
+    {
+        readonly App app;
+        public ProgramTests(App app) { this.app = app; }
+
+        // Picks a unit as a click on its row does (gridView1_FocusedRowChanged), shows page, runs
+        // test, then goes back to the OF4 and the Panel tab.
+        void On(int row, Func<TabEQ, XtraTabPage> page, Action test)
+        {
+            DataGridView units = app.Tab.EquipGrid;
+            try
+            {
+                units.CurrentCell = units.Rows[row].Cells[2];
+                app.Tab.E_tab.SelectedTabPage = page(app.Tab);
+                test();
+            }
+            finally
+            {
+                app.Input = null;
+                app.Fill = null;
+                app.Answer = DialogResult.OK;
+                app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
+                units.CurrentCell = units.Rows[0].Cells[2];
+            }
+        }
+
+        void Click(string button) { UI.Field<SimpleButton>(app.Tab.E_program, button).PerformClick(); }
+
+        [Fact]
+        public void ProgramPageShowsTheProgramReadFromTheUnit()
+        {
+            On(1, t => t.E2, () =>
+            {
+                GridControl grid = UI.Field<GridControl>(app.Tab.E_program, "EquipProgGrid");
+                Bench.Wait(() => grid.RowCount > 2 && EventTests.Row(grid, 0).StartsWith("Temp.SV 30 "));
+                Assert.StartsWith("Temp.SV 30 0 ", EventTests.Row(grid, 0));
+                Assert.StartsWith("Humi.SV 50 0 ", EventTests.Row(grid, 1));
+                Assert.StartsWith("Time 01:00:00 00:00:00 ", EventTests.Row(grid, 2));
+            });
+        }
+
+        // Program up reads and writes program 2, whose cycle is at 2*11 + 6995.
+        [Fact]
+        public void ProgramUpThenCycleSetWritesTheNextProgramsCycle()
+        {
+            On(1, t => t.E2, () =>
+            {
+                Click("simpleButton3");
+                app.Input = "3";
+                Click("BT_CYCLE");
+                Bench.Wait(() => app.Bench.Register(4, 7017) == 3);
+                Assert.Equal(3, app.Bench.Register(4, 7017));
+                Assert.Equal(0, app.Bench.Register(4, 7006));
+            });
+        }
+
+        // The segment editor closed without OK writes nothing; OK writes the block it holds, here
+        // with segment 1's Wait ticked in its check cell (and unticked again after).
+        [Fact]
+        public void SegmentEditorWritesTheBlockOnlyOnOk()
+        {
+            On(1, t => t.E2, () =>
+            {
+                string dump = Path.Combine(app.Bench.Dir, "devsim_COM4.txt");
+                DateTime before = File.GetLastWriteTimeUtc(dump);
+                app.Answer = DialogResult.Cancel;
+                Click("BT_EDIT");
+                Assert.True(app.Shown("Program No."));
+                UI.Pump(1000);
+                Assert.Equal(before, File.GetLastWriteTimeUtc(dump));
+
+                app.Answer = DialogResult.OK;
+                foreach (bool wait in new[] { true, false })
+                {
+                    app.Fill = f => f is PopProgram_TH && Tick(f, wait);
+                    Click("BT_EDIT");
+                    Bench.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
+                    Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020));
+                    Assert.Equal(3000, app.Bench.Register(4, 110015));
+                }
+            });
+        }
+
+        // Row 3 of the editor is Wait (Temp.SV, Humi.SV, Time, Wait), column 1 segment 1.
+        static bool Tick(Form pop, bool wait)
+        {
+            GridControl grid = UI.Field<GridControl>(pop, "GC_POPGRID");
+            grid.Refresh();
+            grid.CurrentCell = grid[1, 3];
+            grid[1, 3].Value = wait;
+            UI.Field<SimpleButton>(pop, "BT_PROGSET").PerformClick();
+            return true;
+        }
+
+        // CLG3 (row 3) Settings page: PT2 and TC1 are tenths (45, 37) shown with their decimal.
+        [Fact]
+        public void Clg3SettingsShowTemperaturesWithTheirDecimal()
+        {
+            On(3, t => t.E4, () =>
+            {
+                TextEdit pt2 = UI.Field<TextEdit>(app.Tab.E_setting, "textEdit8");
+                Bench.Wait(() => pt2.Text == "4.5");
+                Assert.Equal("4.5", pt2.Text);
+                Assert.Equal("3.7", UI.Field<TextEdit>(app.Tab.E_setting, "textEdit1").Text);
+            });
+        }
+    }
+}
