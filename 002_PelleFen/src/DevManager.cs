@@ -138,8 +138,9 @@ namespace PelleFen
                             devMutex.WaitOne();
                             // Removing at i shifts later devices down one slot while i still
                             // advances, so the device that moves into slot i is skipped until the
-                            // next cycle.
-                            devList.Remove(devList[i]);
+                            // next cycle. A new list replaces the old one, so a loop over devList
+                            // running on the UI thread at this moment is not broken.
+                            devList = devList.Where((d, k) => k != i).ToList();
                             devMutex.ReleaseMutex();
 
                             if (AppData.pMain.tabEQ.InvokeRequired)

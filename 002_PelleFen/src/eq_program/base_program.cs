@@ -410,6 +410,7 @@ namespace PelleFen.eq_program
             {
                 components.Dispose();
             }
+            if (disposing && readSetTimer != null) readSetTimer.Dispose();
             base.Dispose(disposing);
         }
 

@@ -10,6 +10,7 @@ namespace PelleFen.eq_setting
             {
                 components.Dispose();
             }
+            if (disposing && readSetTimer != null) readSetTimer.Dispose();
             base.Dispose(disposing);
         }
 
