@@ -12,8 +12,9 @@
 // Image lines: "address value [value...]" (consecutive registers; decimal or 0x hex),
 // "address d:25.3" (a double as 4 registers, register k = (b[2k] << 8) | b[2k+1] of the
 // little-endian IEEE-754 bytes, as the drivers decode them), "address i:30" (a 32-bit integer as
-// 2 registers, same byte layout), "address absent" (exception 02 for any request touching it);
-// "#" starts a comment.
+// 2 registers, same byte layout), "address absent" (exception 02 for any request touching it),
+// "address >target" (a write to address is also stored at target, as the unit shows a written
+// set-point at its read address on the next poll); "#" starts a comment.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -32,6 +33,7 @@ namespace DevSim
 
         static readonly Dictionary<int, ushort> regs = new Dictionary<int, ushort>();
         static readonly HashSet<int> absent = new HashSet<int>();
+        static readonly Dictionary<int, int> echo = new Dictionary<int, int>();
         static readonly BlockingCollection<byte> input = new BlockingCollection<byte>();
         static Stream stdout;
         static byte slave;
@@ -89,6 +91,8 @@ namespace DevSim
                 {
                     if (t[i] == "absent")
                         absent.Add(addr++);
+                    else if (t[i].StartsWith(">"))
+                        echo[addr] = ParseInt(t[i].Substring(1));
                     else if (t[i].StartsWith("i:"))
                     {
                         byte[] b = BitConverter.GetBytes(int.Parse(t[i].Substring(2), CultureInfo.InvariantCulture));
@@ -192,14 +196,14 @@ namespace DevSim
                     }
                 case 0x06:
                     if (Absent(a, 1)) { Exception(fc, 2); return; }
-                    regs[a] = (ushort)n;
+                    Set(a, (ushort)n);
                     Reply(q.Take(6).ToList());
                     Dump();
                     return;
                 case 0x10:
                     if (n < 1 || n > 123 || q[6] != 2 * n) { Exception(fc, 3); return; }
                     if (Absent(a, n)) { Exception(fc, 2); return; }
-                    for (int i = 0; i < n; i++) regs[a + i] = (ushort)((q[7 + 2 * i] << 8) | q[8 + 2 * i]);
+                    for (int i = 0; i < n; i++) Set(a + i, (ushort)((q[7 + 2 * i] << 8) | q[8 + 2 * i]));
                     Reply(q.Take(6).ToList());
                     Dump();
                     return;
@@ -232,6 +236,13 @@ namespace DevSim
         }
 
         static int SegKey(int ptn, int seg, int word) { return SegBase + ptn * 10000 + seg * 15 + word; }
+
+        static void Set(int addr, ushort v)
+        {
+            regs[addr] = v;
+            int target;
+            if (echo.TryGetValue(addr, out target)) regs[target] = v;
+        }
 
         static ushort Get(int addr)
         {
