@@ -1,0 +1,172 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using PelleFen;
+using PelleFen.Dev;
+using PelleFen.eq_panel;
+using Xunit;
+
+namespace Tests
+{
+    // The OF4 panel's controls (COM3) in the running program: input box, range check, the
+    // register its map names (100 set-point, 102 run/stop, 104 fan) and the next poll.
+    [Collection("App")]
+    public class PanelTests
+    {
+        readonly App app;
+        public PanelTests(App app) { this.app = app; lock (app.Messages) app.Messages.Clear(); }
+
+        of4_panel Of4()
+        {
+            if (!(app.Tab.E_panel is of4_panel)) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
+            return (of4_panel)app.Tab.E_panel;
+        }
+
+        static void Click(object panel, string control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UI.Field<Control>(panel, control), new object[] { EventArgs.Empty });
+        }
+
+        void SetPoint(of4_panel p, string value)
+        {
+            app.Input = value;
+            try { Click(p, "BT_SV_SET"); } finally { app.Input = null; }
+        }
+
+        [Fact]
+        public void SetPointTypedInInputBoxIsWrittenAndShownOnNextPoll()
+        {
+            of4_panel p = Of4();
+            SetPoint(p, "55.5");
+            Assert.Equal(555, app.Bench.Register(3, 100));
+            Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
+            Assert.Equal("55.5", UI.Field<Control>(p, "BT_SV_SET").Text);
+            SetPoint(p, "150.0");
+            Assert.Equal(1500, app.Bench.Register(3, 100));
+        }
+
+        [Fact]
+        public void OutOfRangeSetPointIsRefused()
+        {
+            SetPoint(Of4(), "250.1");
+            Assert.True(app.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
+            Assert.Equal(1500, app.Bench.Register(3, 100));
+        }
+
+        [Fact]
+        public void RunStopWritesRunToStoppedUnitAndCaptionOffersStop()
+        {
+            of4_panel p = Of4();
+            try
+            {
+                Click(p, "CK_RUNSTOP");
+                Assert.Equal(1, app.Bench.Register(3, 102));
+                Assert.Equal(AppData.m_lang == 1 ? "정지" : "Stop", UI.Field<Control>(p, "CK_RUNSTOP").Text);
+            }
+            finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
+        }
+
+        [Fact]
+        public void ClosingFanDialogWritesNoFanSpeed()
+        {
+            of4_panel p = Of4();
+            p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
+            app.Answer = DialogResult.Cancel;
+            try
+            {
+                Click(p, "simpleButton1");
+                Assert.Equal(3, app.Bench.Register(3, 104));
+            }
+            finally
+            {
+                app.Answer = DialogResult.OK;
+                p.SetValue("ADDR_FIX_FAN_W", 0, 3, p.equip_name);
+            }
+        }
+    }
+
+    public sealed class DriverUnits : IDisposable
+    {
+        internal readonly Bench Bench = new Bench("CLG3:3", "ICH:4", "MSH:5", "ST:6", "OF4:7", "TH3:8");
+        public void Dispose() { Bench.Dispose(); }
+    }
+
+    // The drivers' reads behind the panels, each opened on its own devsim unit.
+    public class PanelDriverTests : IClassFixture<DriverUnits>
+    {
+        public PanelDriverTests(DriverUnits units) { AppData.devDefine = AppData.devDefine ?? new Definition(); }
+
+        static T Open<T>(T dev, int id, string name) where T : Dev_Base
+        {
+            dev.Init(0, id, "COM" + id, 9600);
+            dev.EQName = name;
+            dev.EQCode = AppData.devDefine.EQName2Code(name);
+            Assert.True(dev.Open(0));
+            return dev;
+        }
+
+        static Equip_data Read(Dev_Base dev, params int[] writes)
+        {
+            for (int i = 0; i < writes.Length; i += 2)
+                dev.mMaster.WriteSingleRegister((byte)dev.EQADDRESS, (ushort)writes[i], (ushort)writes[i + 1]);
+            var data = new Equip_data();
+            Assert.True(dev.ReadData(ref data));
+            dev.Close();
+            return data;
+        }
+
+        [Fact]
+        public void Clg3LeftDoorIsRegister27AndRightDoor28()
+        {
+            Equip_data d = Read(Open(new Dev_CLG3(), 3, "CLG3-70"), 27, 1, 28, 0);
+            Assert.Equal(new[] { 1, 0 }, new int[] { d.LeftDoorOpen, d.RightDoorOpen });
+        }
+
+        [Fact]
+        public void IchVisAndUvaPresentValuesAreNotTheirSums()
+        {
+            Equip_data d = Read(Open(new Dev_ICH(), 4, "TH4-ICH-400"), 36, 111, 40, 33);
+            Assert.Equal(new[] { 11.1, 12.0, 3.3, 3.0 }, new[] { d.pVIS, d.pvSumVIS, d.pUVA, d.pvSumUVA });
+        }
+
+        [Fact]
+        public void MshTimeIsRegister12AndRunStop14()
+        {
+            Equip_data d = Read(Open(new Dev_MSH(), 5, "MSH"), 12, 77, 13, 0, 14, 1);
+            Assert.Equal(new[] { 77.0, 1.0, 300.0 }, new[] { d.wTime, d.TempRunStop, d.sRpm });
+        }
+
+        [Fact]
+        public void StReportBlockIsReadFromRegister10()
+        {
+            Equip_data d = Read(Open(new Dev_ST(), 6, "ST-50G"));
+            Assert.Equal(new[] { 1.2, 121.0 }, new[] { d.pCurr, d.pTemp });
+        }
+
+        [Fact]
+        public void Of4Mf2LimitsAreWholeDegrees()
+        {
+            Dev_OF4 dev = Open(new Dev_OF4(), 7, "OF4-03S");
+            dev.readSetEQCode("1A00", 0);
+            dev.Close();
+            Assert.Equal(new[] { 2500.0, 200.0 }, new[] { dev.m_hTemp, dev.m_lTemp });
+        }
+
+        [Fact]
+        public void Th3WriteFromAnotherThreadReturnsAfterFailedRead()
+        {
+            Dev_TH3 dev = Open(new Dev_TH3(), 8, "TH3");
+            dev.EQADDRESS = 9;
+            var data = new Equip_data();
+            Assert.False(dev.ReadData(ref data));
+            dev.EQADDRESS = 8;
+            bool written = false;
+            var writer = new Thread(() => written = dev.Write_settingValue("ADDR_CONTROL_MODE", 0)) { IsBackground = true };
+            writer.Start();
+            bool returned = writer.Join(10000);
+            dev.Close();
+            Assert.True(returned && written);
+        }
+    }
+}
