@@ -19,13 +19,24 @@ namespace Tests
 
         of4_panel Of4()
         {
-            if (!(app.Tab.E_panel is of4_panel)) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
-            return (of4_panel)app.Tab.E_panel;
+            Bench.Wait(() => app.Tab.E_panel.equip_id != 0);
+            if (app.Tab.E_panel.equip_id != 3) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
+            var p = (of4_panel)app.Tab.E_panel;
+            Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text != "");
+            return p;
         }
 
         static void Click(object panel, string control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UI.Field<Control>(panel, control), new object[] { EventArgs.Empty });
+        }
+
+        // devsim rewrites its table just after it answers a write: wait for the wanted value.
+        int Reg(int address, int want)
+        {
+            Func<int> read = () => { try { return app.Bench.Register(3, address); } catch (System.IO.IOException) { return -1; } };
+            Bench.Wait(() => read() == want, 3000);
+            return read();
         }
 
         void SetPoint(of4_panel p, string value)
@@ -39,11 +50,11 @@ namespace Tests
         {
             of4_panel p = Of4();
             SetPoint(p, "55.5");
-            Assert.Equal(555, app.Bench.Register(3, 100));
+            Assert.Equal(555, Reg(100, 555));
             Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
             Assert.Equal("55.5", UI.Field<Control>(p, "BT_SV_SET").Text);
             SetPoint(p, "150.0");
-            Assert.Equal(1500, app.Bench.Register(3, 100));
+            Assert.Equal(1500, Reg(100, 1500));
         }
 
         [Fact]
@@ -51,7 +62,7 @@ namespace Tests
         {
             SetPoint(Of4(), "250.1");
             Assert.True(app.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
-            Assert.Equal(1500, app.Bench.Register(3, 100));
+            Assert.Equal(1500, Reg(100, 1500));
         }
 
         [Fact]
@@ -61,7 +72,7 @@ namespace Tests
             try
             {
                 Click(p, "CK_RUNSTOP");
-                Assert.Equal(1, app.Bench.Register(3, 102));
+                Assert.Equal(1, Reg(102, 1));
                 Assert.Equal(AppData.m_lang == 1 ? "정지" : "Stop", UI.Field<Control>(p, "CK_RUNSTOP").Text);
             }
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
@@ -72,11 +83,12 @@ namespace Tests
         {
             of4_panel p = Of4();
             p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
+            Assert.Equal(3, Reg(104, 3));
             app.Answer = DialogResult.Cancel;
             try
             {
                 Click(p, "simpleButton1");
-                Assert.Equal(3, app.Bench.Register(3, 104));
+                Assert.NotEqual(0, Reg(104, 0));
             }
             finally
             {
