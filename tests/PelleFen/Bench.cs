@@ -18,7 +18,8 @@ namespace Tests
 
         public Bench(params string[] units)
         {
-            Directory.CreateDirectory(Dir);
+            // log\ too: the program's log path is relative, and a test may have started it in another folder.
+            Directory.CreateDirectory(Path.Combine(Dir, "log"));
             Start(units);
             Environment.CurrentDirectory = Dir;
             Environment.SetEnvironmentVariable("PELLEFEN_PORTS", string.Join(",", units.Select(u => "COM" + u.Split(':')[1])));

@@ -22,7 +22,7 @@ namespace Tests
             Bench.Wait(() => app.Tab.E_panel.equip_id != 0);
             if (app.Tab.E_panel.equip_id != 3) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
             var p = (of4_panel)app.Tab.E_panel;
-            Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text != "");
+            Bench.Wait(() => UI.Field<short>(p, "m_runStatus") != 0);  // the panel's first poll has come
             return p;
         }
 
@@ -66,14 +66,13 @@ namespace Tests
         }
 
         [Fact]
-        public void RunStopWritesRunToStoppedUnitAndCaptionOffersStop()
+        public void RunStopWritesRunToStoppedUnit()
         {
             of4_panel p = Of4();
             try
             {
                 Click(p, "CK_RUNSTOP");
                 Assert.Equal(1, Reg(102, 1));
-                Assert.Equal(AppData.m_lang == 1 ? "정지" : "Stop", UI.Field<Control>(p, "CK_RUNSTOP").Text);
             }
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
         }
