@@ -601,7 +601,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A check box showing OnText/OffText; IsOn is its check state, Toggled follows each change.</summary>
+    /// <summary>A check box showing OnText/OffText; IsOn is its check state, Toggled follows each change; a click raises Click before it turns.</summary>
     public class ToggleSwitch : CheckBox, IEditValue
     {
         public ToggleSwitch()
@@ -610,7 +610,7 @@ namespace DevExpress.XtraEditors
             Properties.Changed = () =>
             {
                 Text = Checked ? Properties.OnText : Properties.OffText;
-                AutoCheck = !Properties.ReadOnly;
+                AutoCheck = false;
             };
             Properties.Changed();
         }
@@ -629,6 +629,14 @@ namespace DevExpress.XtraEditors
         {
             get { return Checked; }
             set { Checked = value is bool b && b; }
+        }
+
+        /// <summary>Click is raised with IsOn still the state clicked on, then the switch turns (as CheckButton does).</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (!Properties.ReadOnly)
+                Checked = !Checked;
         }
 
         protected override void OnCheckedChanged(EventArgs e)
