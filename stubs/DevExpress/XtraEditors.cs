@@ -141,6 +141,20 @@ namespace DevExpress.XtraEditors
             Height = s.Height + Padding.Vertical;
         }
 
+        /// <summary>Mono's Label draws no line taller than the label (bsc_panel's 45 pt temperature in 63 px); DevExpress draws it clipped.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Font.Height <= ClientSize.Height)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            int a = (int)TextAlign;
+            TextFormatFlags f = TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding
+                | ((a & 0x444) != 0 ? TextFormatFlags.Right : (a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, f);
+        }
+
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
