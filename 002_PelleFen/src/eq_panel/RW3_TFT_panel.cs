@@ -552,9 +552,9 @@ namespace PelleFen.eq_panel
             AppData.WriteLog(2, "[" + equip_name + "] : BT_SET_Click");
             try
             {
-                // The current set value from LAB_SV becomes the default in the input box. This
-                // throws if the label text is not a number.
-                double dTemp = Convert.ToDouble(LAB_SV.Text);
+                // The current set value shown on BT_SET becomes the default in the input box. This
+                // throws if the button text is not a number.
+                double dTemp = Convert.ToDouble(BT_SET.Text);
                 TextEdit mTextEdit = new TextEdit();
                 mTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
                 mTextEdit.Properties.Mask.EditMask = "f1";
