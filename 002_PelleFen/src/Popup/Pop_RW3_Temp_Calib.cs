@@ -8,7 +8,7 @@ namespace PelleFen.Popup
     /// Temperature calibration of an RW3 circulator: three pairs of uncalibrated / calibrated
     /// temperatures. It opens with the pairs the settings page last read (offsetData, [0]/[1] pair
     /// 1, [2]/[3] pair 2, [4]/[5] pair 3) and Apply writes all six back to ADDR_OFFSET_VALUE, four
-    /// registers per value, the layout Dev_RW3_TFT.ReadSetData reads.
+    /// registers per value, the layout Dev_RW3_TFT.ReadSetData reads, and has the page read them again.
     /// </summary>
     public partial class Pop_RW3_Temp_Calib : DevExpress.XtraEditors.XtraForm
     {
@@ -93,6 +93,7 @@ namespace PelleFen.Popup
                     Array.Copy(AppData.rawToIntArray(AppData.IEEE754_HEX(values[i])), 0, buff, i * 4, 4);
                 }
                 AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_OFFSET_VALUE", buff);
+                AppData.pMgr.SetProgNum(g_equipName, g_equipID, 0, 2);
 
                 for (int i = 0; i < values.Length && i < g_es.offsetData.Length; i++)
                 {
