@@ -141,6 +141,20 @@ namespace DevExpress.XtraEditors
             Height = s.Height + Padding.Vertical;
         }
 
+        /// <summary>Mono's Label draws no line taller than the label (bsc_panel's 45 pt temperature in 63 px); DevExpress draws it clipped.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Font.Height <= ClientSize.Height)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            int a = (int)TextAlign;
+            TextFormatFlags f = TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding
+                | ((a & 0x444) != 0 ? TextFormatFlags.Right : (a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, f);
+        }
+
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
@@ -244,7 +258,8 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A button that stays pressed. A click raises Click while Checked still holds the old value, then toggles it
-    /// (raising CheckedChanged), then MouseUp follows.
+    /// (raising CheckedChanged); a mouse click toggles after MouseUp, so a MouseUp handler arms the CheckedChanged
+    /// that follows (ist_panel's temperature Start).
     /// </summary>
     public class CheckButton : SimpleButton
     {
@@ -266,10 +281,32 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        bool mouseDown, toggleOnMouseUp;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            mouseDown = e.Button == MouseButtons.Left;
+            base.OnMouseDown(e);
+        }
+
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            Checked = !Checked;
+            if (mouseDown)
+                toggleOnMouseUp = true;
+            else
+                Checked = !Checked;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            mouseDown = false;
+            if (toggleOnMouseUp)
+            {
+                toggleOnMouseUp = false;
+                Checked = !Checked;
+            }
         }
     }
 }
