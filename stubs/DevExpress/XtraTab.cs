@@ -17,6 +17,35 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage() { Dock = DockStyle.Fill; }
 
+        // Mono loads a control added to a created but hidden parent at once (.NET waits until it is
+        // shown), so a hidden page keeps what is added to it hidden until the page is shown.
+        readonly System.Collections.Generic.List<Control> pending = new System.Collections.Generic.List<Control>();
+        protected override ControlCollection CreateControlsInstance() { return new PageControls(this); }
+        class PageControls : ControlCollection
+        {
+            public PageControls(XtraTabPage owner) : base(owner) { }
+            public override void Add(Control value)
+            {
+                XtraTabPage page = (XtraTabPage)Owner;
+                if (value != null && page.Created && !page.Visible && value.Visible)
+                {
+                    value.Visible = false;
+                    page.pending.Add(value);
+                }
+                base.Add(value);
+            }
+        }
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible)
+                return;
+            foreach (Control c in pending.ToArray())
+                if (!c.IsDisposed && c.Parent == this)
+                    c.Visible = true;
+            pending.Clear();
+        }
+
         public bool PageVisible
         {
             get { return pageVisible; }
