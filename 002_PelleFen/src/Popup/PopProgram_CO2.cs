@@ -121,21 +121,23 @@ namespace PelleFen.Popup
                 for (int i = 0; i < STEP_COUNT; i++)
                 {
                     double dTemp, dRpm;
+                    if (!parseTime(getStep(EquipProgList[2], i), out hour[i], out min[i], out sec[i]))
+                    {
+                        stepError(i, (lang == 1) ? "시간 형식 : 시:분:초 (0~999:0~59:0~59)" : "Time format : h:m:s (0~999:0~59:0~59)");
+                        return;
+                    }
+                    // A step with no time is unused; its set values (0 on the unit) are not range-checked.
+                    bool used = hour[i] + min[i] + sec[i] > 0;
                     if (!double.TryParse(getStep(EquipProgList[0], i), out dTemp)
-                        || (hTemp > lTemp && (dTemp < lTemp || dTemp > hTemp)))
+                        || (used && hTemp > lTemp && (dTemp < lTemp || dTemp > hTemp)))
                     {
                         stepError(i, (lang == 1) ? "온도 설정가능 범위 : " + lTemp + "~" + hTemp : "Temperature setting range : " + lTemp + "~" + hTemp);
                         return;
                     }
                     if (!double.TryParse(getStep(EquipProgList[1], i), out dRpm)
-                        || (hRpm > lRpm && (dRpm < lRpm || dRpm > hRpm)))
+                        || (used && hRpm > lRpm && (dRpm < lRpm || dRpm > hRpm)))
                     {
                         stepError(i, (lang == 1) ? "RPM 설정가능 범위 : " + lRpm + "~" + hRpm : "RPM setting range : " + lRpm + "~" + hRpm);
-                        return;
-                    }
-                    if (!parseTime(getStep(EquipProgList[2], i), out hour[i], out min[i], out sec[i]))
-                    {
-                        stepError(i, (lang == 1) ? "시간 형식 : 시:분:초 (0~999:0~59:0~59)" : "Time format : h:m:s (0~999:0~59:0~59)");
                         return;
                     }
                     // Stored in tenths, rounded first so 25.5 becomes 255 and not 254.
