@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using PelleFen;
+using PelleFen.Popup;
+using Xunit;
+
+namespace Tests
+{
+    // Unit types run by hand: faults found on their pages.
+    [Collection("App")]
+    public class TypeTests
+    {
+        readonly App app;
+        public TypeTests(App app) { this.app = app; }
+
+        // A unit with no Event tab (the IC-50, row 2) picked while the OF4's Event Log is shown:
+        // its event page stays hidden and unread (Mono loaded it at once, and its reader showed
+        // "Unknown equipment code" every second).
+        [Fact]
+        public void HiddenEventPageIsNotRead()
+        {
+            DataGridView units = app.Tab.EquipGrid;
+            try
+            {
+                app.Tab.E_tab.SelectedTabPage = app.Tab.E3;
+                units.CurrentCell = units.Rows[2].Cells[2];
+                UI.Pump(2500);
+                Assert.Null(app.Tab.E_event.readEventTimer);
+                lock (app.Messages) Assert.DoesNotContain(app.Messages, m => m.Contains("Unknown equipment code"));
+            }
+            finally
+            {
+                app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
+                units.CurrentCell = units.Rows[0].Cells[2];
+            }
+        }
+
+        // The ISC program editor takes a two-step program: steps 3..10 (no time, 0.0 below the
+        // 5.0 low limit, RPM 0 below 30) are unused and not range-checked.
+        [Fact]
+        public void Co2ProgramEditorTakesUnusedSteps()
+        {
+            Equip_Prog data = new Equip_Prog();
+            data.Prog_SV[0] = 370; data.Prog_SV_H[0] = 150; data.Prog_H[0] = 1;
+            data.Prog_SV[1] = 300; data.Prog_SV_H[1] = 120; data.Prog_M[1] = 30;
+            int clicks = 0;
+            app.Answer = DialogResult.Cancel;
+            app.Fill = f => f is PopProgram_CO2 && clicks++ == 0 && Set(f);
+            try
+            {
+                using (PopProgram_CO2 pop = new PopProgram_CO2(data, "ISC-190", 5, 60, 30, 300))
+                    Assert.Equal(DialogResult.OK, pop.ShowDialog());
+            }
+            finally
+            {
+                app.Fill = null;
+                app.Answer = DialogResult.OK;
+            }
+        }
+
+        // Clicked from the dialog's own loop, so a step error's box is answered by the watcher.
+        static bool Set(Form pop)
+        {
+            pop.BeginInvoke((MethodInvoker)(() => UI.Field<SimpleButton>(pop, "BT_PROGSET").PerformClick()));
+            return true;
+        }
+    }
+}
