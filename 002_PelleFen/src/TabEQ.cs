@@ -213,6 +213,9 @@ namespace PelleFen
                 // data\\OF4-A_3_.
                 string[] tmps = CSVFilePath.Split('_');
                 string key = tmps[0] + "_" + tmps[1] + "_";
+                // The dequeue thread walks the list in SetCSVData under the same lock.
+                lock (filePathList)
+                {
                 for(int i = filePathList.Count - 1; i >= 0; i--)
                 {
                     if (filePathList[i].StartsWith(key))
@@ -223,6 +226,7 @@ namespace PelleFen
                 // the unit's prefix. So this list decides which file or files receive the live
                 // data.
                 filePathList.Add(CSVFilePath);
+                }
 
 
             }catch(Exception e)
@@ -347,6 +351,7 @@ namespace PelleFen
 
             try
             {
+                lock (filePathList)
                 foreach (var data in filePathList)
                 {
                     if (data.StartsWith(CSVFileName))
