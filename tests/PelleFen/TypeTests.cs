@@ -59,6 +59,35 @@ namespace Tests
             }
         }
 
+        // The ICH editor keeps humidity in tenths, as the unit does: 65.5 % (655) shows as 65.5 and
+        // 70.5 typed is written as 705.
+        [Fact]
+        public void IchProgramEditorKeepsHumidityInTenths()
+        {
+            Equip_Prog data = new Equip_Prog();
+            data.Prog_SV[0] = 250; data.Prog_SV_H[0] = 655; data.Prog_H[0] = 1;
+            string shown = null;
+            using (PopProgram_ICH pop = new PopProgram_ICH(data, "IC-150", 0, 60))
+            {
+                app.Fill = f =>
+                {
+                    if (f != pop || shown != null) return false;
+                    shown = pop.EquipProgList[1].s1;
+                    pop.EquipProgList[1].s1 = "70.5";
+                    return Set(f);
+                };
+                app.Answer = DialogResult.Cancel;
+                try { Assert.Equal(DialogResult.OK, pop.ShowDialog()); }
+                finally
+                {
+                    app.Fill = null;
+                    app.Answer = DialogResult.OK;
+                }
+            }
+            Assert.Equal("65.5", shown);
+            Assert.Equal(705, data.Prog_SV_H[0]);
+        }
+
         // Clicked from the dialog's own loop, so a step error's box is answered by the watcher.
         static bool Set(Form pop)
         {

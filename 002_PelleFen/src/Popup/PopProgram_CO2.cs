@@ -8,8 +8,8 @@ namespace PelleFen.Popup
     /// <summary>
     /// Editor for the ten steps of a CO2 incubator program: temperature (stored in tenths), RPM
     /// (stored as is) and time h:m:s (Prog_H, Prog_M, Prog_C, shown as the program page shows
-    /// them). After OK the caller reads the edited program from EData; on any other result it
-    /// keeps the data it passed in.
+    /// them). PopProgram_ICH edits humidity (in tenths) in the RPM row. After OK the caller reads
+    /// the edited program from EData; on any other result it keeps the data it passed in.
     /// </summary>
     public partial class PopProgram_CO2 : DevExpress.XtraEditors.XtraForm
     {
@@ -22,14 +22,23 @@ namespace PelleFen.Popup
         private double hTemp;
         private double lRpm;
         private double hRpm;
+        // The second row: its name (Korean, English) and how many units of it the unit stores per 1.
+        private string[] row2;
+        private double row2Scale;
 
         public PopProgram_CO2(Equip_Prog data, string eqname, double lowTemp, double highTemp, double lowRpm, double highRpm)
+            : this(data, eqname, lowTemp, highTemp, new[] { "RPM", "RPM" }, 1, lowRpm, highRpm)
+        {
+        }
+
+        protected PopProgram_CO2(Equip_Prog data, string eqname, double lowTemp, double highTemp, string[] row2Name, double scale, double low2, double high2)
         {
             InitializeComponent();
             EData = data ?? new Equip_Prog();
             equip_name = eqname;
             lTemp = lowTemp; hTemp = highTemp;
-            lRpm = lowRpm; hRpm = highRpm;
+            lRpm = low2; hRpm = high2;
+            row2 = row2Name; row2Scale = scale;
             EquipProgList = new List<Prog_info>();
             GC_POPGRID.DataSource = EquipProgList;
         }
@@ -54,7 +63,7 @@ namespace PelleFen.Popup
         }
 
         /// <summary>
-        /// Three rows, one column per step: Temp, RPM and Time.
+        /// Three rows, one column per step: Temp, RPM (or humidity) and Time.
         /// </summary>
         public void PopGridDataLoad(Equip_Prog data)
         {
@@ -64,12 +73,12 @@ namespace PelleFen.Popup
                 EquipProgList.Clear();
 
                 Prog_info temp = new Prog_info { Step = (lang == 1) ? "온도" : "Temp" };
-                Prog_info rpm = new Prog_info { Step = "RPM" };
+                Prog_info rpm = new Prog_info { Step = row2[lang == 1 ? 0 : 1] };
                 Prog_info time = new Prog_info { Step = (lang == 1) ? "시간" : "Time" };
                 for (int i = 0; i < STEP_COUNT; i++)
                 {
                     setStep(temp, i, (data.Prog_SV[i] / 10.0).ToString("0.0"));
-                    setStep(rpm, i, data.Prog_SV_H[i].ToString("0"));
+                    setStep(rpm, i, (data.Prog_SV_H[i] / row2Scale).ToString(row2Scale > 1 ? "0.0" : "0"));
                     setStep(time, i, data.Prog_H[i].ToString("00") + ":" + data.Prog_M[i].ToString("00") + ":" + data.Prog_C[i].ToString("00"));
                 }
                 EquipProgList.Add(temp);
@@ -87,8 +96,8 @@ namespace PelleFen.Popup
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(@"ERROR: PopGridDataLoad_co2()..." + ex.Message.ToString());
-                AppData.WriteLog(0, @"ERROR: PopGridDataLoad_co2()..." + ex.Message.ToString());
+                XtraMessageBox.Show(@"ERROR: PopGridDataLoad " + Name + "..." + ex.Message.ToString());
+                AppData.WriteLog(0, @"ERROR: PopGridDataLoad " + Name + "..." + ex.Message.ToString());
             }
         }
 
@@ -137,12 +146,12 @@ namespace PelleFen.Popup
                     if (!double.TryParse(getStep(EquipProgList[1], i), out dRpm)
                         || (used && hRpm > lRpm && (dRpm < lRpm || dRpm > hRpm)))
                     {
-                        stepError(i, (lang == 1) ? "RPM 설정가능 범위 : " + lRpm + "~" + hRpm : "RPM setting range : " + lRpm + "~" + hRpm);
+                        stepError(i, row2[lang == 1 ? 0 : 1] + ((lang == 1) ? " 설정가능 범위 : " : " setting range : ") + lRpm + "~" + hRpm);
                         return;
                     }
                     // Stored in tenths, rounded first so 25.5 becomes 255 and not 254.
                     sv[i] = Math.Round(dTemp * 10);
-                    svRpm[i] = Math.Round(dRpm);
+                    svRpm[i] = Math.Round(dRpm * row2Scale);
                 }
 
                 for (int i = 0; i < STEP_COUNT; i++)
@@ -157,8 +166,8 @@ namespace PelleFen.Popup
             catch (Exception ex)
             {
                 this.DialogResult = DialogResult.None;
-                XtraMessageBox.Show(@"ERROR: BT_PROGSET_Click_co2()..." + ex.Message.ToString());
-                AppData.WriteLog(0, @"ERROR: BT_PROGSET_Click_co2()..." + ex.Message.ToString());
+                XtraMessageBox.Show(@"ERROR: BT_PROGSET_Click " + Name + "..." + ex.Message.ToString());
+                AppData.WriteLog(0, @"ERROR: BT_PROGSET_Click " + Name + "..." + ex.Message.ToString());
             }
         }
 
@@ -170,7 +179,7 @@ namespace PelleFen.Popup
             this.DialogResult = DialogResult.None;
             string head = (AppData.m_lang == 1) ? "단계 " : "Step ";
             XtraMessageBox.Show(head + (index + 1).ToString() + " : " + msg);
-            AppData.WriteLog(1, "WARN: PopProgram_CO2 step " + (index + 1).ToString() + " : " + msg);
+            AppData.WriteLog(1, "WARN: " + Name + " step " + (index + 1).ToString() + " : " + msg);
         }
 
         /// <summary>

@@ -166,8 +166,8 @@ namespace PelleFen.Popup
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl LAB_TEMP;
         private DevExpress.XtraEditors.TextEdit TXT_TEMP;
-        private DevExpress.XtraEditors.LabelControl LAB_HUMI;
-        private DevExpress.XtraEditors.TextEdit TXT_HUMI;
+        protected DevExpress.XtraEditors.LabelControl LAB_HUMI;
+        protected DevExpress.XtraEditors.TextEdit TXT_HUMI;
         // Public: callers hide the minutes row when they only need temperature and humidity.
         public DevExpress.XtraEditors.LabelControl LAB_MIN;
         public DevExpress.XtraEditors.TextEdit TXT_MIN;
