@@ -122,8 +122,9 @@ namespace DevSim
             foreach (int a in absent.OrderBy(a => a)) sb.AppendLine(a + " absent");
             foreach (var kv in regs.Where(kv => kv.Value != 0).OrderBy(kv => kv.Key)) sb.AppendLine(kv.Key + " " + kv.Value);
             File.WriteAllText(dumpFile + ".tmp", sb.ToString());
-            if (File.Exists(dumpFile)) File.Delete(dumpFile);
-            File.Move(dumpFile + ".tmp", dumpFile);
+            // Replaced in one rename, so a reader never finds the file missing.
+            if (File.Exists(dumpFile)) File.Replace(dumpFile + ".tmp", dumpFile, null);
+            else File.Move(dumpFile + ".tmp", dumpFile);
         }
 
         // Next request byte; -1 when none comes within timeout ms.
