@@ -59,6 +59,11 @@ namespace PelleFen.eq_event
         {
             // The list is rebuilt by the base class; the grid is refreshed on the UI thread.
             base.updateEventData(data);
+            refreshGrid();
+        }
+
+        protected void refreshGrid()
+        {
             if (EventGrid.InvokeRequired)
             {
                 EventGrid.BeginInvoke(new MethodInvoker(() => EventGrid.RefreshDataSource()));
