@@ -225,6 +225,40 @@ namespace PelleFen.eq_setting
         }
 
 
+        /// <summary>
+        /// Set by a left mouse-up on a radio group (R_MouseUp), so sendRadio writes only operator
+        /// clicks and not the changes made by the one-second refresh.
+        /// </summary>
+        protected bool m_bRadioClicked;
+
+        protected void R_MouseUp(object sender, MouseEventArgs e)
+        {
+            AppData.WriteLog(2, "[" + equip_name + "] : " + ((Control)sender).Name + "_MouseUp");
+            if (e.Button == MouseButtons.Left)
+            {
+                m_bRadioClicked = true;
+            }
+        }
+
+        // The item index is the register value: 0 is the first item (°C / OFF), 1 the second.
+        protected void sendRadio(RadioGroup radio, string key)
+        {
+            try
+            {
+                AppData.WriteLog(2, "[" + equip_name + "] : " + radio.Name + "_SelectedIndexChanged");
+                if (m_bRadioClicked)
+                {
+                    m_bRadioClicked = false;
+                    sendSetData(key, (ushort)radio.SelectedIndex, equip_id, equip_name);
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(radio.Name + "_SelectedIndexChanged_" + Name + ex.Message.ToString());
+                AppData.WriteLog(0, radio.Name + "_SelectedIndexChanged_" + Name + ex.Message.ToString());
+            }
+        }
+
         public virtual void SetClock(string eqName, int eqID, string key, int year, int month, int date, int hour, int min)
         {
             AppData.pMgr.SetClockMgr(eqName, eqID, key, year, month, date, hour, min);

@@ -11,7 +11,6 @@ namespace PelleFen.eq_setting
     public partial class ich_setting : base_setting
     {
         Equip_Set setdata = new Equip_Set();
-        bool m_bSetManual = false;
 
         public ich_setting()
         {
@@ -128,36 +127,6 @@ namespace PelleFen.eq_setting
             {
                 XtraMessageBox.Show("ERROR: updateGUI_ich" + ex.Message.ToString());
                 AppData.WriteLog(0, "ERROR: updateGUI_ich" + ex.Message.ToString());
-            }
-        }
-
-        // A left mouse-up arms the next SelectedIndexChanged, so values read from the unit are
-        // not written back to it.
-        private void R_MouseUp(object sender, MouseEventArgs e)
-        {
-            AppData.WriteLog(2, "[" + equip_name + "] : " + ((Control)sender).Name + "_MouseUp");
-            if (e.Button == MouseButtons.Left)
-            {
-                m_bSetManual = true;
-            }
-        }
-
-        // SelectedIndex is 0 for OFF and 1 for ON and is sent as the raw value.
-        private void sendRadio(RadioGroup radio, string key)
-        {
-            try
-            {
-                AppData.WriteLog(2, "[" + equip_name + "] : " + radio.Name + "_SelectedIndexChanged");
-                if (m_bSetManual)
-                {
-                    m_bSetManual = false;
-                    sendSetData(key, (ushort)radio.SelectedIndex, equip_id, equip_name);
-                }
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(radio.Name + "_SelectedIndexChanged_ich" + ex.Message.ToString());
-                AppData.WriteLog(0, radio.Name + "_SelectedIndexChanged_ich" + ex.Message.ToString());
             }
         }
 

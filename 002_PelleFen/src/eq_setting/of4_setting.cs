@@ -13,11 +13,6 @@ namespace PelleFen.eq_setting
     public partial class of4_setting : base_setting
     {
         Equip_Set setdata = new Equip_Set();
-        /// <summary>
-        /// Set by a left mouse-up on a radio group, so only operator clicks are written back and
-        /// the changes made by the one-second refresh are not.
-        /// </summary>
-        bool m_bSetManual = false;
 
         public of4_setting()
         {
@@ -151,35 +146,6 @@ namespace PelleFen.eq_setting
             {
                 XtraMessageBox.Show("ERROR: updateGUI_of4" + ex.Message.ToString());
                 AppData.WriteLog(0, "ERROR: updateGUI_of4" + ex.Message.ToString());
-            }
-        }
-
-        // A left mouse-up on any radio group arms the next SelectedIndexChanged.
-        private void R_MouseUp(object sender, MouseEventArgs e)
-        {
-            AppData.WriteLog(2, "[" + equip_name + "] : " + ((Control)sender).Name + "_MouseUp");
-            if (e.Button == MouseButtons.Left)
-            {
-                m_bSetManual = true;
-            }
-        }
-
-        // The item index is the register value: 0 is the first item (°C / OFF), 1 the second.
-        private void sendRadio(RadioGroup radio, string key)
-        {
-            try
-            {
-                AppData.WriteLog(2, "[" + equip_name + "] : " + radio.Name + "_SelectedIndexChanged");
-                if (m_bSetManual)
-                {
-                    m_bSetManual = false;
-                    sendSetData(key, (ushort)radio.SelectedIndex, equip_id, equip_name);
-                }
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show(radio.Name + "_SelectedIndexChanged_of4" + ex.Message.ToString());
-                AppData.WriteLog(0, radio.Name + "_SelectedIndexChanged_of4" + ex.Message.ToString());
             }
         }
 

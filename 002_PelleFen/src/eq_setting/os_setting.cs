@@ -13,7 +13,6 @@ namespace PelleFen.eq_setting
     public partial class os_setting : base_setting
     {
         Equip_Set setdata = new Equip_Set();
-        bool m_bSetManual = false;
         double m_time = 0;
 
         public os_setting()
@@ -121,50 +120,15 @@ namespace PelleFen.eq_setting
             }
         }
 
-        private void R_MouseUp(object sender, MouseEventArgs e)
-        {
-            AppData.WriteLog(2, "[" + equip_name + "] : " + ((Control)sender).Name + "_MouseUp");
-            if (e.Button == MouseButtons.Left)
-            {
-                m_bSetManual = true;
-            }
-        }
-
         // Auto run is only written: the unit reports it nowhere Dev_OS reads.
         private void R_AUTO_RUN_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                AppData.WriteLog(2, "[" + equip_name + "] : R_AUTO_RUN_SelectedIndexChanged");
-                if (m_bSetManual)
-                {
-                    m_bSetManual = false;
-                    sendSetData("ADDR_AUTORUN", (ushort)R_AUTO_RUN.SelectedIndex, equip_id, equip_name);
-                }
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("R_AUTO_RUN_SelectedIndexChanged_os" + ex.Message);
-                AppData.WriteLog(0, "R_AUTO_RUN_SelectedIndexChanged_os" + ex.Message);
-            }
+            sendRadio(R_AUTO_RUN, "ADDR_AUTORUN");
         }
 
         private void R_TimeONOFF_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                AppData.WriteLog(2, "[" + equip_name + "] : R_TimeONOFF_SelectedIndexChanged");
-                if (m_bSetManual)
-                {
-                    m_bSetManual = false;
-                    sendSetData("ADDR_TIMER_ONOFF", (ushort)R_TimeONOFF.SelectedIndex, equip_id, equip_name);
-                }
-            }
-            catch (Exception ex)
-            {
-                XtraMessageBox.Show("R_TimeONOFF_SelectedIndexChanged_os" + ex.Message);
-                AppData.WriteLog(0, "R_TimeONOFF_SelectedIndexChanged_os" + ex.Message);
-            }
+            sendRadio(R_TimeONOFF, "ADDR_TIMER_ONOFF");
         }
 
         // The timer is a 32-bit count of seconds at ADDR_TIMER (41..42).
