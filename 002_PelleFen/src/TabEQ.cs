@@ -524,13 +524,8 @@ namespace PelleFen
                         cdata2.Dock = DockStyle.Fill;
                     }
 
-                    // The previous panels are disposed, but the fields still point to them until
-                    // they are reassigned just below.
-                    if (E_panel != null) E_panel.Dispose();
-                    if (E_program != null) E_program.Dispose();
-                    if (E_setting != null) E_setting.Dispose();
-                    if (E_event != null) E_event.Dispose();
-                    if (E_event2 != null) E_event2.Dispose();
+                    // The previous panels are disposed; the fields are reassigned just below.
+                    DisposePanels();
 
                     E1.PageVisible = true;
                     E2.PageVisible = false;
@@ -575,10 +570,10 @@ namespace PelleFen
 
                     // At start-up, the panels are built only when none exist yet or when they
                     // belong to another unit than the first row; the placeholder panels made
-                    // while the list was empty leave the tab pages first.
+                    // while the list was empty are disposed first, as SetEQ does.
                     if (E_panel == null || E_panel.equip_id != selectEQBrainID)
                     {
-                        CleanPanel();
+                        DisposePanels();
                         PanelSelecter(selectEQ, EquipGridList[0]);
                     }
 
@@ -1567,16 +1562,7 @@ namespace PelleFen
                     // The old controls are disposed and cleared before PanelSelecter assigns new
                     // ones. Otherwise, the layoutPanel calls below would still see the old
                     // instances.
-                    if (E_panel != null) E_panel.Dispose();
-                    if (E_program != null) E_program.Dispose();
-                    if (E_setting != null) E_setting.Dispose();
-                    if (E_event != null) E_event.Dispose();
-                    if (E_event2 != null) E_event2.Dispose();
-                    E_panel = null;
-                    E_program = null;
-                    E_setting = null;
-                    E_event = null;
-                    E_event2 = null;
+                    DisposePanels();
 
                     PanelSelecter(selectEQ, equip);
                 }
@@ -1645,6 +1631,24 @@ namespace PelleFen
         // ===============================================================================
         // 차트, 설정 페널 컨트롤 지우기
         // ===============================================================================
+        /// <summary>
+        /// Disposes the unit's pages, which takes them off the tab pages and stops their read
+        /// timers, and clears the fields for PanelSelecter or the placeholders.
+        /// </summary>
+        void DisposePanels()
+        {
+            if (E_panel != null) E_panel.Dispose();
+            if (E_program != null) E_program.Dispose();
+            if (E_setting != null) E_setting.Dispose();
+            if (E_event != null) E_event.Dispose();
+            if (E_event2 != null) E_event2.Dispose();
+            E_panel = null;
+            E_program = null;
+            E_setting = null;
+            E_event = null;
+            E_event2 = null;
+        }
+
         public void CleanPanel()
         {
             try
