@@ -96,35 +96,8 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_TEMP_SV_Click");
-                double dTemp = Convert.ToDouble(BT_TEMP_SV.Text);
-                TextEdit txtEdit = new TextEdit();
-                txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-                txtEdit.Properties.Mask.EditMask = "f1";
-
-                int lang = AppData.m_lang;
-                string sLTemp = equip_lTemp.ToString("F1");
-                string sHTemp = equip_hTemp.ToString("F1");
-                XtraInputBoxArgs args = new XtraInputBoxArgs();
-                args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + sLTemp + " ~ " + sHTemp + ")" : "Enter a setting value. (setting range " + sLTemp + " ~ " + sHTemp + ")";
-                args.Caption = lang == 1 ? "온도 설정" : "Temperature setting";
-                args.DefaultResponse = dTemp.ToString("F1");
-                args.Editor = txtEdit;
-
-                // A null result means the box was cancelled and nothing is sent.
-                object input = XtraInputBox.Show(args);
-                if (input != null)
-                {
-                    dTemp = Convert.ToDouble(input.ToString());
-                    if (dTemp >= equip_lTemp && dTemp <= equip_hTemp)
-                    {
-                        SetTemp(dTemp, equip_id, equip_name);
-                    }
-                    else
-                    {
-                        AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-                        AppData.WriteLog(1, "WARN: BT_TEMP_SV_Click()...범위에 맞는 값 입력해주세요...");
-                    }
-                }
+                double? val = InputValue(BT_TEMP_SV.Text, equip_lTemp, equip_hTemp, AppData.m_lang == 1 ? "온도 설정" : "Temperature setting");
+                if (val != null) SetTemp(val.Value, equip_id, equip_name);
             }
             catch (Exception ex)
             {

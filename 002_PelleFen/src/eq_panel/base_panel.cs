@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
 {
@@ -135,6 +136,47 @@ namespace PelleFen.eq_panel
         public virtual void SetUVA(double val, int eqID, string eqName)
         {
             AppData.pMgr.SetUVAMgr(val, eqID, eqName);
+        }
+
+        /// <summary>
+        /// Asks for a one-decimal value within low..high (both inclusive). Returns null when the
+        /// box is cancelled or the value is out of range (a popup says so).
+        /// </summary>
+        protected double? InputValue(string current, double low, double high, string caption)
+        {
+            TextEdit txtEdit = new TextEdit();
+            txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txtEdit.Properties.Mask.EditMask = "f1";
+
+            int lang = AppData.m_lang;
+            XtraInputBoxArgs args = new XtraInputBoxArgs();
+            args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")"
+                                    : "Enter a setting value. (setting range " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")";
+            args.Caption = caption;
+            args.DefaultResponse = Convert.ToDouble(current).ToString("F1");
+            args.Editor = txtEdit;
+
+            object input = XtraInputBox.Show(args);
+            if (input == null) return null;
+
+            double val = Convert.ToDouble(input.ToString());
+            if (val >= low && val <= high) return val;
+
+            AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
+            AppData.WriteLog(1, "WARN: " + GetType().Name + " InputValue()...범위에 맞는 값 입력해주세요...");
+            return null;
+        }
+
+        /// <summary>
+        /// Asks for a whole RPM and writes it unscaled to key (AppData.ShowSettingMsgBox). The
+        /// prompt shows low and high as they are; the range check uses them cut to whole numbers.
+        /// </summary>
+        protected void InputRpm(string current, double low, double high, string key)
+        {
+            int lang = AppData.m_lang;
+            string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low + " ~ " + high + ")"
+                                   : "Enter a setting value. (setting range " + low + " ~ " + high + ")";
+            AppData.ShowSettingMsgBox((int)high, (int)low, current, msg, lang == 1 ? "RPM 설정" : "RPM setting", key, equip_name, equip_id);
         }
 
         public virtual string[] GetItem(int item, string[] itemList)

@@ -119,35 +119,6 @@ namespace PelleFen.eq_panel
             LAB_ERRCODE.Text = errMsg == "" ? "" : (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg);
         }
 
-        /// <summary>
-        /// Asks for a one-decimal value within low..high (both inclusive). Returns null when the
-        /// box is cancelled or the value is out of range (a popup says so).
-        /// </summary>
-        private double? InputValue(string current, double low, double high, string caption)
-        {
-            TextEdit txtEdit = new TextEdit();
-            txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtEdit.Properties.Mask.EditMask = "f1";
-
-            int lang = AppData.m_lang;
-            XtraInputBoxArgs args = new XtraInputBoxArgs();
-            args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")"
-                                    : "Enter a setting value. (setting range " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")";
-            args.Caption = caption;
-            args.DefaultResponse = Convert.ToDouble(current).ToString("F1");
-            args.Editor = txtEdit;
-
-            object input = XtraInputBox.Show(args);
-            if (input == null) return null;
-
-            double val = Convert.ToDouble(input.ToString());
-            if (val >= low && val <= high) return val;
-
-            AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-            AppData.WriteLog(1, "WARN: co2_panel InputValue()...범위에 맞는 값 입력해주세요...");
-            return null;
-        }
-
         private void BT_TEMP_SV_Click(object sender, EventArgs e)
         {
             try
@@ -213,11 +184,7 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
-                int lang = AppData.m_lang;
-                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lRpm + " ~ " + equip_hRpm + ")"
-                                       : "Enter a setting value. (setting range " + equip_lRpm + " ~ " + equip_hRpm + ")";
-                // RPM is a whole number, written unscaled.
-                AppData.ShowSettingMsgBox((int)equip_hRpm, (int)equip_lRpm, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_SET_SV_R", equip_name, equip_id);
+                InputRpm(BT_RPM_SV.Text, equip_lRpm, equip_hRpm, "ADDR_SET_SV_R");
             }
             catch (Exception ex)
             {

@@ -108,35 +108,6 @@ namespace PelleFen.eq_panel
             }
         }
 
-        /// <summary>
-        /// Asks for a one-decimal value within low..high (both inclusive). Returns null when the
-        /// box is cancelled or the value is out of range (a popup says so).
-        /// </summary>
-        private double? InputValue(string current, double low, double high, string caption)
-        {
-            TextEdit txtEdit = new TextEdit();
-            txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtEdit.Properties.Mask.EditMask = "f1";
-
-            int lang = AppData.m_lang;
-            XtraInputBoxArgs args = new XtraInputBoxArgs();
-            args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")"
-                                    : "Enter a setting value. (setting range " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")";
-            args.Caption = caption;
-            args.DefaultResponse = Convert.ToDouble(current).ToString("F1");
-            args.Editor = txtEdit;
-
-            object input = XtraInputBox.Show(args);
-            if (input == null) return null;
-
-            double val = Convert.ToDouble(input.ToString());
-            if (val >= low && val <= high) return val;
-
-            AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-            AppData.WriteLog(1, "WARN: ich_panel InputValue()...범위에 맞는 값 입력해주세요...");
-            return null;
-        }
-
         private void BT_TEMP_SV_Click(object sender, EventArgs e)
         {
             try

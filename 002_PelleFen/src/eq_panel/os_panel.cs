@@ -80,10 +80,7 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
-                int lang = AppData.m_lang;
-                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lTemp + " ~ " + equip_hTemp + ")"
-                                       : "Enter a setting value. (setting range " + equip_lTemp + " ~ " + equip_hTemp + ")";
-                AppData.ShowSettingMsgBox((int)equip_hTemp, (int)equip_lTemp, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_SET_RPM", equip_name, equip_id);
+                InputRpm(BT_RPM_SV.Text, equip_lTemp, equip_hTemp, "ADDR_SET_RPM");
             }
             catch (Exception ex)
             {
