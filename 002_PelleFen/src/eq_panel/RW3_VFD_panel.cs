@@ -69,11 +69,7 @@ namespace PelleFen.eq_panel
                 LAB_WTIME.Text = AppData.timeValueChange(eqdata.wTime);
                 LAB_RTIME.Text = AppData.timeValueChange(eqdata.rTime);
 
-                bool bRun = m_runStatus == 1;
-                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = bRun;
-                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_runStatus == 1);
 
                 updateErrCode(eqdata.errMsg);
             }
@@ -86,9 +82,7 @@ namespace PelleFen.eq_panel
 
         public override void updateErrCode(string errMsg)
         {
-            bool bErr = !string.IsNullOrEmpty(errMsg);
-            LAB_ERRCODE.Visible = bErr;
-            LAB_ERRCODE.Text = bErr ? (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg) : "";
+            showErrCode(LAB_ERRCODE, errMsg);
         }
 
         private void BT_TEMP_SV_Click(object sender, EventArgs e)

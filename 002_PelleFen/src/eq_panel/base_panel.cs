@@ -179,6 +179,37 @@ namespace PelleFen.eq_panel
             AppData.ShowSettingMsgBox((int)high, (int)low, current, msg, lang == 1 ? "RPM 설정" : "RPM setting", key, equip_name, equip_id);
         }
 
+        /// <summary>
+        /// Shows the run state in the status label and on the run/stop button.
+        /// </summary>
+        protected void showRunState(LabelControl status, CheckButton button, bool bRun)
+        {
+            int lang = AppData.m_lang;
+            status.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
+            showRunButton(button, bRun);
+        }
+
+        /// <summary>
+        /// A running unit's button is pressed and offers Stop; a stopped one's offers Start.
+        /// </summary>
+        protected void showRunButton(CheckButton button, bool bRun)
+        {
+            int lang = AppData.m_lang;
+            button.Checked = bRun;
+            button.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
+            button.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+        }
+
+        /// <summary>
+        /// The label shows "ERROR: " and the message, and is hidden while there is no message.
+        /// </summary>
+        protected void showErrCode(LabelControl label, string errMsg)
+        {
+            bool bErr = !string.IsNullOrEmpty(errMsg);
+            label.Visible = bErr;
+            label.Text = bErr ? (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg) : "";
+        }
+
         public virtual string[] GetItem(int item, string[] itemList)
         {
             var sImageName = new List<string>();

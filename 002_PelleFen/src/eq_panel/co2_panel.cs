@@ -97,12 +97,7 @@ namespace PelleFen.eq_panel
         /// </summary>
         public override void updateStatus(int status)
         {
-            int lang = AppData.m_lang;
-            bool bRun = status != 0;
-            LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-            CK_RUNSTOP.Checked = bRun;
-            CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-            CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            showRunState(LAB_STATUS, CK_RUNSTOP, status != 0);
         }
 
         public override void updateTime(Equip_data eqData)
@@ -115,8 +110,7 @@ namespace PelleFen.eq_panel
 
         public override void updateErrCode(string errMsg)
         {
-            LAB_ERRCODE.Visible = errMsg != "";
-            LAB_ERRCODE.Text = errMsg == "" ? "" : (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg);
+            showErrCode(LAB_ERRCODE, errMsg);
         }
 
         private void BT_TEMP_SV_Click(object sender, EventArgs e)

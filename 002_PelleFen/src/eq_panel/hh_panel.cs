@@ -59,18 +59,13 @@ namespace PelleFen.eq_panel
             {
                 if (eqdata.EquipID != equip_id) return;
                 m_runStatus = eqdata.Status;
-                int lang = AppData.m_lang;
 
                 LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
                 BT_TEMP_SV.Text = eqdata.sTemp.ToString("F1");
                 LAB_MV.Text = eqdata.mTemp.ToString("F0") + " %";
 
                 // Status: 0 is stop, anything else run.
-                bool bRun = m_runStatus != 0;
-                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = bRun;
-                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_runStatus != 0);
             }
             catch (Exception ex)
             {

@@ -84,11 +84,7 @@ namespace PelleFen.eq_panel
 
         private void updateRunButton(CheckButton button, int bit)
         {
-            bool bRun = (m_runStatus & (1 << bit)) != 0;
-            int lang = AppData.m_lang;
-            button.Checked = bRun;
-            button.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-            button.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            showRunButton(button, (m_runStatus & (1 << bit)) != 0);
         }
 
         /// <summary>

@@ -62,11 +62,7 @@ namespace PelleFen.eq_panel
 
                 // The mode word: 0 is stop, anything else run.
                 m_bRun = eqdata.osStatus != 0;
-                int lang = AppData.m_lang;
-                LAB_STATUS.Text = m_bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = m_bRun;
-                CK_RUNSTOP.Text = m_bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = m_bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_bRun);
             }
             catch (Exception ex)
             {

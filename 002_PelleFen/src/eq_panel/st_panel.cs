@@ -61,7 +61,6 @@ namespace PelleFen.eq_panel
             {
                 if (eqdata.EquipID != equip_id) return;
                 m_runStatus = eqdata.sRun;
-                int lang = AppData.m_lang;
                 string unit = eqdata.TempUnit == 0 ? " ℃" : " ℉";
 
                 LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
@@ -73,11 +72,7 @@ namespace PelleFen.eq_panel
                 LAB_RMTIME.Text = eqdata.pRemainHour.ToString("D2") + " : " + eqdata.pRemainMin.ToString("D2") + " : " + eqdata.pRemainSec.ToString("D2");
                 LAB_TTIME.Text = eqdata.hRunHour.ToString("D2") + " : " + eqdata.hRunMin.ToString("D2") + " : " + eqdata.hRunSec.ToString("D2");
 
-                bool bRun = m_runStatus != 0;
-                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = bRun;
-                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_runStatus != 0);
 
                 updateErrCode(eqdata.errMsg);
             }
@@ -90,9 +85,7 @@ namespace PelleFen.eq_panel
 
         public override void updateErrCode(string errMsg)
         {
-            bool bErr = !string.IsNullOrEmpty(errMsg);
-            LAB_ERRCODE.Visible = bErr;
-            LAB_ERRCODE.Text = bErr ? (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg) : "";
+            showErrCode(LAB_ERRCODE, errMsg);
         }
 
         /// <summary>
