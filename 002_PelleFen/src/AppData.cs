@@ -213,25 +213,7 @@ namespace PelleFen
         /// </summary>
         public static void ShowSettingMsgBox(int max, int min, string value, string prompt, string caption, string key, string eqName, int eqID)
         {
-            XtraInputBoxArgs args = new XtraInputBoxArgs();
-            args.Prompt = prompt;
-            args.Caption = caption;
-            args.DefaultResponse = value;
-            args.Editor = new TextEdit();
-            object result = XtraInputBox.Show(args);
-            if (result == null)
-                return;
-
-            int num;
-            if (int.TryParse(result.ToString(), out num) && num >= min && num <= max)
-            {
-                pMgr.SetData(eqName, eqID, key, (ushort)num);
-            }
-            else
-            {
-                WriteLog(1, "WARN: ShowSettingMsgBox() " + key + " out of range : " + result.ToString());
-                pMgr.PushThreadPop((m_lang == 1) ? "범위에 맞는 값을 입력해주세요. (" + min + " ~ " + max + ")" : "Please enter a value that fits the range. (" + min + " ~ " + max + ")");
-            }
+            ShowSettingBox("ShowSettingMsgBox", false, max, min, value, prompt, caption, key, eqName, eqID);
         }
 
         /// <summary>
@@ -239,6 +221,13 @@ namespace PelleFen
         /// thousandths (2.5 is sent as 2500).
         /// </summary>
         public static void ShowSettingMsgBoxTH3(int max, int min, string value, string prompt, string caption, string key, string eqName, int eqID)
+        {
+            ShowSettingBox("ShowSettingMsgBoxTH3", true, max, min, value, prompt, caption, key, eqName, eqID);
+        }
+
+        // The body of both: a whole number written as it is, or with thousandths a decimal
+        // written times 1000. from names the caller in the out-of-range log line.
+        private static void ShowSettingBox(string from, bool thousandths, int max, int min, string value, string prompt, string caption, string key, string eqName, int eqID)
         {
             XtraInputBoxArgs args = new XtraInputBoxArgs();
             args.Prompt = prompt;
@@ -250,13 +239,26 @@ namespace PelleFen
                 return;
 
             double num;
-            if (double.TryParse(result.ToString(), out num) && num >= min && num <= max)
+            bool parsed;
+            if (thousandths)
             {
-                pMgr.SetData(eqName, eqID, key, (ushort)Math.Round(num * 1000.0));
+                parsed = double.TryParse(result.ToString(), out num);
             }
             else
             {
-                WriteLog(1, "WARN: ShowSettingMsgBoxTH3() " + key + " out of range : " + result.ToString());
+                // A whole number only: "2.5" is refused, not rounded.
+                int whole;
+                parsed = int.TryParse(result.ToString(), out whole);
+                num = whole;
+            }
+
+            if (parsed && num >= min && num <= max)
+            {
+                pMgr.SetData(eqName, eqID, key, thousandths ? (ushort)Math.Round(num * 1000.0) : (ushort)(int)num);
+            }
+            else
+            {
+                WriteLog(1, "WARN: " + from + "() " + key + " out of range : " + result.ToString());
                 pMgr.PushThreadPop((m_lang == 1) ? "범위에 맞는 값을 입력해주세요. (" + min + " ~ " + max + ")" : "Please enter a value that fits the range. (" + min + " ~ " + max + ")");
             }
         }
