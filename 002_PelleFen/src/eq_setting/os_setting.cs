@@ -12,14 +12,11 @@ namespace PelleFen.eq_setting
     /// </summary>
     public partial class os_setting : base_setting
     {
-        Equip_Set setdata = new Equip_Set();
         double m_time = 0;
 
         public os_setting()
         {
             InitializeComponent();
-            readStartAddress = 1;
-            readNum = 1;
         }
 
         public override void initSettingTimer()
@@ -97,7 +94,6 @@ namespace PelleFen.eq_setting
 
         public override void updateSetData(Equip_Set data)
         {
-            setdata = data;
             if (panelControl1.InvokeRequired)
                 panelControl1.BeginInvoke(new MethodInvoker(() => { updateSetDataInvoke(data); }));
             else
@@ -131,20 +127,14 @@ namespace PelleFen.eq_setting
             sendRadio(R_TimeONOFF, "ADDR_TIMER_ONOFF");
         }
 
-        // The timer is a 32-bit count of seconds at ADDR_TIMER (41..42).
-        private void showTime(double sec)
-        {
-            int s = (int)sec;
-            TXT_TIMER.Text = (s / 3600).ToString("D2") + " : " + ((s % 3600) / 60).ToString("D2");
-        }
-
         private void BT_ON_SET_Click(object sender, EventArgs e)
         {
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_ON_SET_Click");
+                // The timer is a 32-bit count of seconds at ADDR_TIMER (41..42), shown as hh : mm.
                 m_time = GetWaitTime(equip_id, equip_name, "ADDR_TIMER");
-                showTime(m_time);
+                TXT_TIMER.Text = AppData.ParseRunningTime((int)m_time / 60);
 
                 int lang = AppData.m_lang;
                 string str = (lang == 1) ? "Timer 설정 (00:01 ~ 999:59)" : "Timer (00:01 ~ 999:59)";
@@ -176,7 +166,7 @@ namespace PelleFen.eq_setting
                     {
                         int dwTime = iHH * 3600 + iMin * 60;
                         sendSetWaitData("ADDR_TIMER", dwTime, equip_name, equip_id);
-                        showTime(dwTime);
+                        TXT_TIMER.Text = AppData.ParseRunningTime(dwTime / 60);
                         return;
                     }
                     AppData.pMgr.PushThreadPop(str);
