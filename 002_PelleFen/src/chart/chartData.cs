@@ -23,7 +23,6 @@ namespace PelleFen.chart
 
         public int m_equipId = 0;
         public string m_equipName = "";
-        public int m_option = 0;
 
         /// <summary>One plotted value: its names and how it is read from a reading.</summary>
         class ChartItem
@@ -65,7 +64,6 @@ namespace PelleFen.chart
                 {
                     m_equipName = name ?? "";
                     m_equipId = nId;
-                    m_option = option;
                     m_pending.Clear();
                     m_items = makeItems(m_equipName, option);
                 }
