@@ -19,14 +19,6 @@ namespace PelleFen.eq_panel
             InitializeComponent();
         }
 
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
         public override void langChange(int index)
         {
             if (index == 1)

@@ -18,14 +18,6 @@ namespace PelleFen.eq_panel
             InitializeComponent();
         }
 
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
         private void co2_panel_Load(object sender, EventArgs e)
         {
             // A high limit of 0 means the unit has no such sensor, so its row is hidden.

@@ -74,19 +74,6 @@ namespace PelleFen.eq_setting
             BT_SCREEN_SET.Text = PelleFen.Properties.language.set_BT_Set;
         }
 
-        public override void updateData(Equip_data eqdata)
-        {
-            if (eqdata.EquipID != equip_id) return;
-        }
-
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
         public override void updateSetData(ushort[] data)
         {
             try

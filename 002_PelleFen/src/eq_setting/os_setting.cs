@@ -79,19 +79,6 @@ namespace PelleFen.eq_setting
             BT_ON_SET.Text = PelleFen.Properties.language.panel_BT_Set;
         }
 
-        public override void updateData(Equip_data eqdata)
-        {
-            if (eqdata.EquipID != equip_id) return;
-        }
-
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
         public override void updateSetData(Equip_Set data)
         {
             if (panelControl1.InvokeRequired)
