@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -52,6 +54,17 @@ namespace PelleFen.eq_panel
 
         public virtual void langChange(int index)
         {
+            // Only 1 and 2 change the culture. Any other index leaves it as it is but still calls
+            // setLanguage.
+            if (index == 1)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
+            }
+            else if (index == 2)
+            {
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
+            }
+            setLanguage();
         }
 
         public virtual void setLanguage()

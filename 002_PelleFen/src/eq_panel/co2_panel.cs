@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -26,19 +24,6 @@ namespace PelleFen.eq_panel
             LAB_RPM.Visible = LAB_RPM_PV.Visible = BT_RPM_SV.Visible = equip_hRpm > 0;
             // Only ISC units run programs (TabEQ shows the Program tab for them alone).
             LAB_PROG.Visible = equip_name != null && equip_name.StartsWith("ISC");
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()

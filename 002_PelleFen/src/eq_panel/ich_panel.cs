@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -17,19 +15,6 @@ namespace PelleFen.eq_panel
         public ich_panel()
         {
             InitializeComponent();
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()

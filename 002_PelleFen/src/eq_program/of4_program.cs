@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PelleFen.Popup;
@@ -51,19 +50,6 @@ namespace PelleFen.eq_program
                 XtraMessageBox.Show("ERROR: of4_program_VisibleChanged()..." + ex.Message.ToString());
                 AppData.WriteLog(0, "ERROR: of4_program_VisibleChanged()..." + ex.Message.ToString());
             }
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()

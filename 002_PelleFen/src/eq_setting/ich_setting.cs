@@ -47,19 +47,6 @@ namespace PelleFen.eq_setting
             }
         }
 
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
-        }
-
         public override void setLanguage()
         {
             labelControl9.Text = PelleFen.Properties.language.EQName + " " + equip_name;
