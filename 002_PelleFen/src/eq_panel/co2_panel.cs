@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -18,14 +16,6 @@ namespace PelleFen.eq_panel
             InitializeComponent();
         }
 
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
         private void co2_panel_Load(object sender, EventArgs e)
         {
             // A high limit of 0 means the unit has no such sensor, so its row is hidden.
@@ -34,19 +24,6 @@ namespace PelleFen.eq_panel
             LAB_RPM.Visible = LAB_RPM_PV.Visible = BT_RPM_SV.Visible = equip_hRpm > 0;
             // Only ISC units run programs (TabEQ shows the Program tab for them alone).
             LAB_PROG.Visible = equip_name != null && equip_name.StartsWith("ISC");
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()
@@ -97,12 +74,7 @@ namespace PelleFen.eq_panel
         /// </summary>
         public override void updateStatus(int status)
         {
-            int lang = AppData.m_lang;
-            bool bRun = status != 0;
-            LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-            CK_RUNSTOP.Checked = bRun;
-            CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-            CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            showRunState(LAB_STATUS, CK_RUNSTOP, status != 0);
         }
 
         public override void updateTime(Equip_data eqData)
@@ -115,37 +87,7 @@ namespace PelleFen.eq_panel
 
         public override void updateErrCode(string errMsg)
         {
-            LAB_ERRCODE.Visible = errMsg != "";
-            LAB_ERRCODE.Text = errMsg == "" ? "" : (AppData.m_lang == 1 ? "에러: " + errMsg : "ERROR: " + errMsg);
-        }
-
-        /// <summary>
-        /// Asks for a one-decimal value within low..high (both inclusive). Returns null when the
-        /// box is cancelled or the value is out of range (a popup says so).
-        /// </summary>
-        private double? InputValue(string current, double low, double high, string caption)
-        {
-            TextEdit txtEdit = new TextEdit();
-            txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtEdit.Properties.Mask.EditMask = "f1";
-
-            int lang = AppData.m_lang;
-            XtraInputBoxArgs args = new XtraInputBoxArgs();
-            args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")"
-                                    : "Enter a setting value. (setting range " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")";
-            args.Caption = caption;
-            args.DefaultResponse = Convert.ToDouble(current).ToString("F1");
-            args.Editor = txtEdit;
-
-            object input = XtraInputBox.Show(args);
-            if (input == null) return null;
-
-            double val = Convert.ToDouble(input.ToString());
-            if (val >= low && val <= high) return val;
-
-            AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-            AppData.WriteLog(1, "WARN: co2_panel InputValue()...범위에 맞는 값 입력해주세요...");
-            return null;
+            showErrCode(LAB_ERRCODE, errMsg);
         }
 
         private void BT_TEMP_SV_Click(object sender, EventArgs e)
@@ -213,11 +155,7 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
-                int lang = AppData.m_lang;
-                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lRpm + " ~ " + equip_hRpm + ")"
-                                       : "Enter a setting value. (setting range " + equip_lRpm + " ~ " + equip_hRpm + ")";
-                // RPM is a whole number, written unscaled.
-                AppData.ShowSettingMsgBox((int)equip_hRpm, (int)equip_lRpm, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_SET_SV_R", equip_name, equip_id);
+                InputRpm(BT_RPM_SV.Text, equip_lRpm, equip_hRpm, "ADDR_SET_SV_R");
             }
             catch (Exception ex)
             {

@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -21,27 +19,6 @@ namespace PelleFen.eq_panel
             InitializeComponent();
         }
 
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
-        }
-
         public override void setLanguage()
         {
             labelControl9.Text = Properties.language.EQName + " " + equip_name;
@@ -59,18 +36,13 @@ namespace PelleFen.eq_panel
             {
                 if (eqdata.EquipID != equip_id) return;
                 m_runStatus = eqdata.Status;
-                int lang = AppData.m_lang;
 
                 LAB_TEMP_PV.Text = eqdata.pTemp.ToString("F1");
                 BT_TEMP_SV.Text = eqdata.sTemp.ToString("F1");
                 LAB_MV.Text = eqdata.mTemp.ToString("F0") + " %";
 
                 // Status: 0 is stop, anything else run.
-                bool bRun = m_runStatus != 0;
-                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = bRun;
-                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_runStatus != 0);
             }
             catch (Exception ex)
             {
@@ -84,35 +56,8 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_TEMP_SV_Click");
-                double dTemp = Convert.ToDouble(BT_TEMP_SV.Text);
-                TextEdit txtEdit = new TextEdit();
-                txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-                txtEdit.Properties.Mask.EditMask = "f1";
-
-                int lang = AppData.m_lang;
-                string sLTemp = equip_lTemp.ToString("F1");
-                string sHTemp = equip_hTemp.ToString("F1");
-                XtraInputBoxArgs args = new XtraInputBoxArgs();
-                args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + sLTemp + " ~ " + sHTemp + ")" : "Enter a setting value. (setting range " + sLTemp + " ~ " + sHTemp + ")";
-                args.Caption = lang == 1 ? "온도 설정" : "Temperature setting";
-                args.DefaultResponse = dTemp.ToString("F1");
-                args.Editor = txtEdit;
-
-                // A null result means the box was cancelled and nothing is sent.
-                object input = XtraInputBox.Show(args);
-                if (input != null)
-                {
-                    dTemp = Convert.ToDouble(input.ToString());
-                    if (dTemp >= equip_lTemp && dTemp <= equip_hTemp)
-                    {
-                        SetTemp(dTemp, equip_id, equip_name);
-                    }
-                    else
-                    {
-                        AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-                        AppData.WriteLog(1, "WARN: BT_TEMP_SV_Click()...범위에 맞는 값 입력해주세요...");
-                    }
-                }
+                double? val = InputValue(BT_TEMP_SV.Text, equip_lTemp, equip_hTemp, AppData.m_lang == 1 ? "온도 설정" : "Temperature setting");
+                if (val != null) SetTemp(val.Value, equip_id, equip_name);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -17,27 +15,6 @@ namespace PelleFen.eq_panel
         public ich_panel()
         {
             InitializeComponent();
-        }
-
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()
@@ -84,11 +61,7 @@ namespace PelleFen.eq_panel
 
         private void updateRunButton(CheckButton button, int bit)
         {
-            bool bRun = (m_runStatus & (1 << bit)) != 0;
-            int lang = AppData.m_lang;
-            button.Checked = bRun;
-            button.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-            button.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+            showRunButton(button, (m_runStatus & (1 << bit)) != 0);
         }
 
         /// <summary>
@@ -106,35 +79,6 @@ namespace PelleFen.eq_panel
                 XtraMessageBox.Show("ERROR: runStop_ICH" + ex.Message.ToString());
                 AppData.WriteLog(0, "ERROR: runStop_ICH" + ex.Message.ToString());
             }
-        }
-
-        /// <summary>
-        /// Asks for a one-decimal value within low..high (both inclusive). Returns null when the
-        /// box is cancelled or the value is out of range (a popup says so).
-        /// </summary>
-        private double? InputValue(string current, double low, double high, string caption)
-        {
-            TextEdit txtEdit = new TextEdit();
-            txtEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtEdit.Properties.Mask.EditMask = "f1";
-
-            int lang = AppData.m_lang;
-            XtraInputBoxArgs args = new XtraInputBoxArgs();
-            args.Prompt = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")"
-                                    : "Enter a setting value. (setting range " + low.ToString("F1") + " ~ " + high.ToString("F1") + ")";
-            args.Caption = caption;
-            args.DefaultResponse = Convert.ToDouble(current).ToString("F1");
-            args.Editor = txtEdit;
-
-            object input = XtraInputBox.Show(args);
-            if (input == null) return null;
-
-            double val = Convert.ToDouble(input.ToString());
-            if (val >= low && val <= high) return val;
-
-            AppData.pMgr.PushThreadPop(lang == 1 ? "범위에 맞는 값을 입력해주세요." : "Please enter a value that fits the range.");
-            AppData.WriteLog(1, "WARN: ich_panel InputValue()...범위에 맞는 값 입력해주세요...");
-            return null;
         }
 
         private void BT_TEMP_SV_Click(object sender, EventArgs e)

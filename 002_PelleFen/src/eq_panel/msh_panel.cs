@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -19,27 +17,6 @@ namespace PelleFen.eq_panel
             InitializeComponent();
         }
 
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
-        }
-
         public override void setLanguage()
         {
             labelControl9.Text = Properties.language.EQName + " " + equip_name;
@@ -56,7 +33,6 @@ namespace PelleFen.eq_panel
             {
                 if (eqdata.EquipID != equip_id) return;
                 m_runStatus = eqdata.Status;
-                int lang = AppData.m_lang;
 
                 LAB_RPM_PV.Text = eqdata.pRpm.ToString("F0");
                 BT_RPM_SV.Text = eqdata.sRpm.ToString("F0");
@@ -65,11 +41,7 @@ namespace PelleFen.eq_panel
                 LAB_RTIME.Text = eqdata.rHour.ToString("D2") + " : " + eqdata.rMin.ToString("D2");
 
                 // Status: 0 is stop, anything else run.
-                bool bRun = m_runStatus != 0;
-                LAB_STATUS.Text = bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = bRun;
-                CK_RUNSTOP.Text = bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_runStatus != 0);
             }
             catch (Exception ex)
             {
@@ -83,10 +55,7 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
-                int lang = AppData.m_lang;
-                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lTemp + " ~ " + equip_hTemp + ")"
-                                       : "Enter a setting value. (setting range " + equip_lTemp + " ~ " + equip_hTemp + ")";
-                AppData.ShowSettingMsgBox((int)equip_hTemp, (int)equip_lTemp, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_RPM_SV", equip_name, equip_id);
+                InputRpm(BT_RPM_SV.Text, equip_lTemp, equip_hTemp, "ADDR_RPM_SV");
             }
             catch (Exception ex)
             {

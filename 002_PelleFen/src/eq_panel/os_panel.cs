@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using DevExpress.XtraEditors;
 
 namespace PelleFen.eq_panel
@@ -17,27 +15,6 @@ namespace PelleFen.eq_panel
         public os_panel()
         {
             InitializeComponent();
-        }
-
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
-        }
-
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
         }
 
         public override void setLanguage()
@@ -62,11 +39,7 @@ namespace PelleFen.eq_panel
 
                 // The mode word: 0 is stop, anything else run.
                 m_bRun = eqdata.osStatus != 0;
-                int lang = AppData.m_lang;
-                LAB_STATUS.Text = m_bRun ? (lang == 1 ? "작동 중" : "Run") : (lang == 1 ? "정지" : "Stop");
-                CK_RUNSTOP.Checked = m_bRun;
-                CK_RUNSTOP.Text = m_bRun ? (lang == 1 ? "정지" : "Stop") : (lang == 1 ? "시작" : "Start");
-                CK_RUNSTOP.ImageOptions.Image = m_bRun ? Properties.Resources.Stop_16x16_copy : Properties.Resources.Play_16x16_copy;
+                showRunState(LAB_STATUS, CK_RUNSTOP, m_bRun);
             }
             catch (Exception ex)
             {
@@ -80,10 +53,7 @@ namespace PelleFen.eq_panel
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_RPM_SV_Click");
-                int lang = AppData.m_lang;
-                string msg = lang == 1 ? "설정 값을 입력하세요. (설정범위 " + equip_lTemp + " ~ " + equip_hTemp + ")"
-                                       : "Enter a setting value. (setting range " + equip_lTemp + " ~ " + equip_hTemp + ")";
-                AppData.ShowSettingMsgBox((int)equip_hTemp, (int)equip_lTemp, BT_RPM_SV.Text, msg, lang == 1 ? "RPM 설정" : "RPM setting", "ADDR_SET_RPM", equip_name, equip_id);
+                InputRpm(BT_RPM_SV.Text, equip_lTemp, equip_hTemp, "ADDR_SET_RPM");
             }
             catch (Exception ex)
             {

@@ -47,19 +47,6 @@ namespace PelleFen.eq_setting
             }
         }
 
-        public override void langChange(int index)
-        {
-            if (index == 1)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
-            }
-            setLanguage();
-        }
-
         public override void setLanguage()
         {
             labelControl9.Text = PelleFen.Properties.language.EQName + " " + equip_name;
@@ -72,19 +59,6 @@ namespace PelleFen.eq_setting
             LAB_SCREENT.Text = PelleFen.Properties.language.set_standbymode;
             LAB_TRANS.Text = PelleFen.Properties.language.set_TransitionTime;
             BT_SCREEN_SET.Text = PelleFen.Properties.language.set_BT_Set;
-        }
-
-        public override void updateData(Equip_data eqdata)
-        {
-            if (eqdata.EquipID != equip_id) return;
-        }
-
-        public override void SetEQName(string eqname)
-        {
-        }
-
-        public override void SetEQID(string eqid)
-        {
         }
 
         public override void updateSetData(ushort[] data)
