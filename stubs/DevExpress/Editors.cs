@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors editors, .Controls, .Mask, DevExpress.Data.Mask),
 // which no package registry serves. Each editor derives from the nearest WinForms control; its Properties is a
-// repository item, and EditValueChanged/Validating are raised through it with the editor as sender.
+// repository item, and EditValueChanged is raised through it with the editor as sender (TextEdit, CheckEdit).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -146,7 +146,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>The value every editor has, whatever WinForms control it derives from.</summary>
+    /// <summary>An editor's value, whatever WinForms control it derives from (XtraInputBox sets and reads it).</summary>
     internal interface IEditValue
     {
         object EditValue { get; set; }
@@ -236,7 +236,6 @@ namespace DevExpress.XtraEditors
             if (!Properties.Mask.Accepts(Text, true))
                 Text = editValue != null && Properties.Mask.Accepts(editValue.ToString(), true) ? editValue.ToString() : "";
             base.OnValidating(e);
-            Properties.RaiseValidating(this, e);
         }
 
         void ApplyProperties()
@@ -271,12 +270,6 @@ namespace DevExpress.XtraEditors
             set { Value = Math.Max(Minimum, Math.Min(Maximum, value == null ? 0m : Convert.ToDecimal(value, CultureInfo.CurrentCulture))); }
         }
 
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            Properties.RaiseEditValueChanged(this);
-        }
-
         protected override void UpdateEditText()
         {
             string f = Properties.Mask.EditMask ?? Properties.EditFormat.FormatString;
@@ -292,21 +285,14 @@ namespace DevExpress.XtraEditors
         object editValue;
         bool rebuilding;
 
-        public ComboBoxEdit() : this(new RepositoryItemComboBox()) { Properties.Owner = this; }
-        internal ComboBoxEdit(RepositoryItemComboBox properties)
+        public ComboBoxEdit()
         {
-            Properties = properties;
+            Properties.Owner = this;
             Properties.Changed = ApplyProperties;
             ApplyProperties();
         }
 
-        public RepositoryItemComboBox Properties { get; }
-
-        public event EventHandler EditValueChanged
-        {
-            add { Properties.EditValueChanged += value; }
-            remove { Properties.EditValueChanged -= value; }
-        }
+        public RepositoryItemComboBox Properties { get; } = new RepositoryItemComboBox();
 
         public object EditValue
         {
@@ -326,7 +312,6 @@ namespace DevExpress.XtraEditors
                     SelectedIndex = -1;
                     if (DropDownStyle != ComboBoxStyle.DropDownList)
                         Text = value?.ToString() ?? "";
-                    Properties.RaiseEditValueChanged(this);
                 }
             }
         }
@@ -338,7 +323,6 @@ namespace DevExpress.XtraEditors
             if (SelectedIndex >= 0)
                 editValue = SelectedItem;
             base.OnSelectedIndexChanged(e);
-            Properties.RaiseEditValueChanged(this);
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)
@@ -384,8 +368,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A drop-down list of ImageComboBoxItems drawn with their SmallImages image; EditValue is the item's Value.</summary>
-    public class ImageComboBoxEdit : ComboBox, IEditValue
+    /// <summary>A drop-down list of ImageComboBoxItems drawn with their SmallImages image.</summary>
+    public class ImageComboBoxEdit : ComboBox
     {
         public ImageComboBoxEdit()
         {
@@ -403,21 +387,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
-
-        public object EditValue
-        {
-            get { return (SelectedItem as ImageComboBoxItem)?.Value; }
-            set
-            {
-                for (int i = 0; i < Properties.Items.Count; i++)
-                    if (Equals(Properties.Items[i].Value, value))
-                    {
-                        SelectedIndex = i;
-                        return;
-                    }
-                SelectedIndex = -1;
-            }
-        }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
@@ -456,12 +425,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemCheckEdit Properties { get; }
 
-        public event EventHandler EditValueChanged
-        {
-            add { Properties.EditValueChanged += value; }
-            remove { Properties.EditValueChanged -= value; }
-        }
-
         public object EditValue
         {
             get { return Checked ? Properties.ValueChecked : Properties.ValueUnchecked; }
@@ -479,7 +442,7 @@ namespace DevExpress.XtraEditors
     /// Radio buttons laid out in Properties.Columns columns. A click raises MouseDown, Click (the old index still
     /// selected), MouseUp, then selects the item and raises SelectedIndexChanged; setting SelectedIndex from code raises it too.
     /// </summary>
-    public class RadioGroup : Panel, IEditValue
+    public class RadioGroup : Panel
     {
         int selectedIndex = -1;
 
@@ -492,11 +455,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemRadioGroup Properties { get; }  = new RepositoryItemRadioGroup();
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged
-        {
-            add { Properties.EditValueChanged += value; }
-            remove { Properties.EditValueChanged -= value; }
-        }
 
         public int SelectedIndex
         {
@@ -511,20 +469,6 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Controls.Count; i++)
                     ((RadioButton)Controls[i]).Checked = i == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                Properties.RaiseEditValueChanged(this);
-            }
-        }
-
-        public object EditValue
-        {
-            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex].Value : null; }
-            set
-            {
-                int found = -1;
-                for (int i = 0; i < Properties.Items.Count && found < 0; i++)
-                    if (Equals(Properties.Items[i].Value, value))
-                        found = i;
-                SelectedIndex = found;
             }
         }
 
@@ -644,7 +588,6 @@ namespace DevExpress.XtraEditors
             Text = Checked ? Properties.OnText : Properties.OffText;
             base.OnCheckedChanged(e);
             Toggled?.Invoke(this, EventArgs.Empty);
-            Properties.RaiseEditValueChanged(this);
         }
     }
 
@@ -666,8 +609,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A picture box; EditValue is its Image.</summary>
-    public class PictureEdit : PictureBox, IEditValue
+    /// <summary>A picture box that zooms its Image.</summary>
+    public class PictureEdit : PictureBox
     {
         public PictureEdit()
         {
@@ -676,11 +619,5 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
-
-        public object EditValue
-        {
-            get { return Image; }
-            set { Image = value as Image; }
-        }
     }
 }
