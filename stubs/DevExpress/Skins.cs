@@ -20,7 +20,6 @@ namespace DevExpress.LookAndFeel
 
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
 
         public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }

@@ -29,7 +29,6 @@ namespace DevExpress.Utils
         HorzAlignment hAlignment;
         VertAlignment vAlignment;
 
-        public TextOptions() { }
         internal TextOptions(Action changed) { this.changed = changed; }
 
         public HorzAlignment HAlignment
@@ -51,7 +50,7 @@ namespace DevExpress.Utils
         Font font;
         Color foreColor, backColor;
 
-        public AppearanceObject() { TextOptions = new TextOptions(); }
+        public AppearanceObject() : this(null) { }
         public AppearanceObject(Control owner)
         {
             this.owner = owner;

@@ -13,11 +13,7 @@ namespace DevExpress.XtraBars
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     public enum BarButtonStyle { Default, DropDown, Check, CheckDropDown }
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class BarItem : Component
@@ -26,7 +22,7 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public string Name { get; set; }
         public event ItemClickEventHandler ItemClick;
-        internal void OnItemClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+        internal void OnItemClick() { ItemClick?.Invoke(this, new ItemClickEventArgs()); }
     }
 
     public class BarButtonItem : BarItem
@@ -66,7 +62,6 @@ namespace DevExpress.XtraBars
 
     public class PopupMenu : Component, ISupportInitialize
     {
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarManager Manager { get; set; }
@@ -82,7 +77,6 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize
     {
-        public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
 
         public List<Bar> Bars { get; } = new List<Bar>();

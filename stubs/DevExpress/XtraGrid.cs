@@ -279,12 +279,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -385,9 +380,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (refreshing || row == focusedRow)
                 return;
-            int prev = focusedRow;
             focusedRow = row;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(row));
         }
 
         public object GetRow(int rowHandle)

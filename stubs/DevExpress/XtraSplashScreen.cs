@@ -11,7 +11,6 @@ namespace DevExpress.XtraWaitForm
     {
         public virtual void SetCaption(string caption) { }
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 

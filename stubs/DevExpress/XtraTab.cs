@@ -137,7 +137,7 @@ namespace DevExpress.XtraTab
 
         internal void PageAdded(XtraTabPage page)
         {
-            Button b = new Button { Text = page.Text, AutoSize = true, Tag = page, Visible = page.PageVisible };
+            Button b = new Button { Text = page.Text, AutoSize = true, Visible = page.PageVisible };
             page.header = b;
             page.owner = this;
             b.Click += (s, e) => SelectedTabPage = page;
