@@ -71,10 +71,20 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    /// <summary>A list that calls Changed, when its owner sets it, after each change.</summary>
+    public class NotifyingCollection<T> : Collection<T>
     {
-        public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
+        internal Action Changed;
+
+        public void AddRange(T[] items) { foreach (T i in items) Add(i); }
+
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed?.Invoke(); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); Changed?.Invoke(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
+        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
+
+    public class EditorButtonCollection : NotifyingCollection<EditorButton> { }
 
     public class ContextImageOptions
     {
@@ -95,17 +105,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class ComboBoxItemCollection : Collection<object>
-    {
-        internal Action Changed;
-
-        public void AddRange(object[] items) { foreach (object o in items) Add(o); }
-
-        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); Changed?.Invoke(); }
-        protected override void SetItem(int index, object item) { base.SetItem(index, item); Changed?.Invoke(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
-    }
+    public class ComboBoxItemCollection : NotifyingCollection<object> { }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
@@ -121,17 +121,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
-    {
-        internal Action Changed;
-
-        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) Add(i); }
-
-        protected override void InsertItem(int index, ImageComboBoxItem item) { base.InsertItem(index, item); Changed?.Invoke(); }
-        protected override void SetItem(int index, ImageComboBoxItem item) { base.SetItem(index, item); Changed?.Invoke(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
-    }
+    public class ImageComboBoxItemCollection : NotifyingCollection<ImageComboBoxItem> { }
 
     public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
     {
@@ -161,26 +151,19 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
     }
 
-    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    /// <summary>A changed item's Description or Enabled counts as a change of the collection.</summary>
+    public class RadioGroupItemCollection : NotifyingCollection<RadioGroupItem>
     {
-        internal Action Changed;
-
-        public void AddRange(RadioGroupItem[] items) { foreach (RadioGroupItem i in items) Add(i); }
-
         protected override void InsertItem(int index, RadioGroupItem item)
         {
             item.Changed = () => Changed?.Invoke();
             base.InsertItem(index, item);
-            Changed?.Invoke();
         }
         protected override void SetItem(int index, RadioGroupItem item)
         {
             item.Changed = () => Changed?.Invoke();
             base.SetItem(index, item);
-            Changed?.Invoke();
         }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
