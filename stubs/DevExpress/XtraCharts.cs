@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraCharts), which no package registry serves.
 // The chart draws its visible series as lines over a categorical X axis with System.Drawing, on screen
-// and into the exported image. Points may be added from any thread (the point collections lock, the
-// repaint is posted to the UI thread). Zooming, scrolling and styling options are kept but not acted on.
+// and into the exported image; points are added on the UI thread, and each change repaints the chart.
+// Zooming, scrolling and styling options are kept but not acted on.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -22,16 +22,13 @@ namespace DevExpress.XtraCharts
         public double[] Values { get; }
     }
 
-    /// <summary>The points of one series; every change is made under the collection's lock.</summary>
+    /// <summary>The points of one series; each change repaints the chart.</summary>
     public class SeriesPointCollection : Collection<SeriesPoint>
     {
         internal Action Changed;
-        internal readonly object Sync = new object();
-        protected override void InsertItem(int index, SeriesPoint item) { lock (Sync) base.InsertItem(index, item); Changed?.Invoke(); }
-        protected override void RemoveItem(int index) { lock (Sync) base.RemoveItem(index); Changed?.Invoke(); }
-        protected override void ClearItems() { lock (Sync) base.ClearItems(); Changed?.Invoke(); }
-
-        internal SeriesPoint[] Snapshot() { lock (Sync) return Items.ToArray(); }
+        protected override void InsertItem(int index, SeriesPoint item) { base.InsertItem(index, item); Changed?.Invoke(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
+        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
     public class SeriesViewBase : ISupportInitialize
@@ -106,20 +103,12 @@ namespace DevExpress.XtraCharts
             DoubleBuffered = true;
             BackColor = Color.White;
             Series = new SeriesCollection();
-            Series.Changed = Repaint;
+            Series.Changed = Invalidate;
         }
 
         public SeriesCollection Series { get; }
         public Diagram Diagram { get; set; }
         public Legend Legend { get; } = new Legend();
-
-        void Repaint()
-        {
-            if (!InvokeRequired)
-                Invalidate();
-            else if (IsHandleCreated && !IsDisposed)
-                BeginInvoke((MethodInvoker)Invalidate);
-        }
 
         public Series[] SeriesSerializable
         {
@@ -148,12 +137,11 @@ namespace DevExpress.XtraCharts
         {
             g.Clear(BackColor);
             List<Series> shown = Series.Where(s => s.Visible).ToList();
-            List<SeriesPoint[]> points = shown.Select(s => s.Points.Snapshot()).ToList();
             List<string> args = new List<string>();
             Dictionary<string, int> argIndex = new Dictionary<string, int>();
             double min = double.MaxValue, max = double.MinValue;
-            foreach (SeriesPoint[] ps in points)
-                foreach (SeriesPoint p in ps)
+            foreach (Series s in shown)
+                foreach (SeriesPoint p in s.Points)
                 {
                     if (!argIndex.ContainsKey(p.Argument ?? ""))
                     {
@@ -180,7 +168,7 @@ namespace DevExpress.XtraCharts
             {
                 using (Pen pen = new Pen(palette[k % palette.Length], 1.5f))
                 {
-                    PointF[] pts = points[k].Select(p => new PointF(x(argIndex[p.Argument ?? ""]), y(p.Values[0]))).ToArray();
+                    PointF[] pts = shown[k].Points.Select(p => new PointF(x(argIndex[p.Argument ?? ""]), y(p.Values[0]))).ToArray();
                     if (pts.Length > 1)
                         g.DrawLines(pen, pts);
                     else if (pts.Length == 1)
