@@ -84,7 +84,8 @@ namespace DevExpress.XtraGrid
                     if (pd.IsBrowsable)
                         view.Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.Name, Visible = true });
             List<GridColumn> shown = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-            List<bool> check = shown.Select(gc => gc.ColumnEdit is RepositoryItemCheckEdit || gc.ColumnEdit == null && fields?.Find(gc.FieldName ?? "", false)?.PropertyType == typeof(bool)).ToList();
+            Type FieldType(GridColumn gc) { return fields?.Find(gc.FieldName ?? "", false)?.PropertyType; }
+            List<bool> check = shown.Select(gc => gc.ColumnEdit is RepositoryItemCheckEdit || gc.ColumnEdit == null && FieldType(gc) == typeof(bool)).ToList();
             bool same = Columns.Count == shown.Count;
             for (int i = 0; same && i < shown.Count; i++)
                 same = Columns[i].Tag == shown[i] && Columns[i] is DataGridViewCheckBoxColumn == check[i];
@@ -108,7 +109,7 @@ namespace DevExpress.XtraGrid
                 GridColumn gc = (GridColumn)dc.Tag;
                 dc.Name = gc.Name ?? gc.FieldName;
                 dc.HeaderText = string.IsNullOrEmpty(gc.Caption) ? gc.FieldName : gc.Caption;
-                dc.ValueType = fields?.Find(gc.FieldName ?? "", false)?.PropertyType ?? typeof(object);
+                dc.ValueType = FieldType(gc) ?? typeof(object);
                 dc.MinimumWidth = Math.Max(2, gc.MinWidth);
                 dc.Width = Math.Max(dc.MinimumWidth, gc.Width);
                 dc.ReadOnly = gc.OptionsColumn.ReadOnly || !gc.OptionsColumn.AllowEdit;
@@ -390,10 +391,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             return list != null && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null;
         }
 
+        /// <summary>The source row and the descriptor of its field fieldName; null when either is missing.</summary>
+        PropertyDescriptor Cell(int rowHandle, string fieldName, out object row)
+        {
+            row = GetRow(rowHandle);
+            return row == null ? null : grid.SourceFields?.Find(fieldName ?? "", false);
+        }
+
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
-            object row = GetRow(rowHandle);
-            PropertyDescriptor pd = row == null ? null : grid.SourceFields?.Find(fieldName ?? "", false);
+            PropertyDescriptor pd = Cell(rowHandle, fieldName, out object row);
             return pd?.GetValue(row);
         }
 
@@ -401,8 +408,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
-            object row = GetRow(rowHandle);
-            PropertyDescriptor pd = row == null ? null : grid.SourceFields?.Find(fieldName ?? "", false);
+            PropertyDescriptor pd = Cell(rowHandle, fieldName, out object row);
             if (pd == null || pd.IsReadOnly)
                 return;
             pd.SetValue(row, ToType(value, pd.PropertyType));
