@@ -19,15 +19,17 @@ namespace Tests
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        public static void Pump(int ms = 200)
+        /// <summary>Pumps the message loop every 50 ms until done returns true, for up to ms/50 such steps.</summary>
+        public static void Wait(Func<bool> done, int ms = 10000)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
+            for (int t = 0; t < ms && !done(); t += 50)
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
+                System.Threading.Thread.Sleep(50);
             }
         }
+
+        public static void Pump(int ms = 200) { Wait(() => false, ms); }
 
         /// <summary>Runs action; every message box it shows is answered with answer and its text kept.</summary>
         public static List<string> Answering(DialogResult answer, Action action)

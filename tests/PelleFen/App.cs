@@ -35,7 +35,7 @@ namespace Tests
             AppData.splashWin = SplashScreen1.Instance;
             Main = new MainForm();
             Main.Show();
-            Bench.Wait(() => Tab.EquipGridList.Count == 4 && Tab.JchartList.Count == 4, 30000);
+            UI.Wait(() => Tab.EquipGridList.Count == 4 && Tab.JchartList.Count == 4, 30000);
         }
 
         void AnswerDialogs()
@@ -61,7 +61,7 @@ namespace Tests
         /// <summary>Waits until a dialog whose text contains part has been answered.</summary>
         public bool Shown(string part, int ms = 10000)
         {
-            Bench.Wait(() => { lock (Messages) return Messages.Any(m => m.Contains(part)); }, ms);
+            UI.Wait(() => { lock (Messages) return Messages.Any(m => m.Contains(part)); }, ms);
             lock (Messages) return Messages.Any(m => m.Contains(part));
         }
 

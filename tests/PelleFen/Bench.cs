@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 
 namespace Tests
 {
@@ -33,22 +32,13 @@ namespace Tests
             var psi = new ProcessStartInfo("bash", Root + "/stubs/run-pellefen.sh --units-only " + Dir + " " + string.Join(" ", units)) { UseShellExecute = false };
             this.units.Add(Process.Start(psi));
             foreach (string u in units)
-                Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
+                UI.Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
         }
 
         /// <summary>Stops unit id as if unplugged: its socat (pid kept by the script) and devsim end.</summary>
         public void Stop(int id)
         {
             Process.Start("kill", File.ReadAllText(Path.Combine(Dir, "devsim_COM" + id + ".pid")).Trim()).WaitForExit();
-        }
-
-        public static void Wait(Func<bool> done, int ms = 10000)
-        {
-            for (int t = 0; t < ms && !done(); t += 50)
-            {
-                System.Windows.Forms.Application.DoEvents();
-                Thread.Sleep(50);
-            }
         }
 
         /// <summary>The unit's register table as devsim last wrote it after a write.</summary>

@@ -23,7 +23,7 @@ namespace Tests
         static GridControl Shown(base_event page)
         {
             GridControl grid = UI.Field<GridControl>(page, "EventGrid");
-            Bench.Wait(() => grid.RowCount == 12, 5000);
+            UI.Wait(() => grid.RowCount == 12, 5000);
             Assert.Equal(12, grid.RowCount);
             return grid;
         }

@@ -56,7 +56,7 @@ namespace Tests
             string now = Csv("OF4-03S");
             Assert.NotEqual(old, now);
             int oldRows = Rows(old);
-            Bench.Wait(() => Rows(now) > 2);
+            UI.Wait(() => Rows(now) > 2);
             Assert.True(Rows(now) > 2);
             Assert.Equal(oldRows, Rows(old));
         }
@@ -76,7 +76,7 @@ namespace Tests
             Assert.Equal(Four, Names());
             Assert.Equal(Four, Charts());
             string csv = Csv("CLG3-70_6");
-            Bench.Wait(() => Rows(csv) > 1);
+            UI.Wait(() => Rows(csv) > 1);
             Assert.True(Rows(csv) > 1);
 
             Add("COM7", "7");
@@ -97,7 +97,7 @@ namespace Tests
                 Assert.Equal(rest, AppData.pMgr.devList.Select(d => d.EQName));
                 string csv = Csv("CLG3-70");
                 int rows = Rows(csv);
-                Bench.Wait(() => Rows(csv) > rows);
+                UI.Wait(() => Rows(csv) > rows);
                 Assert.True(Rows(csv) > rows);
             }
             finally { Refresh(); }
@@ -112,7 +112,7 @@ namespace Tests
                 Assert.True(app.Shown("Please check the connection of the equipment.", 20000));
                 Assert.Equal(4, app.Tab.EquipGridList.Count);
                 Assert.True(app.Shown("The equipment has been disconnected.", 20000));
-                Bench.Wait(() => app.Tab.EquipGridList.Count == 3);
+                UI.Wait(() => app.Tab.EquipGridList.Count == 3);
                 Assert.Equal(new[] { "OF4-03S", "TH3", "IC-50" }, Names());
                 Assert.Equal(3, app.Tab.JchartList.Count);
             }

@@ -36,14 +36,14 @@ namespace Tests
         public void PollShowsValuesOnPanelAndChartAndWritesCsvThat001Opens()
         {
             string csv = null;
-            Bench.Wait(() => (csv = Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
+            UI.Wait(() => (csv = Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
             string[] lines = Lines(csv);
             Assert.Equal("Date-Time, sTemp, pTemp, mTemp", lines[0]);
             Assert.Matches(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3}, 150, 149\.8, 4\.2$", lines[2]);
             Assert.Equal("149.8", UI.Field<Control>(app.Tab.E_panel, "LAB_PV").Text);
             Assert.Equal("150.0", UI.Field<Control>(app.Tab.E_panel, "BT_SV_SET").Text);
             Series pv = Chart(app.Tab.JchartList[0]).Series[1];
-            Bench.Wait(() => pv.Points.Count > 0, 3000);
+            UI.Wait(() => pv.Points.Count > 0, 3000);
             Assert.Equal(149.8, pv.Points.Last().Values[0]);
 
             string copy = Path.Combine(app.Bench.Dir, "copy.csv");
@@ -115,7 +115,7 @@ namespace Tests
             try
             {
                 Assert.Equal(2u, AppData.gRate);
-                Bench.Wait(() => Lines(csv).Length >= n + 3, 15000);
+                UI.Wait(() => Lines(csv).Length >= n + 3, 15000);
                 DateTime[] at = Lines(csv).Skip(n + 1).Take(2).Select(l => DateTime.ParseExact(l.Split(',')[0], "yyyy/MM/dd HH:mm:ss.fff", CultureInfo.InvariantCulture)).ToArray();
                 Assert.InRange((at[1] - at[0]).TotalSeconds, 1.7, 2.5);
             }

@@ -19,10 +19,10 @@ namespace Tests
 
         of4_panel Of4()
         {
-            Bench.Wait(() => app.Tab.E_panel.equip_id != 0);
+            UI.Wait(() => app.Tab.E_panel.equip_id != 0);
             if (app.Tab.E_panel.equip_id != 3) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
             var p = (of4_panel)app.Tab.E_panel;
-            Bench.Wait(() => UI.Field<short>(p, "m_runStatus") != 0);  // the panel's first poll has come
+            UI.Wait(() => UI.Field<short>(p, "m_runStatus") != 0);  // the panel's first poll has come
             return p;
         }
 
@@ -35,7 +35,7 @@ namespace Tests
         int Reg(int address, int want)
         {
             Func<int> read = () => { try { return app.Bench.Register(3, address); } catch (System.IO.IOException) { return -1; } };
-            Bench.Wait(() => read() == want, 3000);
+            UI.Wait(() => read() == want, 3000);
             return read();
         }
 
@@ -51,7 +51,7 @@ namespace Tests
             of4_panel p = Of4();
             SetPoint(p, "55.5");
             Assert.Equal(555, Reg(100, 555));
-            Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
+            UI.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
             Assert.Equal("55.5", UI.Field<Control>(p, "BT_SV_SET").Text);
             SetPoint(p, "150.0");
             Assert.Equal(1500, Reg(100, 1500));

@@ -49,7 +49,7 @@ namespace Tests
             On(1, t => t.E2, () =>
             {
                 GridControl grid = UI.Field<GridControl>(app.Tab.E_program, "EquipProgGrid");
-                Bench.Wait(() => grid.RowCount > 2 && EventTests.Row(grid, 0).StartsWith("Temp.SV 30 "));
+                UI.Wait(() => grid.RowCount > 2 && EventTests.Row(grid, 0).StartsWith("Temp.SV 30 "));
                 Assert.StartsWith("Temp.SV 30 0 ", EventTests.Row(grid, 0));
                 Assert.StartsWith("Humi.SV 50 0 ", EventTests.Row(grid, 1));
                 Assert.StartsWith("Time 01:00:00 00:00:00 ", EventTests.Row(grid, 2));
@@ -65,7 +65,7 @@ namespace Tests
                 Click("simpleButton3");
                 app.Input = "3";
                 Click("BT_CYCLE");
-                Bench.Wait(() => app.Bench.Register(4, 7017) == 3);
+                UI.Wait(() => app.Bench.Register(4, 7017) == 3);
                 Assert.Equal(3, app.Bench.Register(4, 7017));
                 Assert.Equal(0, app.Bench.Register(4, 7006));
             });
@@ -91,7 +91,7 @@ namespace Tests
                 {
                     app.Fill = f => f is PopProgram_TH && Tick(f, wait);
                     Click("BT_EDIT");
-                    Bench.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
+                    UI.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
                     Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020));
                     Assert.Equal(3000, app.Bench.Register(4, 110015));
                 }
@@ -116,7 +116,7 @@ namespace Tests
             On(3, t => t.E4, () =>
             {
                 TextEdit pt2 = UI.Field<TextEdit>(app.Tab.E_setting, "textEdit8");
-                Bench.Wait(() => pt2.Text == "4.5");
+                UI.Wait(() => pt2.Text == "4.5");
                 Assert.Equal("4.5", pt2.Text);
                 Assert.Equal("3.7", UI.Field<TextEdit>(app.Tab.E_setting, "textEdit1").Text);
             });

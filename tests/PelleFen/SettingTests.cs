@@ -22,7 +22,7 @@ namespace Tests
             DateTime before = Written(3);
             app.Tab.E_tab.SelectedTabPage = app.Tab.E4;
             var page = (of4_setting)app.Tab.E_setting;
-            Bench.Wait(() => UI.Field<TextEdit>(page, "TXT_WON").Text == "02 : 30");
+            UI.Wait(() => UI.Field<TextEdit>(page, "TXT_WON").Text == "02 : 30");
             app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
             Assert.Equal(1, UI.Field<RadioGroup>(page, "R_SOUND").SelectedIndex);
             Assert.Equal("10", UI.Field<TextEdit>(page, "TXT_DIMOUT").Text);
@@ -39,11 +39,11 @@ namespace Tests
             {
                 app.Input = "7";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
-                Bench.Wait(() => app.Bench.Register(3, 113) == 7);
+                UI.Wait(() => app.Bench.Register(3, 113) == 7);
                 Assert.Equal(7, app.Bench.Register(3, 113));
                 app.Input = "10";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
-                Bench.Wait(() => app.Bench.Register(3, 113) == 10);
+                UI.Wait(() => app.Bench.Register(3, 113) == 10);
             }
             finally { app.Input = null; app.Tab.E_tab.SelectedTabPage = app.Tab.E1; }
         }

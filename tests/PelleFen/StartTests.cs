@@ -13,7 +13,7 @@ namespace Tests
         public void StartListsUnitsAndShowsFirstPanelWithLiveValues()
         {
             Assert.Equal(new[] { "OF4-03S", "TH3", "IC-50", "CLG3-70" }, app.Tab.EquipGridList.Select(e => e.EquipName));
-            Bench.Wait(() => app.Tab.E_panel.Controls.Cast<System.Windows.Forms.Control>().Any(), 5000);
+            UI.Wait(() => app.Tab.E_panel.Controls.Cast<System.Windows.Forms.Control>().Any(), 5000);
             Assert.Equal(3, app.Tab.E_panel.equip_id);
             Assert.True(app.Tab.E1.Controls.Contains(app.Tab.E_panel));
             Assert.Single(app.Tab.E1.Controls);

@@ -46,7 +46,7 @@ namespace Tests
         int Reg(int id, int address, int want)
         {
             Func<int> read = () => { try { return bench.Register(id, address); } catch (System.IO.IOException) { return -1; } };
-            Bench.Wait(() => read() == want, 3000);
+            UI.Wait(() => read() == want, 3000);
             return read();
         }
 
