@@ -34,40 +34,78 @@ namespace Tests
         /// <summary>Runs action; every message box it shows is answered with answer and its text kept.</summary>
         public static List<string> Answering(DialogResult answer, Action action)
         {
-            List<string> shown = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            using (Dialogs dialogs = new Dialogs { Answer = answer })
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal)
-                    {
-                        shown.Add(f.Text + ": " + string.Join(" ", AllText(f).Concat(Strings(f))));
-                        f.DialogResult = answer;
-                        f.Close();
-                    }
-            };
-            timer.Start();
-            try { action(); Pump(); }
-            finally { timer.Dispose(); }
-            return shown;
+                action();
+                Pump();
+                return dialogs.Messages;
+            }
         }
+    }
 
-        // Mono's message box draws its text itself and keeps it in a private field.
-        static IEnumerable<string> Strings(Form f)
+    // While it lives, a timer answers every modal dialog: message boxes with Answer, input boxes
+    // with Input, and keeps their texts in Messages.
+    sealed class Dialogs : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+        public string Input;
+        /// <summary>When set and it returns true, it has filled and submitted the dialog itself.</summary>
+        public Func<Form, bool> Fill;
+
+        public Dialogs()
         {
-            return f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .Where(fi => fi.FieldType == typeof(string)).Select(fi => (string)fi.GetValue(f)).Where(t => t != null);
+            timer.Tick += (s, e) => AnswerAll();
+            timer.Start();
         }
 
-        static IEnumerable<string> AllText(Control c)
+        void AnswerAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                lock (Messages)
+                    Messages.Add(string.Join(" ", Texts(f)));
+                if (Fill != null && Fill(f))
+                    continue;
+                Control editor = All(f).FirstOrDefault(c => (c is TextBox || c is ComboBox) && c.Enabled);
+                if (Input != null && editor != null)
+                {
+                    editor.Text = Input;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else
+                    f.DialogResult = Answer;
+                f.Close();
+            }
+        }
+
+        /// <summary>Waits until a dialog whose text contains part has been answered.</summary>
+        public bool Shown(string part, int ms = 10000)
+        {
+            UI.Wait(() => { lock (Messages) return Messages.Any(m => m.Contains(part)); }, ms);
+            lock (Messages) return Messages.Any(m => m.Contains(part));
+        }
+
+        static IEnumerable<Control> All(Control c)
         {
             foreach (Control child in c.Controls)
             {
-                if (!(child is Button) && child.Text.Length > 0)
-                    yield return child.Text;
-                foreach (string t in AllText(child))
-                    yield return t;
+                yield return child;
+                foreach (Control d in All(child))
+                    yield return d;
             }
         }
+
+        // Mono's message box draws its text itself and keeps it in a private field.
+        static IEnumerable<string> Texts(Form f)
+        {
+            return new[] { f.Text }.Concat(All(f).Where(c => !(c is Button)).Select(c => c.Text))
+                .Concat(f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Where(fi => fi.FieldType == typeof(string)).Select(fi => (string)fi.GetValue(f)))
+                .Where(t => !string.IsNullOrEmpty(t));
+        }
+
+        public void Dispose() { timer.Dispose(); }
     }
 }

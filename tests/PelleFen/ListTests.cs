@@ -17,7 +17,7 @@ namespace Tests
     {
         static readonly string[] Four = { "OF4-03S", "TH3", "IC-50", "CLG3-70" };
         readonly App app;
-        public ListTests(App app) { this.app = app; lock (app.Messages) app.Messages.Clear(); }
+        public ListTests(App app) { this.app = app; lock (app.Dialogs.Messages) app.Dialogs.Messages.Clear(); }
 
         string[] Names() { return app.Tab.EquipGridList.Select(e => e.EquipName).ToArray(); }
         string[] Charts() { return app.Tab.JchartList.Select(c => c.m_equipName).ToArray(); }
@@ -32,7 +32,7 @@ namespace Tests
 
         void Add(string port, string id)
         {
-            app.Fill = f =>
+            app.Dialogs.Fill = f =>
             {
                 if (!(f is PopEQ)) return false;
                 UI.Field<ComboBoxEdit>(f, "CMB_PORT").Text = port;
@@ -41,7 +41,7 @@ namespace Tests
                 return true;
             };
             try { app.Tab.BT_ADD.PerformClick(); }
-            finally { app.Fill = null; }
+            finally { app.Dialogs.Fill = null; }
         }
 
         [Fact]
@@ -51,7 +51,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6,COM7");
             try { Refresh(); }
             finally { Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6"); }
-            Assert.True(app.Shown("Number of equipment connectable: 4"));
+            Assert.True(app.Dialogs.Shown("Number of equipment connectable: 4"));
             Assert.Equal(Four, Charts());
             string now = Csv("OF4-03S");
             Assert.NotEqual(old, now);
@@ -67,11 +67,11 @@ namespace Tests
             app.Tab.EquipGridList.ForEach(e => e.Select = e.COM == "COM6");
             app.Tab.BT_DELETE.PerformClick();
             Add("COM9", "9");
-            Assert.True(app.Shown("Equipment Addition Failed."));
+            Assert.True(app.Dialogs.Shown("Equipment Addition Failed."));
             Assert.Equal(3, app.Tab.EquipGridList.Count);
 
             Add("COM6", "6");
-            Assert.True(app.Shown("Equipment added."));
+            Assert.True(app.Dialogs.Shown("Equipment added."));
             app.Tab.EquipGridList.ForEach(e => e.Select = true);
             Assert.Equal(Four, Names());
             Assert.Equal(Four, Charts());
@@ -80,7 +80,7 @@ namespace Tests
             Assert.True(Rows(csv) > 1);
 
             Add("COM7", "7");
-            Assert.True(app.Shown("Number of connectable equipment: 4"));
+            Assert.True(app.Dialogs.Shown("Number of connectable equipment: 4"));
             Assert.Equal(Four, Names());
         }
 
@@ -109,9 +109,9 @@ namespace Tests
             app.Bench.Stop(6);
             try
             {
-                Assert.True(app.Shown("Please check the connection of the equipment.", 20000));
+                Assert.True(app.Dialogs.Shown("Please check the connection of the equipment.", 20000));
                 Assert.Equal(4, app.Tab.EquipGridList.Count);
-                Assert.True(app.Shown("The equipment has been disconnected.", 20000));
+                Assert.True(app.Dialogs.Shown("The equipment has been disconnected.", 20000));
                 UI.Wait(() => app.Tab.EquipGridList.Count == 3);
                 Assert.Equal(new[] { "OF4-03S", "TH3", "IC-50" }, Names());
                 Assert.Equal(3, app.Tab.JchartList.Count);
@@ -131,7 +131,7 @@ namespace Tests
             var poll = new Thread(() => AppData.pMgr.PushThreadPop("Please check the connection of the equipment."));
             poll.Start();
             Assert.True(poll.Join(3000));
-            Assert.True(app.Shown("Please check the connection"));
+            Assert.True(app.Dialogs.Shown("Please check the connection"));
         }
 
         [Fact]
@@ -146,7 +146,7 @@ namespace Tests
                 guard.Start();
                 typeof(MainForm).Assembly.GetType("PelleFen.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             }
-            Assert.True(app.Shown("PelleFen is already started."));
+            Assert.True(app.Dialogs.Shown("PelleFen is already started."));
             Assert.Single(Application.OpenForms.OfType<MainForm>());
         }
     }

@@ -63,7 +63,7 @@ namespace Tests
         public void TimeSyncWritesPcClockWhereEachUnitKeepsIt()
         {
             UI.Field<Button>(app.Main, "BT_TIMESYNC").PerformClick();
-            Assert.True(app.Shown("Equipment time synchronization completed."));
+            Assert.True(app.Dialogs.Shown("Equipment time synchronization completed."));
             DateTime now = DateTime.Now;
             // TH3: 1520.. year, month, day as ReadSetData reads them; OF4 from 130, CO2 from 170.
             Assert.Equal(new[] { now.Year, now.Month, now.Day }, new[] { 1520, 1521, 1522 }.Select(a => app.Bench.Register(4, a)));
@@ -79,7 +79,7 @@ namespace Tests
             try
             {
                 UI.Field<Button>(app.Main, "BT_TIMESYNC").PerformClick();
-                Assert.True(app.Shown("Equipment does not exist."));
+                Assert.True(app.Dialogs.Shown("Equipment does not exist."));
             }
             finally { AppData.pMgr = units; }
         }

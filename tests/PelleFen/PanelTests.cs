@@ -15,7 +15,7 @@ namespace Tests
     public class PanelTests
     {
         readonly App app;
-        public PanelTests(App app) { this.app = app; lock (app.Messages) app.Messages.Clear(); }
+        public PanelTests(App app) { this.app = app; lock (app.Dialogs.Messages) app.Dialogs.Messages.Clear(); }
 
         of4_panel Of4()
         {
@@ -41,8 +41,8 @@ namespace Tests
 
         void SetPoint(of4_panel p, string value)
         {
-            app.Input = value;
-            try { Click(p, "BT_SV_SET"); } finally { app.Input = null; }
+            app.Dialogs.Input = value;
+            try { Click(p, "BT_SV_SET"); } finally { app.Dialogs.Input = null; }
         }
 
         [Fact]
@@ -61,7 +61,7 @@ namespace Tests
         public void OutOfRangeSetPointIsRefused()
         {
             SetPoint(Of4(), "250.1");
-            Assert.True(app.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
+            Assert.True(app.Dialogs.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
             Assert.Equal(1500, Reg(100, 1500));
         }
 
@@ -83,7 +83,7 @@ namespace Tests
             of4_panel p = Of4();
             p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
             Assert.Equal(3, Reg(104, 3));
-            app.Answer = DialogResult.Cancel;
+            app.Dialogs.Answer = DialogResult.Cancel;
             try
             {
                 Click(p, "simpleButton1");
@@ -91,7 +91,7 @@ namespace Tests
             }
             finally
             {
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Answer = DialogResult.OK;
                 p.SetValue("ADDR_FIX_FAN_W", 0, 3, p.equip_name);
             }
         }

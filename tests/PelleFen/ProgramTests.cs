@@ -33,9 +33,9 @@ namespace Tests
             }
             finally
             {
-                app.Input = null;
-                app.Fill = null;
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Input = null;
+                app.Dialogs.Fill = null;
+                app.Dialogs.Answer = DialogResult.OK;
                 app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
                 units.CurrentCell = units.Rows[0].Cells[2];
             }
@@ -63,7 +63,7 @@ namespace Tests
             On(1, t => t.E2, () =>
             {
                 Click("simpleButton3");
-                app.Input = "3";
+                app.Dialogs.Input = "3";
                 Click("BT_CYCLE");
                 UI.Wait(() => app.Bench.Register(4, 7017) == 3);
                 Assert.Equal(3, app.Bench.Register(4, 7017));
@@ -80,16 +80,16 @@ namespace Tests
             {
                 string dump = Path.Combine(app.Bench.Dir, "devsim_COM4.txt");
                 DateTime before = File.GetLastWriteTimeUtc(dump);
-                app.Answer = DialogResult.Cancel;
+                app.Dialogs.Answer = DialogResult.Cancel;
                 Click("BT_EDIT");
-                Assert.True(app.Shown("Program No."));
+                Assert.True(app.Dialogs.Shown("Program No."));
                 UI.Pump(1000);
                 Assert.Equal(before, File.GetLastWriteTimeUtc(dump));
 
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Answer = DialogResult.OK;
                 foreach (bool wait in new[] { true, false })
                 {
-                    app.Fill = f => f is PopProgram_TH && Tick(f, wait);
+                    app.Dialogs.Fill = f => f is PopProgram_TH && Tick(f, wait);
                     Click("BT_EDIT");
                     UI.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
                     Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020));

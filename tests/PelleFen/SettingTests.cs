@@ -37,15 +37,15 @@ namespace Tests
             var page = (of4_setting)app.Tab.E_setting;
             try
             {
-                app.Input = "7";
+                app.Dialogs.Input = "7";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
                 UI.Wait(() => app.Bench.Register(3, 113) == 7);
                 Assert.Equal(7, app.Bench.Register(3, 113));
-                app.Input = "10";
+                app.Dialogs.Input = "10";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
                 UI.Wait(() => app.Bench.Register(3, 113) == 10);
             }
-            finally { app.Input = null; app.Tab.E_tab.SelectedTabPage = app.Tab.E1; }
+            finally { app.Dialogs.Input = null; app.Tab.E_tab.SelectedTabPage = app.Tab.E1; }
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Tests
                 units.CurrentCell = units.Rows[2].Cells[2];
                 UI.Pump(2500);
                 Assert.Null(app.Tab.E_event.readEventTimer);
-                lock (app.Messages) Assert.DoesNotContain(app.Messages, m => m.Contains("Unknown equipment code"));
+                lock (app.Dialogs.Messages) Assert.DoesNotContain(app.Dialogs.Messages, m => m.Contains("Unknown equipment code"));
             }
             finally
             {
@@ -45,8 +45,8 @@ namespace Tests
             data.Prog_SV[0] = 370; data.Prog_SV_H[0] = 150; data.Prog_H[0] = 1;
             data.Prog_SV[1] = 300; data.Prog_SV_H[1] = 120; data.Prog_M[1] = 30;
             int clicks = 0;
-            app.Answer = DialogResult.Cancel;
-            app.Fill = f => f is PopProgram_CO2 && clicks++ == 0 && Set(f);
+            app.Dialogs.Answer = DialogResult.Cancel;
+            app.Dialogs.Fill = f => f is PopProgram_CO2 && clicks++ == 0 && Set(f);
             try
             {
                 using (PopProgram_CO2 pop = new PopProgram_CO2(data, "ISC-190", 5, 60, 30, 300))
@@ -54,8 +54,8 @@ namespace Tests
             }
             finally
             {
-                app.Fill = null;
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Fill = null;
+                app.Dialogs.Answer = DialogResult.OK;
             }
         }
 
@@ -69,26 +69,26 @@ namespace Tests
             string shown = null;
             using (PopProgram_ICH pop = new PopProgram_ICH(data, "IC-150", 0, 60))
             {
-                app.Fill = f =>
+                app.Dialogs.Fill = f =>
                 {
                     if (f != pop || shown != null) return false;
                     shown = pop.EquipProgList[1].s1;
                     pop.EquipProgList[1].s1 = "70.5";
                     return Set(f);
                 };
-                app.Answer = DialogResult.Cancel;
+                app.Dialogs.Answer = DialogResult.Cancel;
                 try { Assert.Equal(DialogResult.OK, pop.ShowDialog()); }
                 finally
                 {
-                    app.Fill = null;
-                    app.Answer = DialogResult.OK;
+                    app.Dialogs.Fill = null;
+                    app.Dialogs.Answer = DialogResult.OK;
                 }
             }
             Assert.Equal("65.5", shown);
             Assert.Equal(705, data.Prog_SV_H[0]);
         }
 
-        // Clicked from the dialog's own loop, so a step error's box is answered by the watcher.
+        // Clicked from the dialog's own loop, so a step error's box is answered by app.Dialogs.
         static bool Set(Form pop)
         {
             pop.BeginInvoke((MethodInvoker)(() => UI.Field<SimpleButton>(pop, "BT_PROGSET").PerformClick()));

@@ -43,14 +43,14 @@ namespace Tests
         public void UpdateButtonOffersANewerVersion()
         {
             Process server = Server("4.1.0");
-            app.Answer = DialogResult.No;   // Yes would open the vendor page
+            app.Dialogs.Answer = DialogResult.No;   // Yes would open the vendor page
             try
             {
                 UI.Field<Button>(app.Main, "BT_UpdateCheck").PerformClick();
-                Assert.True(app.Shown("There's a new update available."));
-                Assert.True(app.Shown("Current version : 4.0.0 , Latest version : 4.1.0"));
+                Assert.True(app.Dialogs.Shown("There's a new update available."));
+                Assert.True(app.Dialogs.Shown("Current version : 4.0.0 , Latest version : 4.1.0"));
             }
-            finally { app.Answer = DialogResult.OK; server.Kill(); }
+            finally { app.Dialogs.Answer = DialogResult.OK; server.Kill(); }
         }
     }
 }
