@@ -19,6 +19,12 @@ namespace Tests
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        /// <summary>Calls a control's non-public method (OnClick, OnMouseDown...) as its event would.</summary>
+        public static void Call(Control c, string method, params object[] args)
+        {
+            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(c, args);
+        }
+
         /// <summary>Pumps the message loop every 50 ms until done returns true, for up to ms/50 such steps.</summary>
         public static void Wait(Func<bool> done, int ms = 10000)
         {

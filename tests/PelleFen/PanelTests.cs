@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PelleFen;
@@ -26,11 +25,6 @@ namespace Tests
             return p;
         }
 
-        static void Click(object panel, string control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UI.Field<Control>(panel, control), new object[] { EventArgs.Empty });
-        }
-
         // devsim rewrites its table just after it answers a write: wait for the wanted value.
         int Reg(int address, int want)
         {
@@ -42,7 +36,7 @@ namespace Tests
         void SetPoint(of4_panel p, string value)
         {
             app.Dialogs.Input = value;
-            try { Click(p, "BT_SV_SET"); } finally { app.Dialogs.Input = null; }
+            try { UI.Call(UI.Field<Control>(p, "BT_SV_SET"), "OnClick", EventArgs.Empty); } finally { app.Dialogs.Input = null; }
         }
 
         [Fact]
@@ -71,7 +65,7 @@ namespace Tests
             of4_panel p = Of4();
             try
             {
-                Click(p, "CK_RUNSTOP");
+                UI.Call(UI.Field<Control>(p, "CK_RUNSTOP"), "OnClick", EventArgs.Empty);
                 Assert.Equal(1, Reg(102, 1));
             }
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
@@ -86,7 +80,7 @@ namespace Tests
             app.Dialogs.Answer = DialogResult.Cancel;
             try
             {
-                Click(p, "simpleButton1");
+                UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
                 Assert.NotEqual(0, Reg(104, 0));
             }
             finally

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PelleFen;
@@ -38,11 +37,6 @@ namespace Tests
         readonly Bench bench;
         public TypeTests2(TypeUnits2 units) { bench = units.Bench; }
 
-        static void Call(Control c, string method, params object[] args)
-        {
-            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(c, args);
-        }
-
         int Reg(int id, int address, int want)
         {
             Func<int> read = () => { try { return bench.Register(id, address); } catch (System.IO.IOException) { return -1; } };
@@ -56,7 +50,7 @@ namespace Tests
             var p = new eps_panel { equip_id = 3, equip_name = "EPS-300" };
             var mode = UI.Field<DevExpress.XtraEditors.ToggleSwitch>(p, "BT_MODE");
             mode.IsOn = true;  // pMode 0 (CV), as updateData shows it
-            Call(mode, "OnClick", EventArgs.Empty);
+            UI.Call(mode, "OnClick", EventArgs.Empty);
             Assert.Equal(1, Reg(3, 24, 1));
         }
 
@@ -66,9 +60,9 @@ namespace Tests
             var p = new ist_panel { equip_id = 4, equip_name = "ISF-7100" };
             Control start = UI.Field<Control>(p, "CK_RUN_TEMP");
             var left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-            Call(start, "OnMouseDown", left);
-            Call(start, "OnClick", EventArgs.Empty);
-            Call(start, "OnMouseUp", left);
+            UI.Call(start, "OnMouseDown", left);
+            UI.Call(start, "OnClick", EventArgs.Empty);
+            UI.Call(start, "OnMouseUp", left);
             Assert.Equal(1, Reg(4, 44, 1));
         }
 
@@ -77,7 +71,7 @@ namespace Tests
         {
             var p = new RW3_TFT_panel { equip_id = 5, equip_name = "RW3-0525P", equip_hTemp = 100, equip_lTemp = -20 };
             UI.Field<Control>(p, "BT_SET").Text = "37.5";  // as updateData shows sTemp in basic mode
-            List<string> shown = UI.Answering(DialogResult.Cancel, () => Call(UI.Field<Control>(p, "BT_SET"), "OnClick", EventArgs.Empty));
+            List<string> shown = UI.Answering(DialogResult.Cancel, () => UI.Call(UI.Field<Control>(p, "BT_SET"), "OnClick", EventArgs.Empty));
             Assert.Contains(shown, s => s.Contains("37.5"));
         }
 
@@ -89,7 +83,7 @@ namespace Tests
             var boxes = (DevExpress.XtraEditors.TextEdit[])typeof(Pop_RW3_Temp_Calib).GetMethod("getBoxes", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pop, null);
             for (int i = 0; i < boxes.Length; i++)
                 boxes[i].Text = i == 1 ? "11" : "10";
-            Call(UI.Field<Control>(pop, "BT_WSET"), "OnClick", EventArgs.Empty);
+            UI.Call(UI.Field<Control>(pop, "BT_WSET"), "OnClick", EventArgs.Empty);
             Assert.Equal(9792, Reg(5, 12, 9792));  // 11.0 in 9..12, as ReadSetData reads offsetData[1]
             Assert.Equal(0, AppData.pMgr.readCheck("RW3-0525P", 5, 1));
         }
