@@ -27,12 +27,13 @@ namespace Tests
         /// <summary>Starts more units in this folder, or starts a stopped unit again.</summary>
         public void Start(params string[] units)
         {
-            foreach (string u in units)
-                File.Delete(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt"));
+            int[] ids = units.Select(u => int.Parse(u.Split(':')[1])).ToArray();
+            foreach (int id in ids)
+                File.Delete(Dump(id));
             var psi = new ProcessStartInfo("bash", Root + "/stubs/run-pellefen.sh --units-only " + Dir + " " + string.Join(" ", units)) { UseShellExecute = false };
             this.units.Add(Process.Start(psi));
-            foreach (string u in units)
-                UI.Wait(() => File.Exists(Path.Combine(Dir, "devsim_COM" + u.Split(':')[1] + ".txt")), 60000);
+            foreach (int id in ids)
+                UI.Wait(() => File.Exists(Dump(id)), 60000);
         }
 
         /// <summary>Stops unit id as if unplugged: its socat (pid kept by the script) and devsim end.</summary>
@@ -41,10 +42,13 @@ namespace Tests
             Process.Start("kill", File.ReadAllText(Path.Combine(Dir, "devsim_COM" + id + ".pid")).Trim()).WaitForExit();
         }
 
+        /// <summary>The file devsim writes unit id's register table to (at start and after every write).</summary>
+        public string Dump(int id) { return Path.Combine(Dir, "devsim_COM" + id + ".txt"); }
+
         /// <summary>The unit's register table as devsim last wrote it after a write.</summary>
         public Dictionary<int, int> Registers(int id)
         {
-            return File.ReadAllLines(Path.Combine(Dir, "devsim_COM" + id + ".txt")).Where(l => !l.EndsWith("absent"))
+            return File.ReadAllLines(Dump(id)).Where(l => !l.EndsWith("absent"))
                 .Select(l => l.Split(' ')).ToDictionary(p => int.Parse(p[0]), p => int.Parse(p[1]));
         }
 
@@ -52,6 +56,14 @@ namespace Tests
         {
             int v;
             return Registers(id).TryGetValue(address, out v) ? v : 0;
+        }
+
+        /// <summary>The register once it holds want, or as it is after ms: devsim rewrites its table
+        /// just after it answers a write.</summary>
+        public int Register(int id, int address, int want, int ms = 10000)
+        {
+            UI.Wait(() => Register(id, address) == want, ms);
+            return Register(id, address);
         }
 
         public void Dispose()

@@ -25,14 +25,6 @@ namespace Tests
             return p;
         }
 
-        // devsim rewrites its table just after it answers a write: wait for the wanted value.
-        int Reg(int address, int want)
-        {
-            Func<int> read = () => { try { return app.Bench.Register(3, address); } catch (System.IO.IOException) { return -1; } };
-            UI.Wait(() => read() == want, 3000);
-            return read();
-        }
-
         void SetPoint(of4_panel p, string value)
         {
             app.Dialogs.Input = value;
@@ -44,11 +36,11 @@ namespace Tests
         {
             of4_panel p = Of4();
             SetPoint(p, "55.5");
-            Assert.Equal(555, Reg(100, 555));
+            Assert.Equal(555, app.Bench.Register(3, 100, 555, 3000));
             UI.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
             Assert.Equal("55.5", UI.Field<Control>(p, "BT_SV_SET").Text);
             SetPoint(p, "150.0");
-            Assert.Equal(1500, Reg(100, 1500));
+            Assert.Equal(1500, app.Bench.Register(3, 100, 1500, 3000));
         }
 
         [Fact]
@@ -56,7 +48,7 @@ namespace Tests
         {
             SetPoint(Of4(), "250.1");
             Assert.True(app.Dialogs.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
-            Assert.Equal(1500, Reg(100, 1500));
+            Assert.Equal(1500, app.Bench.Register(3, 100, 1500, 3000));
         }
 
         [Fact]
@@ -66,7 +58,7 @@ namespace Tests
             try
             {
                 UI.Call(UI.Field<Control>(p, "CK_RUNSTOP"), "OnClick", EventArgs.Empty);
-                Assert.Equal(1, Reg(102, 1));
+                Assert.Equal(1, app.Bench.Register(3, 102, 1, 3000));
             }
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
         }
@@ -76,12 +68,12 @@ namespace Tests
         {
             of4_panel p = Of4();
             p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
-            Assert.Equal(3, Reg(104, 3));
+            Assert.Equal(3, app.Bench.Register(3, 104, 3, 3000));
             app.Dialogs.Answer = DialogResult.Cancel;
             try
             {
                 UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
-                Assert.NotEqual(0, Reg(104, 0));
+                Assert.NotEqual(0, app.Bench.Register(3, 104, 0, 3000));
             }
             finally
             {

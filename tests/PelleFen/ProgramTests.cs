@@ -65,8 +65,7 @@ namespace Tests
                 Click("simpleButton3");
                 app.Dialogs.Input = "3";
                 Click("BT_CYCLE");
-                UI.Wait(() => app.Bench.Register(4, 7017) == 3);
-                Assert.Equal(3, app.Bench.Register(4, 7017));
+                Assert.Equal(3, app.Bench.Register(4, 7017, 3));
                 Assert.Equal(0, app.Bench.Register(4, 7006));
             });
         }
@@ -78,7 +77,7 @@ namespace Tests
         {
             On(1, t => t.E2, () =>
             {
-                string dump = Path.Combine(app.Bench.Dir, "devsim_COM4.txt");
+                string dump = app.Bench.Dump(4);
                 DateTime before = File.GetLastWriteTimeUtc(dump);
                 app.Dialogs.Answer = DialogResult.Cancel;
                 Click("BT_EDIT");
@@ -91,8 +90,7 @@ namespace Tests
                 {
                     app.Dialogs.Fill = f => f is PopProgram_TH && Tick(f, wait);
                     Click("BT_EDIT");
-                    UI.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
-                    Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020));
+                    Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020, wait ? 1 : 0));
                     Assert.Equal(3000, app.Bench.Register(4, 110015));
                 }
             });

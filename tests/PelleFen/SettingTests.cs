@@ -14,7 +14,7 @@ namespace Tests
         readonly App app;
         public SettingTests(App app) { this.app = app; }
 
-        DateTime Written(int id) { return File.GetLastWriteTimeUtc(Path.Combine(app.Bench.Dir, "devsim_COM" + id + ".txt")); }
+        DateTime Written(int id) { return File.GetLastWriteTimeUtc(app.Bench.Dump(id)); }
 
         [Fact]
         public void SettingsPageShowsWhatTheUnitHoldsWithoutWritingIt()
@@ -39,11 +39,10 @@ namespace Tests
             {
                 app.Dialogs.Input = "7";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
-                UI.Wait(() => app.Bench.Register(3, 113) == 7);
-                Assert.Equal(7, app.Bench.Register(3, 113));
+                Assert.Equal(7, app.Bench.Register(3, 113, 7));
                 app.Dialogs.Input = "10";
                 UI.Field<SimpleButton>(page, "BT_DIM_SET").PerformClick();
-                UI.Wait(() => app.Bench.Register(3, 113) == 10);
+                app.Bench.Register(3, 113, 10);
             }
             finally { app.Dialogs.Input = null; app.Tab.E_tab.SelectedTabPage = app.Tab.E1; }
         }

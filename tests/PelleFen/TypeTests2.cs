@@ -37,13 +37,6 @@ namespace Tests
         readonly Bench bench;
         public TypeTests2(TypeUnits2 units) { bench = units.Bench; }
 
-        int Reg(int id, int address, int want)
-        {
-            Func<int> read = () => { try { return bench.Register(id, address); } catch (System.IO.IOException) { return -1; } };
-            UI.Wait(() => read() == want, 3000);
-            return read();
-        }
-
         [Fact]
         public void EpsModeSwitchOnCvWritesCc()
         {
@@ -51,7 +44,7 @@ namespace Tests
             var mode = UI.Field<DevExpress.XtraEditors.ToggleSwitch>(p, "BT_MODE");
             mode.IsOn = true;  // pMode 0 (CV), as updateData shows it
             UI.Call(mode, "OnClick", EventArgs.Empty);
-            Assert.Equal(1, Reg(3, 24, 1));
+            Assert.Equal(1, bench.Register(3, 24, 1, 3000));
         }
 
         [Fact]
@@ -63,7 +56,7 @@ namespace Tests
             UI.Call(start, "OnMouseDown", left);
             UI.Call(start, "OnClick", EventArgs.Empty);
             UI.Call(start, "OnMouseUp", left);
-            Assert.Equal(1, Reg(4, 44, 1));
+            Assert.Equal(1, bench.Register(4, 44, 1, 3000));
         }
 
         [Fact]
@@ -84,7 +77,7 @@ namespace Tests
             for (int i = 0; i < boxes.Length; i++)
                 boxes[i].Text = i == 1 ? "11" : "10";
             UI.Call(UI.Field<Control>(pop, "BT_WSET"), "OnClick", EventArgs.Empty);
-            Assert.Equal(9792, Reg(5, 12, 9792));  // 11.0 in 9..12, as ReadSetData reads offsetData[1]
+            Assert.Equal(9792, bench.Register(5, 12, 9792, 3000));  // 11.0 in 9..12, as ReadSetData reads offsetData[1]
             Assert.Equal(0, AppData.pMgr.readCheck("RW3-0525P", 5, 1));
         }
     }
