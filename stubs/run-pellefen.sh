@@ -7,14 +7,15 @@
 #   stubs/run-pellefen.sh --units-only DIR [TYPE:ID ...] only the units, links DIR/COMn (socat's pid in DIR/devsim_COMn.pid); stays until killed
 #
 # Units default to "OF4:3 TH3:4 CO2:5 CLG3:6" (or $PELLEFEN_UNITS); TYPE is an image name in
-# stubs/devsim/images, ID the slave id and COM number. CONFIG=Debug|Release picks the PelleFen build.
+# stubs/devsim/images, ID the slave id and COM number. CONFIG=Debug|Release picks the PelleFen and
+# devsim builds (default Debug, the one `dotnet test Equipment.slnx` builds).
 set -euo pipefail
 
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 STUBS=$ROOT/stubs
 SHIM=$STUBS/ptyshim.so
-DEVSIM=$STUBS/devsim/bin/Release/net48/devsim.exe
 CONFIG=${CONFIG:-Debug}
+DEVSIM=$STUBS/devsim/bin/$CONFIG/net48/devsim.exe
 PELLEFEN=$ROOT/002_PelleFen/bin/$CONFIG/net48/PelleFen.exe
 VERSION_PORT=${PELLEFEN_VERSION_PORT:-18090}
 
@@ -34,7 +35,7 @@ if [ ! -f "$SHIM" ] || [ "$STUBS/ptyshim.c" -nt "$SHIM" ]; then
 	gcc -shared -fPIC -o "$SHIM" "$STUBS/ptyshim.c" -ldl
 fi
 if [ ! -f "$DEVSIM" ] || [ -n "$(find "$STUBS/devsim" -path '*/bin' -prune -o -path '*/obj' -prune -o -type f -newer "$DEVSIM" -print -quit)" ]; then
-	dotnet build "$STUBS/devsim" -c Release -v q -nologo >&2
+	dotnet build "$STUBS/devsim" -c "$CONFIG" -v q -nologo >&2
 	touch "$DEVSIM"
 fi
 
