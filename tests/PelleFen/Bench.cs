@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using PelleFen;
 
 namespace Tests
 {
@@ -34,6 +35,16 @@ namespace Tests
             this.units.Add(Process.Start(psi));
             foreach (int id in ids)
                 UI.Wait(() => File.Exists(Dump(id)), 60000);
+        }
+
+        /// <summary>Initialises 002 (AppData.AppInit) and has DevManager scan this bench's ports, as
+        /// TabEQ_Load does; returns the units found.</summary>
+        public List<Equip_info> AutoConnect()
+        {
+            AppData.AppInit();
+            var list = new List<Equip_info>();
+            AppData.pMgr.AutoConnect(ref list);
+            return list;
         }
 
         /// <summary>Stops unit id as if unplugged: its socat (pid kept by the script) and devsim end.</summary>

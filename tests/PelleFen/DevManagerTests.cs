@@ -10,11 +10,9 @@ namespace Tests
         [Fact]
         public void AutoConnectListsEachUnitByItsModelCode()
         {
-            using (new Bench("OF4:3", "TH3:4", "CO2:5", "CLG3:6"))
+            using (var bench = new Bench("OF4:3", "TH3:4", "CO2:5", "CLG3:6"))
             {
-                AppData.AppInit();
-                var list = new List<Equip_info>();
-                AppData.pMgr.AutoConnect(ref list);
+                List<Equip_info> list = bench.AutoConnect();
                 Assert.Equal(new[] { "OF4-03S 5340 3 COM3", "TH3 9101 4 COM4", "IC-50 12A0 5 COM5", "CLG3-70 1510 6 COM6" },
                     list.Select(e => e.EquipName + " " + e.EquipCode + " " + e.EquipID + " " + e.COM));
                 Assert.All(list, e => Assert.Equal("RS232", e.ComType));

@@ -61,11 +61,9 @@ namespace Tests
         [Fact]
         public void IchEventPageListsItsRingNewestFirst()
         {
-            using (new Bench("ICH:7"))
+            using (var bench = new Bench("ICH:7"))
             {
-                AppData.AppInit();
-                var list = new List<Equip_info>();
-                AppData.pMgr.AutoConnect(ref list);
+                List<Equip_info> list = bench.AutoConnect();
                 AppData.pMgr.openAllPort();
                 var page = new ich_event { equip_id = 7, equip_name = list[0].EquipName };
                 page.readEventData(null, EventArgs.Empty);

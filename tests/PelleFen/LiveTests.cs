@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -130,9 +129,7 @@ namespace Tests
         public void LogGetsInfoWarningAndErrorLinesWhenAUnitStopsAnswering()
         {
             var bench = new Bench("TH3:7");
-            AppData.AppInit();
-            var list = new List<Equip_info>();
-            AppData.pMgr.AutoConnect(ref list);
+            bench.AutoConnect();
             AppData.pMgr.openAllPort();
             bench.Dispose();
             AppData.pMgr.SetDevTimeSync();

@@ -17,9 +17,7 @@ namespace Tests
 
         public TypeUnits2()
         {
-            AppData.AppInit();
-            var list = new List<Equip_info>();
-            AppData.pMgr.AutoConnect(ref list);
+            List<Equip_info> list = Bench.AutoConnect();  // AppInit makes the pMgr below
             AppData.pMgr.updateDevList(list);
             AppData.pMgr.openAllPort();  // as the poll thread does when it starts
         }
