@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using PelleFen;
 using Xunit;
 
@@ -17,6 +18,12 @@ namespace Tests
         internal readonly Dialogs Dialogs = new Dialogs();
 
         internal TabEQ Tab { get { return TabEQ.Instance; } }
+
+        /// <summary>The CSV file 002 now writes unit's readings to (unit "OF4-03S" or "OF4-03S_3"), if any.</summary>
+        internal string Csv(string unit)
+        {
+            lock (Tab.filePathList) return Tab.filePathList.LastOrDefault(p => p.Contains(unit + "_"));
+        }
 
         public App()
         {

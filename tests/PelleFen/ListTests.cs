@@ -21,7 +21,6 @@ namespace Tests
 
         string[] Names() { return app.Tab.EquipGridList.Select(e => e.EquipName).ToArray(); }
         string[] Charts() { return app.Tab.JchartList.Select(c => c.m_equipName).ToArray(); }
-        string Csv(string unit) { return app.Tab.filePathList.Last(p => p.Contains(unit + "_")); }
         static int Rows(string path) { return File.ReadAllLines(path).Length; }
 
         void Refresh()
@@ -47,13 +46,13 @@ namespace Tests
         [Fact]
         public void RefreshScansAtMostFourPortsAndMovesLoggingToNewFiles()
         {
-            string old = Csv("OF4-03S");
+            string old = app.Csv("OF4-03S");
             Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6,COM7");
             try { Refresh(); }
             finally { Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6"); }
             Assert.True(app.Dialogs.Shown("Number of equipment connectable: 4"));
             Assert.Equal(Four, Charts());
-            string now = Csv("OF4-03S");
+            string now = app.Csv("OF4-03S");
             Assert.NotEqual(old, now);
             int oldRows = Rows(old);
             UI.Wait(() => Rows(now) > 2);
@@ -75,7 +74,7 @@ namespace Tests
             app.Tab.EquipGridList.ForEach(e => e.Select = true);
             Assert.Equal(Four, Names());
             Assert.Equal(Four, Charts());
-            string csv = Csv("CLG3-70_6");
+            string csv = app.Csv("CLG3-70_6");
             UI.Wait(() => Rows(csv) > 1);
             Assert.True(Rows(csv) > 1);
 
@@ -95,7 +94,7 @@ namespace Tests
                 Assert.Equal(rest, Names());
                 Assert.Equal(rest, Charts());
                 Assert.Equal(rest, AppData.pMgr.devList.Select(d => d.EQName));
-                string csv = Csv("CLG3-70");
+                string csv = app.Csv("CLG3-70");
                 int rows = Rows(csv);
                 UI.Wait(() => Rows(csv) > rows);
                 Assert.True(Rows(csv) > rows);

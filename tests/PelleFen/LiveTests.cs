@@ -17,11 +17,6 @@ namespace Tests
         readonly App app;
         public LiveTests(App app) { this.app = app; }
 
-        string Csv(string unit)
-        {
-            return Directory.GetFiles(Path.Combine(app.Bench.Dir, "data"), unit + "_*.csv").OrderBy(f => f).LastOrDefault();
-        }
-
         // 002 appends to the file while it is read.
         static string[] Lines(string path)
         {
@@ -35,7 +30,7 @@ namespace Tests
         public void PollShowsValuesOnPanelAndChartAndWritesCsvThat001Opens()
         {
             string csv = null;
-            UI.Wait(() => (csv = Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
+            UI.Wait(() => (csv = app.Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
             string[] lines = Lines(csv);
             Assert.Equal("Date-Time, sTemp, pTemp, mTemp", lines[0]);
             Assert.Matches(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3}, 150, 149\.8, 4\.2$", lines[2]);
@@ -108,7 +103,7 @@ namespace Tests
         {
             var rate = UI.Field<ComboBoxEdit>(app.Main, "COM_SAMPLERATE");
             Assert.Equal("1", rate.Text);
-            string csv = Csv("TH3_4");
+            string csv = app.Csv("TH3_4");
             int n = Lines(csv).Length;
             rate.SelectedIndex = 1;
             try
