@@ -57,14 +57,14 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("Model,OF4-03S", 25.3)]          // JTEQ1: equipment rows, readings x10
-        [InlineData("Saving Interval,1 min", 25.3)]  // JTEQ2: the same rows after another first line
-        public void EquipmentCsvNamesSeriesFromChannelLine(string first, double temp)
+        [InlineData("Model,OF4-03S")]          // JTEQ1: equipment rows, readings x10
+        [InlineData("Saving Interval,1 min")]  // JTEQ2: the same rows after another first line
+        public void EquipmentCsvNamesSeriesFromChannelLine(string first)
         {
             OpenCsv(Write("eq.csv", first + "\nYear,Month,Day,Hour,Min,Sec,Temp PV,Temp SV\nunit,,,,,,C,C\n"
                 + "24,1,2,3,4,5,253,300\n24,1,2,3,4,6,254,300\n"));
             Assert.Equal(new[] { "Temp PV", "Temp SV" }, Chart.Series.Where(s => s.Visible).Select(s => s.Name));
-            Assert.Equal(new[] { temp, 25.4 }, Values(Chart.Series[0]));
+            Assert.Equal(new[] { 25.3, 25.4 }, Values(Chart.Series[0]));
             Assert.Equal("2024.01.02_03:04:05", Chart.Series[0].Points[0].Argument);
         }
 

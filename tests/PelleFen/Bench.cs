@@ -12,7 +12,7 @@ namespace Tests
     // "COMn" there and writes its data\ and log\ folders there). Needs LD_PRELOAD=stubs/ptyshim.so.
     sealed class Bench : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        internal static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         readonly List<Process> units = new List<Process>();
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "bench" + Guid.NewGuid().ToString("N"));
 

@@ -22,7 +22,7 @@ namespace Tests
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            string exe = Directory.GetFiles(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/versionserver/bin")),
+            string exe = Directory.GetFiles(Path.Combine(Bench.Root, "stubs/versionserver/bin"),
                 "versionserver.exe", SearchOption.AllDirectories).First();
             Process p = Process.Start(new ProcessStartInfo("mono", exe + " " + port + " " + version) { UseShellExecute = false, RedirectStandardOutput = true });
             p.StandardOutput.ReadLine();   // "version server on port ..." once it listens
@@ -30,17 +30,10 @@ namespace Tests
             return p;
         }
 
+        // The button takes the server's version and offers it as newer; with the server gone the
+        // check reports it unreachable.
         [Fact]
-        public void ConnectGetVersionTakesTheServersVersionOrReportsItUnreachable()
-        {
-            Process server = Server("4.2.1");
-            try { Assert.Equal("4.2.1", app.Main.ConnectGetVersion()); }
-            finally { server.Kill(); server.WaitForExit(); }
-            Assert.Equal("ERROR: Unable to connect to the Version Check Server.", app.Main.ConnectGetVersion());
-        }
-
-        [Fact]
-        public void UpdateButtonOffersANewerVersion()
+        public void UpdateButtonOffersANewerVersionAndCheckReportsAnUnreachableServer()
         {
             Process server = Server("4.1.0");
             app.Dialogs.Answer = DialogResult.No;   // Yes would open the vendor page
@@ -50,7 +43,8 @@ namespace Tests
                 Assert.True(app.Dialogs.Shown("There's a new update available."));
                 Assert.True(app.Dialogs.Shown("Current version : 4.0.0 , Latest version : 4.1.0"));
             }
-            finally { app.Dialogs.Answer = DialogResult.OK; server.Kill(); }
+            finally { app.Dialogs.Answer = DialogResult.OK; server.Kill(); server.WaitForExit(); }
+            Assert.Equal("ERROR: Unable to connect to the Version Check Server.", app.Main.ConnectGetVersion());
         }
     }
 }
