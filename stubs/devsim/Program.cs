@@ -1,10 +1,10 @@
 // Stand-in for the lab equipment PelleFen monitors (ovens, incubators, chillers, shakers...):
 // a plain Modbus RTU slave, not a model of a unit. One sparse register table (default 0) per
-// unit, loaded from images/TYPE.txt beside the exe; FC03/FC04 read it, FC06/FC16 write it, and
+// unit, loaded from images/TYPE.txt beside the exe; FC04 reads it, FC06/FC16 write it, and
 // the TH3 program-segment frames (0x17 read, 0x1A write) use it too. Requests come on stdin,
 // replies go to stdout; only slave id n is answered. After every write the whole table is
-// written to devsim_COMn.txt in the working directory (same format as the image files, zeros
-// left out).
+// written to devsim_COMn.txt in the working directory ("address value" lines as in the image
+// files, zeros left out).
 //
 //   mono devsim.exe TYPE n
 //   socat pty,raw,echo=0,link=COMn EXEC:"mono devsim.exe TYPE n"
@@ -119,7 +119,6 @@ namespace DevSim
         static void Dump()
         {
             var sb = new StringBuilder();
-            foreach (int a in absent.OrderBy(a => a)) sb.AppendLine(a + " absent");
             foreach (var kv in regs.Where(kv => kv.Value != 0).OrderBy(kv => kv.Key)) sb.AppendLine(kv.Key + " " + kv.Value);
             File.WriteAllText(dumpFile + ".tmp", sb.ToString());
             // Replaced in one rename, so a reader never finds the file missing.
@@ -157,7 +156,7 @@ namespace DevSim
                 {
                     switch (f[1])
                     {
-                        case 0x03: case 0x04: case 0x06: need = 8; break;
+                        case 0x04: case 0x06: need = 8; break;
                         case 0x10: need = 7; break;
                         case 0x17: need = 10; break;
                         case 0x1A: need = 10; break;
@@ -168,7 +167,7 @@ namespace DevSim
                 else if (f.Count == 10 && f[1] == 0x1A) need = 12 + f[9];
             }
             byte[] req = f.ToArray();
-            if (!CrcOk(req, req[1] == 0x17 || req[1] == 0x1A))
+            if (!CrcOk(req))
             {
                 Console.Error.WriteLine("devsim {0}: bad CRC, dropped", slave);
                 Drain();
@@ -185,7 +184,6 @@ namespace DevSim
             int n = (q[4] << 8) | q[5];
             switch (fc)
             {
-                case 0x03:
                 case 0x04:
                     {
                         if (n < 1 || n > 125) { Exception(fc, 3); return; }
@@ -277,12 +275,11 @@ namespace DevSim
             stdout.Flush();
         }
 
-        // The TH3 frames carry the CRC in whatever order the driver's helper writes it; accept both.
-        static bool CrcOk(byte[] f, bool eitherOrder)
+        // Low byte first, in the Modbus frames and in the TH3 ones (AppData.makeCRC16_byte) alike.
+        static bool CrcOk(byte[] f)
         {
             ushort crc = Crc16(f, f.Length - 2);
-            byte lo = f[f.Length - 2], hi = f[f.Length - 1];
-            return (lo == (byte)crc && hi == (byte)(crc >> 8)) || (eitherOrder && hi == (byte)crc && lo == (byte)(crc >> 8));
+            return f[f.Length - 2] == (byte)crc && f[f.Length - 1] == (byte)(crc >> 8);
         }
 
         static ushort Crc16(IList<byte> data, int length)

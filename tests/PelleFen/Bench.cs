@@ -59,8 +59,7 @@ namespace Tests
         /// <summary>The unit's register table as devsim last wrote it after a write.</summary>
         public Dictionary<int, int> Registers(int id)
         {
-            return File.ReadAllLines(Dump(id)).Where(l => !l.EndsWith("absent"))
-                .Select(l => l.Split(' ')).ToDictionary(p => int.Parse(p[0]), p => int.Parse(p[1]));
+            return File.ReadAllLines(Dump(id)).Select(l => l.Split(' ')).ToDictionary(p => int.Parse(p[0]), p => int.Parse(p[1]));
         }
 
         public int Register(int id, int address)
