@@ -1,6 +1,7 @@
 // Stand-in for the Modbus library the drivers import (Modbus.Device),
 // which no package registry serves. Only what 002_PelleFen calls: a synchronous Modbus RTU master
-// on a caller-supplied SerialPort with FC04, FC06 and FC16, CRC16 framing, timeouts and retries.
+// on a caller-supplied SerialPort with FC04, FC06 and FC16, CRC16 framing and timeouts; each request
+// is tried once (the drivers set Retries to 0).
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -10,23 +11,17 @@ namespace Modbus
     /// <summary>The slave answered with an exception reply (function code | 0x80).</summary>
     public class SlaveException : Exception
     {
-        public byte SlaveAddress { get; }
-        public byte FunctionCode { get; }
-        public byte SlaveExceptionCode { get; }
-
         public SlaveException(byte slave, byte function, byte code)
             : base(string.Format("Slave {0} exception reply to function {1}: code {2}", slave, function, code))
         {
-            SlaveAddress = slave;
-            FunctionCode = function;
-            SlaveExceptionCode = code;
         }
     }
 }
 
 namespace Modbus.Device
 {
-    /// <summary>Timeouts (ms) passed through to the port, and the number of retries after a failed try.</summary>
+    /// <summary>Timeouts (ms) passed through to the port; Retries is kept for the drivers, which set it
+    /// to 0, and not used.</summary>
     public class ModbusTransport
     {
         private readonly SerialPort port;
@@ -34,7 +29,6 @@ namespace Modbus.Device
         internal ModbusTransport(SerialPort port)
         {
             this.port = port;
-            Retries = 3;
         }
 
         public int ReadTimeout
@@ -135,20 +129,6 @@ namespace Modbus.Device
             frame[frame.Length - 2] = (byte)crc;
             frame[frame.Length - 1] = (byte)(crc >> 8);
 
-            for (int attempt = 0; ; attempt++)
-            {
-                try
-                {
-                    return TryOnce(frame, replyLength);
-                }
-                catch (Exception e) when ((e is TimeoutException || e is IOException) && attempt < Transport.Retries)
-                {
-                }
-            }
-        }
-
-        private byte[] TryOnce(byte[] frame, int replyLength)
-        {
             port.DiscardInBuffer();
             port.Write(frame, 0, frame.Length);
 
