@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -18,11 +17,6 @@ namespace Tests
         readonly App app;
         public LiveTests(App app) { this.app = app; }
 
-        string Csv(string unit)
-        {
-            return Directory.GetFiles(Path.Combine(app.Bench.Dir, "data"), unit + "_*.csv").OrderBy(f => f).LastOrDefault();
-        }
-
         // 002 appends to the file while it is read.
         static string[] Lines(string path)
         {
@@ -36,14 +30,14 @@ namespace Tests
         public void PollShowsValuesOnPanelAndChartAndWritesCsvThat001Opens()
         {
             string csv = null;
-            Bench.Wait(() => (csv = Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
+            UI.Wait(() => (csv = app.Csv("OF4-03S_3")) != null && Lines(csv).Length >= 3);
             string[] lines = Lines(csv);
             Assert.Equal("Date-Time, sTemp, pTemp, mTemp", lines[0]);
             Assert.Matches(@"^\d{4}/\d\d/\d\d \d\d:\d\d:\d\d\.\d{3}, 150, 149\.8, 4\.2$", lines[2]);
             Assert.Equal("149.8", UI.Field<Control>(app.Tab.E_panel, "LAB_PV").Text);
             Assert.Equal("150.0", UI.Field<Control>(app.Tab.E_panel, "BT_SV_SET").Text);
             Series pv = Chart(app.Tab.JchartList[0]).Series[1];
-            Bench.Wait(() => pv.Points.Count > 0, 3000);
+            UI.Wait(() => pv.Points.Count > 0, 3000);
             Assert.Equal(149.8, pv.Points.Last().Values[0]);
 
             string copy = Path.Combine(app.Bench.Dir, "copy.csv");
@@ -63,7 +57,7 @@ namespace Tests
         public void TimeSyncWritesPcClockWhereEachUnitKeepsIt()
         {
             UI.Field<Button>(app.Main, "BT_TIMESYNC").PerformClick();
-            Assert.True(app.Shown("Equipment time synchronization completed."));
+            Assert.True(app.Dialogs.Shown("Equipment time synchronization completed."));
             DateTime now = DateTime.Now;
             // TH3: 1520.. year, month, day as ReadSetData reads them; OF4 from 130, CO2 from 170.
             Assert.Equal(new[] { now.Year, now.Month, now.Day }, new[] { 1520, 1521, 1522 }.Select(a => app.Bench.Register(4, a)));
@@ -79,7 +73,7 @@ namespace Tests
             try
             {
                 UI.Field<Button>(app.Main, "BT_TIMESYNC").PerformClick();
-                Assert.True(app.Shown("Equipment does not exist."));
+                Assert.True(app.Dialogs.Shown("Equipment does not exist."));
             }
             finally { AppData.pMgr = units; }
         }
@@ -109,13 +103,13 @@ namespace Tests
         {
             var rate = UI.Field<ComboBoxEdit>(app.Main, "COM_SAMPLERATE");
             Assert.Equal("1", rate.Text);
-            string csv = Csv("TH3_4");
+            string csv = app.Csv("TH3_4");
             int n = Lines(csv).Length;
             rate.SelectedIndex = 1;
             try
             {
                 Assert.Equal(2u, AppData.gRate);
-                Bench.Wait(() => Lines(csv).Length >= n + 3, 15000);
+                UI.Wait(() => Lines(csv).Length >= n + 3, 15000);
                 DateTime[] at = Lines(csv).Skip(n + 1).Take(2).Select(l => DateTime.ParseExact(l.Split(',')[0], "yyyy/MM/dd HH:mm:ss.fff", CultureInfo.InvariantCulture)).ToArray();
                 Assert.InRange((at[1] - at[0]).TotalSeconds, 1.7, 2.5);
             }
@@ -130,9 +124,7 @@ namespace Tests
         public void LogGetsInfoWarningAndErrorLinesWhenAUnitStopsAnswering()
         {
             var bench = new Bench("TH3:7");
-            AppData.AppInit();
-            var list = new List<Equip_info>();
-            AppData.pMgr.AutoConnect(ref list);
+            bench.AutoConnect();
             AppData.pMgr.openAllPort();
             bench.Dispose();
             AppData.pMgr.SetDevTimeSync();

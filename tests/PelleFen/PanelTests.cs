@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PelleFen;
@@ -15,34 +14,21 @@ namespace Tests
     public class PanelTests
     {
         readonly App app;
-        public PanelTests(App app) { this.app = app; lock (app.Messages) app.Messages.Clear(); }
+        public PanelTests(App app) { this.app = app; lock (app.Dialogs.Messages) app.Dialogs.Messages.Clear(); }
 
         of4_panel Of4()
         {
-            Bench.Wait(() => app.Tab.E_panel.equip_id != 0);
+            UI.Wait(() => app.Tab.E_panel.equip_id != 0);
             if (app.Tab.E_panel.equip_id != 3) app.Tab.SetEQ(app.Tab.EquipGridList[0]);
             var p = (of4_panel)app.Tab.E_panel;
-            Bench.Wait(() => UI.Field<short>(p, "m_runStatus") != 0);  // the panel's first poll has come
+            UI.Wait(() => UI.Field<short>(p, "m_runStatus") != 0);  // the panel's first poll has come
             return p;
-        }
-
-        static void Click(object panel, string control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UI.Field<Control>(panel, control), new object[] { EventArgs.Empty });
-        }
-
-        // devsim rewrites its table just after it answers a write: wait for the wanted value.
-        int Reg(int address, int want)
-        {
-            Func<int> read = () => { try { return app.Bench.Register(3, address); } catch (System.IO.IOException) { return -1; } };
-            Bench.Wait(() => read() == want, 3000);
-            return read();
         }
 
         void SetPoint(of4_panel p, string value)
         {
-            app.Input = value;
-            try { Click(p, "BT_SV_SET"); } finally { app.Input = null; }
+            app.Dialogs.Input = value;
+            try { UI.Call(UI.Field<Control>(p, "BT_SV_SET"), "OnClick", EventArgs.Empty); } finally { app.Dialogs.Input = null; }
         }
 
         [Fact]
@@ -50,19 +36,19 @@ namespace Tests
         {
             of4_panel p = Of4();
             SetPoint(p, "55.5");
-            Assert.Equal(555, Reg(100, 555));
-            Bench.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
+            Assert.Equal(555, app.Bench.Register(3, 100, 555, 3000));
+            UI.Wait(() => UI.Field<Control>(p, "BT_SV_SET").Text == "55.5");
             Assert.Equal("55.5", UI.Field<Control>(p, "BT_SV_SET").Text);
             SetPoint(p, "150.0");
-            Assert.Equal(1500, Reg(100, 1500));
+            Assert.Equal(1500, app.Bench.Register(3, 100, 1500, 3000));
         }
 
         [Fact]
         public void OutOfRangeSetPointIsRefused()
         {
             SetPoint(Of4(), "250.1");
-            Assert.True(app.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
-            Assert.Equal(1500, Reg(100, 1500));
+            Assert.True(app.Dialogs.Shown(AppData.m_lang == 1 ? "범위에 맞는" : "fits the range"));
+            Assert.Equal(1500, app.Bench.Register(3, 100, 1500, 3000));
         }
 
         [Fact]
@@ -71,8 +57,8 @@ namespace Tests
             of4_panel p = Of4();
             try
             {
-                Click(p, "CK_RUNSTOP");
-                Assert.Equal(1, Reg(102, 1));
+                UI.Call(UI.Field<Control>(p, "CK_RUNSTOP"), "OnClick", EventArgs.Empty);
+                Assert.Equal(1, app.Bench.Register(3, 102, 1, 3000));
             }
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
         }
@@ -82,16 +68,16 @@ namespace Tests
         {
             of4_panel p = Of4();
             p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
-            Assert.Equal(3, Reg(104, 3));
-            app.Answer = DialogResult.Cancel;
+            Assert.Equal(3, app.Bench.Register(3, 104, 3, 3000));
+            app.Dialogs.Answer = DialogResult.Cancel;
             try
             {
-                Click(p, "simpleButton1");
-                Assert.NotEqual(0, Reg(104, 0));
+                UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
+                Assert.NotEqual(0, app.Bench.Register(3, 104, 0, 3000));
             }
             finally
             {
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Answer = DialogResult.OK;
                 p.SetValue("ADDR_FIX_FAN_W", 0, 3, p.equip_name);
             }
         }

@@ -33,9 +33,9 @@ namespace Tests
             }
             finally
             {
-                app.Input = null;
-                app.Fill = null;
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Input = null;
+                app.Dialogs.Fill = null;
+                app.Dialogs.Answer = DialogResult.OK;
                 app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
                 units.CurrentCell = units.Rows[0].Cells[2];
             }
@@ -49,7 +49,7 @@ namespace Tests
             On(1, t => t.E2, () =>
             {
                 GridControl grid = UI.Field<GridControl>(app.Tab.E_program, "EquipProgGrid");
-                Bench.Wait(() => grid.RowCount > 2 && EventTests.Row(grid, 0).StartsWith("Temp.SV 30 "));
+                UI.Wait(() => grid.RowCount > 2 && EventTests.Row(grid, 0).StartsWith("Temp.SV 30 "));
                 Assert.StartsWith("Temp.SV 30 0 ", EventTests.Row(grid, 0));
                 Assert.StartsWith("Humi.SV 50 0 ", EventTests.Row(grid, 1));
                 Assert.StartsWith("Time 01:00:00 00:00:00 ", EventTests.Row(grid, 2));
@@ -63,10 +63,9 @@ namespace Tests
             On(1, t => t.E2, () =>
             {
                 Click("simpleButton3");
-                app.Input = "3";
+                app.Dialogs.Input = "3";
                 Click("BT_CYCLE");
-                Bench.Wait(() => app.Bench.Register(4, 7017) == 3);
-                Assert.Equal(3, app.Bench.Register(4, 7017));
+                Assert.Equal(3, app.Bench.Register(4, 7017, 3));
                 Assert.Equal(0, app.Bench.Register(4, 7006));
             });
         }
@@ -78,21 +77,20 @@ namespace Tests
         {
             On(1, t => t.E2, () =>
             {
-                string dump = Path.Combine(app.Bench.Dir, "devsim_COM4.txt");
+                string dump = app.Bench.Dump(4);
                 DateTime before = File.GetLastWriteTimeUtc(dump);
-                app.Answer = DialogResult.Cancel;
+                app.Dialogs.Answer = DialogResult.Cancel;
                 Click("BT_EDIT");
-                Assert.True(app.Shown("Program No."));
+                Assert.True(app.Dialogs.Shown("Program No."));
                 UI.Pump(1000);
                 Assert.Equal(before, File.GetLastWriteTimeUtc(dump));
 
-                app.Answer = DialogResult.OK;
+                app.Dialogs.Answer = DialogResult.OK;
                 foreach (bool wait in new[] { true, false })
                 {
-                    app.Fill = f => f is PopProgram_TH && Tick(f, wait);
+                    app.Dialogs.Fill = f => f is PopProgram_TH && Tick(f, wait);
                     Click("BT_EDIT");
-                    Bench.Wait(() => app.Bench.Register(4, 110020) == (wait ? 1 : 0));
-                    Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020));
+                    Assert.Equal(wait ? 1 : 0, app.Bench.Register(4, 110020, wait ? 1 : 0));
                     Assert.Equal(3000, app.Bench.Register(4, 110015));
                 }
             });
@@ -116,7 +114,7 @@ namespace Tests
             On(3, t => t.E4, () =>
             {
                 TextEdit pt2 = UI.Field<TextEdit>(app.Tab.E_setting, "textEdit8");
-                Bench.Wait(() => pt2.Text == "4.5");
+                UI.Wait(() => pt2.Text == "4.5");
                 Assert.Equal("4.5", pt2.Text);
                 Assert.Equal("3.7", UI.Field<TextEdit>(app.Tab.E_setting, "textEdit1").Text);
             });
