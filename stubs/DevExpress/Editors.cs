@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -57,14 +58,34 @@ namespace DevExpress.XtraEditors.Mask
             return regex.IsMatch(text) || !complete && CanComplete(text, 4);
         }
 
+        const string Typed = "0123456789:.-";
+
         bool CanComplete(string text, int depth)
         {
             if (depth == 0)
                 return false;
-            foreach (char c in "0123456789:.-")
+            foreach (char c in Typed)
                 if (regex.IsMatch(text + c) || CanComplete(text + c, depth - 1))
                     return true;
             return false;
+        }
+
+        /// <summary>
+        /// What an editor keeps when its text goes from accepted to text: text when it can still become a match; when
+        /// one character typed at the end can only follow a literal that alone may come next, accepted, that literal
+        /// and the character (a RegEx mask "01" then "1" gives "01:1"); else accepted.
+        /// </summary>
+        internal string Keep(string accepted, string text)
+        {
+            if (Accepts(text, false))
+                return text;
+            if (MaskType == MaskType.RegEx && text.Length == accepted.Length + 1 && text.StartsWith(accepted))
+            {
+                string[] next = Typed.Select(c => accepted + c).Where(t => Accepts(t, false)).ToArray();
+                if (next.Length == 1 && Accepts(next[0] + text[accepted.Length], false))
+                    return next[0] + text[accepted.Length];
+            }
+            return accepted;
         }
     }
 
@@ -214,14 +235,16 @@ namespace DevExpress.XtraEditors
         {
             if (reverting)
                 return;
-            if (!fromCode && !settingValue && !Properties.Mask.Accepts(Text, false))
+            string kept = fromCode || settingValue ? Text : Properties.Mask.Keep(accepted, Text);
+            if (kept != Text)
             {
-                int caret = Math.Max(0, SelectionStart - (Text.Length - accepted.Length));
+                int caret = kept == accepted ? Math.Max(0, SelectionStart - (Text.Length - accepted.Length)) : kept.Length;
                 reverting = true;
-                base.Text = accepted;
+                base.Text = kept;
                 reverting = false;
-                SelectionStart = Math.Min(caret, accepted.Length);
-                return;
+                SelectionStart = Math.Min(caret, kept.Length);
+                if (kept == accepted)
+                    return;
             }
             accepted = Text;
             base.OnTextChanged(e);
@@ -408,18 +431,21 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A check box; Properties.Caption is its text, EditValue is ValueChecked/ValueUnchecked. Toggles before Click.</summary>
+    /// <summary>
+    /// A check box; Properties.Caption is its text, EditValue is ValueChecked/ValueUnchecked. A click raises Click
+    /// while Checked still holds the old value, then toggles it (raising CheckedChanged), unless ReadOnly.
+    /// </summary>
     public class CheckEdit : CheckBox, IEditValue
     {
         public CheckEdit() : this(new RepositoryItemCheckEdit()) { Properties.Owner = this; }
         internal CheckEdit(RepositoryItemCheckEdit properties)
         {
+            AutoCheck = false;
             Properties = properties;
             Properties.Changed = () =>
             {
                 if (Properties.Caption != null)
                     Text = Properties.Caption;
-                AutoCheck = !Properties.ReadOnly;
             };
         }
 
@@ -429,6 +455,13 @@ namespace DevExpress.XtraEditors
         {
             get { return Checked ? Properties.ValueChecked : Properties.ValueUnchecked; }
             set { Checked = Equals(value, Properties.ValueChecked) || value is bool b && b; }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (!Properties.ReadOnly)
+                Checked = !Checked;
         }
 
         protected override void OnCheckedChanged(EventArgs e)

@@ -256,9 +256,29 @@ namespace DevExpress.XtraGrid
             base.OnEditingControlShowing(e);
             e.Control.KeyPress -= EditorKeyPressed;
             e.Control.KeyPress += EditorKeyPressed;
+            e.Control.TextChanged -= EditorTextChanged;
+            e.Control.TextChanged += EditorTextChanged;
+            editorText = e.Control.Text;
         }
 
         void EditorKeyPressed(object sender, KeyPressEventArgs e) { EditorKeyPress?.Invoke(this, e); }
+
+        string editorText;
+
+        /// <summary>A text cell's editor keeps what its repository item's mask keeps, as TextEdit does.</summary>
+        void EditorTextChanged(object sender, EventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            RepositoryItemTextEdit te = CurrentCell?.Tag as RepositoryItemTextEdit;
+            if (box == null || te == null)
+                return;
+            editorText = te.Mask.Keep(editorText, box.Text);
+            if (editorText != box.Text)
+            {
+                box.Text = editorText;
+                box.SelectionStart = editorText.Length;
+            }
+        }
 
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {

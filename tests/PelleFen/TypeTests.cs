@@ -1,7 +1,9 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PelleFen;
+using PelleFen.eq_panel;
 using PelleFen.Popup;
 using Xunit;
 
@@ -33,6 +35,39 @@ namespace Tests
             {
                 app.Tab.E_tab.SelectedTabPage = app.Tab.E1;
                 units.CurrentCell = units.Rows[0].Cells[2];
+            }
+        }
+
+        // An RW3_TFT in basic mode, listed by a Refresh in the CLG3's place: ticking "program"
+        // writes screen 1 to register 1001 and shows the Program tab; unticking writes 2 and hides it.
+        [Fact]
+        public void Rw3ProgramBoxSwitchesScreenAndProgramTab()
+        {
+            app.Bench.Start("RW3_TFT:7");
+            DataGridView units = app.Tab.EquipGrid;
+            try
+            {
+                Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM7");
+                app.Tab.BT_REFRESH.PerformClick();
+                units.CurrentCell = units.Rows[3].Cells[2];
+                UI.Wait(() => app.Tab.E_panel is RW3_TFT_panel && UI.Field<Equip_data>(app.Tab.E_panel, "g_eq") != null);
+                CheckEdit box = UI.Field<CheckEdit>(app.Tab.E_panel, "CK_P");
+                foreach (int screen in new[] { 1, 2 })
+                {
+                    UI.Call(box, "OnClick", EventArgs.Empty);
+                    Assert.Equal(screen == 1, box.Checked && app.Tab.E2.PageVisible);
+                    // Read without pumping: the next poll puts the simulated unit's own mode back.
+                    for (int t = 0; t < 40 && app.Bench.Register(7, 1001) != screen; t++)
+                        System.Threading.Thread.Sleep(50);
+                    Assert.Equal(screen, app.Bench.Register(7, 1001));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLEFEN_PORTS", "COM3,COM4,COM5,COM6");
+                units.CurrentCell = units.Rows[0].Cells[2];
+                app.Tab.BT_REFRESH.PerformClick();
+                app.Bench.Stop(7);
             }
         }
 

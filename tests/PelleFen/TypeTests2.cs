@@ -1,9 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using PelleFen;
+using PelleFen.Dev;
 using PelleFen.eq_panel;
+using PelleFen.eq_program;
 using PelleFen.Popup;
 using Xunit;
 
@@ -29,7 +35,7 @@ namespace Tests
         }
     }
 
-    // Panels and popups of the types run by hand (EPS, IST, RW3_TFT) writing through DevManager.
+    // Panels, pages and popups of the types run by hand (EPS, IST, RW3_TFT) writing through DevManager.
     public class TypeTests2 : IClassFixture<TypeUnits2>
     {
         readonly Bench bench;
@@ -77,6 +83,40 @@ namespace Tests
             UI.Call(UI.Field<Control>(pop, "BT_WSET"), "OnClick", EventArgs.Empty);
             Assert.Equal(9792, bench.Register(5, 12, 9792, 3000));  // 11.0 in 9..12, as ReadSetData reads offsetData[1]
             Assert.Equal(0, AppData.pMgr.readCheck("RW3-0525P", 5, 1));
+        }
+
+        // The RW3 program editor (Program tab, Edit; the unit in program mode, running program 1):
+        // a step time typed 0 1 1 5 gets its ':' from the cell's mask, is written, and the page
+        // reads it back as 01:15.
+        [Fact]
+        public void Rw3ProgramStepTimeTypedIsWrittenAndReadBack()
+        {
+            Dev_Base dev = AppData.pMgr.devList.Single(d => d.EQADDRESS == 5);
+            dev.mMaster.WriteSingleRegister(5, 1025, 0x8000);  // mode flags: bit 15, program mode
+            dev.mMaster.WriteSingleRegister(5, 1003, 1);
+            var data = new Equip_data { EquipID = 5, EquipCode = dev.EQCode, EquipName = dev.EQName };
+            try { Assert.True(dev.ReadData(ref data)); }  // a poll, as the poll thread makes it: the program number
+            finally { dev.mMaster.WriteSingleRegister(5, 1025, 0); }
+            var page = new RW3_TFT_program { equip_id = 5, equip_name = "RW3-0525P" };
+            page.readProgData(null, EventArgs.Empty);
+            UI.Call(UI.Field<Control>(page, "bt_program_set"), "OnClick", EventArgs.Empty);
+            Pop_RW3_ProgramSet pop = Application.OpenForms.OfType<Pop_RW3_ProgramSet>().Single();
+            UI.Pump();  // the cells get their editors when the grid is drawn
+            GridControl grid = UI.Field<GridControl>(pop, "GC_POPGRID");
+            grid.CurrentCell = grid[1, 1];
+            grid.BeginEdit(true);
+            TextBox box = (TextBox)grid.EditingControl;
+            foreach (char c in "0115")
+            {
+                var key = new KeyPressEventArgs(c);
+                UI.Call(box, "OnKeyPress", key);
+                if (!key.Handled)
+                    box.SelectedText = c.ToString();
+            }
+            grid.EndEdit();
+            UI.Call(UI.Field<Control>(pop, "bt_Cali_Set"), "OnClick", EventArgs.Empty);
+            page.readProgData(null, EventArgs.Empty);
+            Assert.Equal("01:15", ((DataTable)UI.Field<GridControl>(page, "gridControl1").DataSource).Rows[1]["01"]);
         }
     }
 }

@@ -609,9 +609,9 @@ namespace PelleFen.eq_panel
                 // that time fixScreen skips its mode sync, giving the device time to report the
                 // new mode.
                 g_scr_check = true;
-                // By the time Click fires, CheckEdit has already toggled Checked. So Checked being
-                // true here means the box was unchecked before the click. This branch therefore
-                // sends screen value 2, which fixScreen pairs with basic mode.
+                // Click fires before CheckEdit toggles Checked. So Checked being true here means
+                // the box is being unticked. This branch therefore sends screen value 2, which
+                // fixScreen pairs with basic mode.
                 if (CK_P.Checked)
                 {
                     PIC_FAN_0.Enabled = true;
