@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using PelleFen;
 using PelleFen.Dev;
 using PelleFen.eq_panel;
+using PelleFen.Popup;
 using Xunit;
 
 namespace Tests
@@ -63,22 +66,63 @@ namespace Tests
             finally { p.SetValue("ADDR_RUNSTOP_W", 0, 3, p.equip_name); }
         }
 
+        // The fan dialog writes only a chosen speed: Close writes nothing, nor does Apply with
+        // nothing chosen (it prompts; under Mono the dialog then closes), and the middle speed
+        // chosen then Apply writes 3.
         [Fact]
-        public void ClosingFanDialogWritesNoFanSpeed()
+        public void FanDialogWritesOnlyAChosenSpeed()
         {
             of4_panel p = Of4();
-            p.SetValue("ADDR_FIX_FAN_W", 3, 3, p.equip_name);
-            Assert.Equal(3, app.Bench.Register(3, 104, 3, 3000));
+            p.SetValue("ADDR_FIX_FAN_W", 5, 3, p.equip_name);
+            Assert.Equal(5, app.Bench.Register(3, 104, 5, 3000));
             app.Dialogs.Answer = DialogResult.Cancel;
+            var applied = new List<Form>();
             try
             {
                 UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
-                Assert.NotEqual(0, app.Bench.Register(3, 104, 0, 3000));
+                app.Dialogs.Fill = f => f is PopFan && (applied.Contains(f) || Apply(f, applied));
+                UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
+                Assert.True(app.Dialogs.Shown("Select a setting value"));
+                Assert.Equal(5, app.Bench.Register(3, 104, 0, 1000));
+                UI.Call(UI.Field<Control>(p, "simpleButton1"), "OnClick", EventArgs.Empty);
+                Assert.Equal(3, app.Bench.Register(3, 104, 3, 3000));
             }
             finally
             {
+                app.Dialogs.Fill = null;
                 app.Dialogs.Answer = DialogResult.OK;
                 p.SetValue("ADDR_FIX_FAN_W", 0, 3, p.equip_name);
+            }
+        }
+
+        // Applies the first fan dialog as it opens, the next after choosing the middle speed.
+        static bool Apply(Form pop, List<Form> applied)
+        {
+            if (applied.Count > 0)
+                UI.Field<ImageComboBoxEdit>(pop, "imageComboBoxEdit1").SelectedIndex = 1;
+            applied.Add(pop);
+            pop.BeginInvoke((MethodInvoker)(() => UI.Field<SimpleButton>(pop, "BT_APPLY").PerformClick()));
+            return true;
+        }
+
+        // The CLG3 (row 3) limits are tenths: the prompt offers 0.0 ~ 20.0 and 4.5 is written as 45.
+        [Fact]
+        public void Clg3SetPointPromptTakesItsLimitsInTenths()
+        {
+            DataGridView units = app.Tab.EquipGrid;
+            units.CurrentCell = units.Rows[3].Cells[2];
+            try
+            {
+                UI.Wait(() => app.Tab.E_panel is clg3_panel && UI.Field<Control>(app.Tab.E_panel, "BT_SV_SET").Text == "4.0");
+                app.Dialogs.Input = "4.5";
+                UI.Call(UI.Field<Control>(app.Tab.E_panel, "BT_SV_SET"), "OnClick", EventArgs.Empty);
+                Assert.True(app.Dialogs.Shown("0.0 ~ 20.0"));
+                Assert.Equal(45, app.Bench.Register(6, 100, 45, 3000));
+            }
+            finally
+            {
+                app.Dialogs.Input = null;
+                units.CurrentCell = units.Rows[0].Cells[2];
             }
         }
     }
@@ -89,10 +133,11 @@ namespace Tests
         public void Dispose() { Bench.Dispose(); }
     }
 
-    // The drivers' reads behind the panels, each opened on its own devsim unit.
+    // The drivers' reads and writes behind the panels, each opened on its own devsim unit.
     public class PanelDriverTests : IClassFixture<DriverUnits>
     {
-        public PanelDriverTests(DriverUnits units) { AppData.devDefine = AppData.devDefine ?? new Definition(); }
+        readonly Bench bench;
+        public PanelDriverTests(DriverUnits units) { bench = units.Bench; AppData.devDefine = AppData.devDefine ?? new Definition(); }
 
         static T Open<T>(T dev, int id, string name) where T : Dev_Base
         {
@@ -148,6 +193,16 @@ namespace Tests
             dev.readSetEQCode("1A00", 0);
             dev.Close();
             Assert.Equal(new[] { 2500.0, 200.0 }, new[] { dev.m_hTemp, dev.m_lTemp });
+        }
+
+        [Fact]
+        public void Th3SetPointsAreWrittenInWholeHundredths()
+        {
+            Dev_TH3 dev = Open(new Dev_TH3(), 8, "TH3");
+            bool written = dev.WriteT_SV(32.3) && dev.WriteH_SV(66.6);
+            dev.Close();
+            Assert.True(written);
+            Assert.Equal(new[] { 3230, 6660 }, new[] { bench.Register(8, 2, 3230, 3000), bench.Register(8, 6, 6660, 3000) });
         }
 
         [Fact]

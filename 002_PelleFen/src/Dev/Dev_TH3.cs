@@ -956,10 +956,10 @@ namespace PelleFen.Dev
                     if (EQTempUnit != (int)METEMPUNIT.C)
                         val = AppData.TempC2F(val);
                     else
-                        val = val * 100f;
+                        val = Math.Round(val * 100f);
 
-                    // The cast truncates the fraction: 25.555 × 100 = 2555.5, which is written as
-                    // 2555.
+                    // Celsius is rounded to hundredths first, so 32.3 (× 100 = 3229.99...) is
+                    // written as 3230; the cast truncates the fraction of a converted value.
                     sv_temp = (ushort)val;
                     th3mutex.WaitOne();
                     this.mMaster.WriteSingleRegister((byte)EQADDRESS, (byte)mapinfo["ADDR_TEMP_SV"], sv_temp);
@@ -987,8 +987,8 @@ namespace PelleFen.Dev
             {
                 if (mapinfo.ContainsKey("ADDR_HUMI_SV"))
                 {
-                    // Humidity also uses hundredths, so 60.0 is written as 6000.
-                    val = val * 100f;
+                    // Humidity also uses hundredths, rounded, so 66.6 is written as 6660.
+                    val = Math.Round(val * 100f);
                     sv_humi = (ushort)val;
                     th3mutex.WaitOne();
                     this.mMaster.WriteSingleRegister((byte)EQADDRESS, (byte)mapinfo["ADDR_HUMI_SV"], sv_humi);

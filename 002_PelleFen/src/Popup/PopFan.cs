@@ -98,9 +98,10 @@ public class PopFan : XtraForm
 		// Every language other than 1 gets the English message.
 		message = ((m_lang == 1) ? "설정 값을 선택하세요" : "Select a setting value");
 		// val stays 0 only while the selection has never changed, which is the only case that
-		// prompts.
+		// prompts and keeps the dialog from answering OK (BT_APPLY carries it).
 		if (val == 0)
 		{
+			DialogResult = DialogResult.None;
 			AppData.pMgr.PushThreadPop(message);
 		}
 	}

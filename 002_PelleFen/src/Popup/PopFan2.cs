@@ -105,9 +105,10 @@ public class PopFan2 : XtraForm
 		string text = "";
 		text = ((num == 1) ? "설정 값을 선택하세요" : "Select a setting value");
 		// val is 0 both when nothing was picked and when the first item was picked, so either
-		// shows the prompt.
+		// shows the prompt and keeps the dialog from answering OK (BT_APPLY carries it).
 		if (val == 0)
 		{
+			DialogResult = System.Windows.Forms.DialogResult.None;
 			XtraMessageBox.Show(text);
 		}
 	}
