@@ -174,14 +174,6 @@ namespace PelleFen
             return BitConverter.ToDouble(ConvertArray_ByteArray(words), 0);
         }
 
-        /// <summary>Four registers to a double, the registers read big-endian (register 0 most significant).</summary>
-        public static double ConvertArray_double_reverse(ushort[] words)
-        {
-            byte[] bytes = ConvertArray_ByteArray(words);
-            Array.Reverse(bytes);
-            return BitConverter.ToDouble(bytes, 0);
-        }
-
         /// <summary>Two registers to a 32-bit count (seconds for the times).</summary>
         public static uint ConvertArray_int(ushort[] words)
         {

@@ -10,6 +10,7 @@ using PelleFen;
 using PelleFen.Dev;
 using PelleFen.eq_panel;
 using PelleFen.eq_program;
+using PelleFen.eq_setting;
 using PelleFen.Popup;
 using Xunit;
 
@@ -83,6 +84,22 @@ namespace Tests
             UI.Call(UI.Field<Control>(pop, "BT_WSET"), "OnClick", EventArgs.Empty);
             Assert.Equal(9792, bench.Register(5, 12, 9792, 3000));  // 11.0 in 9..12, as ReadSetData reads offsetData[1]
             Assert.Equal(0, AppData.pMgr.readCheck("RW3-0525P", 5, 1));
+        }
+
+        // A DO dead zone set on the RW3 settings page reads back as written (it showed 7.87e-...).
+        [Fact]
+        public void Rw3DeadZoneReadsBackAsSet()
+        {
+            var page = new RW3_TFT_setting { equip_id = 5, equip_name = "RW3-0525P" };
+            AppData.pMgr.SetProgNum("RW3-0525P", 5, 0, 2);  // the page shown: read it
+            page.readSettingSegData(null, EventArgs.Empty);
+            TextEdit zone = UI.Field<TextEdit>(page, "tb_DO1_Deadzone");
+            zone.Text = "30";
+            UI.Field<TextEdit>(page, "tb_DO1_time").Text = "00:10";
+            UI.Call(UI.Field<Control>(page, "bt_DO1_Set"), "OnClick", EventArgs.Empty);
+            zone.Text = "";
+            page.readSettingSegData(null, EventArgs.Empty);
+            Assert.Equal("30", zone.Text);
         }
 
         // The RW3 program editor (Program tab, Edit; the unit in program mode, running program 1):

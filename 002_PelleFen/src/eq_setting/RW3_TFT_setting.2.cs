@@ -268,11 +268,9 @@ namespace PelleFen.eq_setting
                     break;
             }
 
-            // Dead zones are read with the reverse conversion while the thresholds above use
-            // ConvertArray_double, so the two register groups are decoded differently.
-            tb_DO1_Deadzone.Text = AppData.ConvertArray_double_reverse(setdata.DO1_DeadZone).ToString();
-            tb_DO2_Deadzone.Text = AppData.ConvertArray_double_reverse(setdata.DO2_DeadZone).ToString();
-            tb_DO3_Deadzone.Text = AppData.ConvertArray_double_reverse(setdata.DO3_DeadZone).ToString();
+            tb_DO1_Deadzone.Text = AppData.ConvertArray_double(setdata.DO1_DeadZone).ToString();
+            tb_DO2_Deadzone.Text = AppData.ConvertArray_double(setdata.DO2_DeadZone).ToString();
+            tb_DO3_Deadzone.Text = AppData.ConvertArray_double(setdata.DO3_DeadZone).ToString();
             // Keeps the five characters from index 3. For a string shaped "00:02:30" that is
             // "02:30", the mm:ss form that bt_digital_Set parses back.
             tb_DO1_time.Text = AppData.timeValueChange(es.DO1_DelayTime).Substring(3, 5);
