@@ -273,6 +273,18 @@ namespace PelleFen
             return new byte[] { (byte)crc, (byte)(crc >> 8) };
         }
 
+        /// <summary>
+        /// The base pages' langChange: 1 sets the UI culture to Korean, 2 to English; any other index
+        /// leaves it as it is.
+        /// </summary>
+        public static void SetUICulture(int index)
+        {
+            if (index == 1)
+                Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
+            else if (index == 2)
+                Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+        }
+
         /// <summary>Waits ms milliseconds while the UI keeps handling messages.</summary>
         public static void Delay(int ms)
         {

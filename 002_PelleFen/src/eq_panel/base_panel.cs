@@ -54,16 +54,7 @@ namespace PelleFen.eq_panel
 
         public virtual void langChange(int index)
         {
-            // Only 1 and 2 change the culture. Any other index leaves it as it is but still calls
-            // setLanguage.
-            if (index == 1)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
+            AppData.SetUICulture(index);
             setLanguage();
         }
 

@@ -48,16 +48,7 @@ namespace PelleFen.eq_program
         public virtual void SetEQID(string eqId) { }
         public virtual void langChange(int index)
         {
-            // Only 1 and 2 change the culture. Any other index leaves it as it is but still calls
-            // setLanguage.
-            if (index == 1)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
-            }
+            AppData.SetUICulture(index);
             setLanguage();
         }
         public virtual void setLanguage() { }

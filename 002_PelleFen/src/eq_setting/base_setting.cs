@@ -50,16 +50,7 @@ namespace PelleFen.eq_setting
 
         public virtual void langChange(int index)
         {
-            // Only 1 and 2 change the culture. Any other index leaves it as it is but still calls
-            // setLanguage.
-            if (index == 1)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
-            }
+            AppData.SetUICulture(index);
             setLanguage();
         }
         public virtual void setLanguage()
