@@ -114,7 +114,7 @@ namespace Tests
             var data = new Equip_data { EquipID = 5, EquipCode = dev.EQCode, EquipName = dev.EQName };
             try { Assert.True(dev.ReadData(ref data)); }  // a poll, as the poll thread makes it: the program number
             finally { dev.mMaster.WriteSingleRegister(5, 1025, 0); }
-            var page = new RW3_TFT_program { equip_id = 5, equip_name = "RW3-0525P" };
+            RW3_TFT_program page = Rw3ProgramPage();
             page.readProgData(null, EventArgs.Empty);
             UI.Call(UI.Field<Control>(page, "bt_program_set"), "OnClick", EventArgs.Empty);
             Pop_RW3_ProgramSet pop = Application.OpenForms.OfType<Pop_RW3_ProgramSet>().Single();
@@ -134,6 +134,29 @@ namespace Tests
             UI.Call(UI.Field<Control>(pop, "bt_Cali_Set"), "OnClick", EventArgs.Empty);
             page.readProgData(null, EventArgs.Empty);
             Assert.Equal("01:15", ((DataTable)UI.Field<GridControl>(page, "gridControl1").DataSource).Rows[1]["01"]);
+        }
+
+        // A program page built again for the unit (another row picked, then the RW3 again) reads
+        // it as the first page did (it stayed blank: the first read's flag was still set).
+        [Fact]
+        public void Rw3ProgramPageBuiltAgainReadsTheUnit()
+        {
+            RW3_TFT_program first = Rw3ProgramPage();
+            first.readProgData(null, EventArgs.Empty);
+            RW3_TFT_program again = Rw3ProgramPage();
+            again.readProgData(null, EventArgs.Empty);
+            Assert.NotNull(UI.Field<GridControl>(again, "gridControl1").DataSource);
+            Assert.Equal(UI.Field<Control>(first, "TXT_PROGNO").Text, UI.Field<Control>(again, "TXT_PROGNO").Text);
+        }
+
+        // The RW3 program page as TabEQ builds it and the Program tab loads it; its read timer is
+        // stopped, the tests read the unit themselves.
+        static RW3_TFT_program Rw3ProgramPage()
+        {
+            var page = new RW3_TFT_program { equip_id = 5, equip_name = "RW3-0525P" };
+            UI.Call(page, "OnLoad", EventArgs.Empty);
+            page.readSetTimer.Stop();
+            return page;
         }
     }
 }

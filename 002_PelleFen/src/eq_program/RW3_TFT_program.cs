@@ -54,6 +54,7 @@ namespace PelleFen.eq_program
 
         private void th3_program_Load(object sender, EventArgs e)
         {
+            AppData.pMgr.SetProgNum(equip_name, equip_id, 0, 1);
             initSettingTimer();
             UISet();
         }

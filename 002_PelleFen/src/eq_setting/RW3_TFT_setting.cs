@@ -73,6 +73,7 @@ namespace PelleFen.eq_setting
         Equip_Set setdata = new Equip_Set();
         private void th3_setting_Load(object sender, EventArgs e)
         {
+            AppData.pMgr.SetProgNum(this.equip_name, this.equip_id, 0, 2);
             initSettingTimer();
         }
  

@@ -46,6 +46,7 @@ namespace PelleFen.eq_setting
 
         private void ib3_setting_Load(object sender, EventArgs e)
         {
+            AppData.pMgr.SetProgNum(equip_name, equip_id, 0, 2);
             initSettingTimer();
         }
 
