@@ -138,8 +138,8 @@ namespace PelleFen.Dev
                         BathTemp[0] = buff[13];
                         BathTemp[1] = buff[12];
 
-                        wTime[0] = buff[10];
-                        wTime[1] = buff[11];
+                        wTime[0] = buff[11];
+                        wTime[1] = buff[10];
 
                         Mode[0] = buff[15];
                         Mode[1] = buff[14];
@@ -266,11 +266,6 @@ namespace PelleFen.Dev
 
             try
             {
-                if (EQTempUnit != 0)
-                {
-                    val = AppData.TempC2F(val);
-                }
-
                 // The value is truncated toward zero into one register. A negative value or one
                 // above 65535 wraps instead of failing.
                 t = (ushort)(val);
