@@ -27,7 +27,7 @@ namespace PelleFen
 
         /// <summary>
         /// Static and shared by every caller; each WaitOne here is paired with a ReleaseMutex on
-        /// the same thread, so a device call that throws between them leaves the mutex held.
+        /// the same thread, which runs even when the device call between them throws.
         /// </summary>
         public static Mutex devMutex = new Mutex(false);
         /// <summary>
@@ -110,8 +110,9 @@ namespace PelleFen
                             devMutex.WaitOne();
                             // A failed read drops the sample for this cycle; nothing is queued and
                             // the device stays in the list.
-                            bool bStatus = devList[i].ReadData(ref devData);
-                            devMutex.ReleaseMutex();
+                            bool bStatus;
+                            try { bStatus = devList[i].ReadData(ref devData); }
+                            finally { devMutex.ReleaseMutex(); }
                             if (bStatus == true)
                             {
                                 // Timestamp format keeps a space before the milliseconds, e.g.
@@ -316,7 +317,7 @@ namespace PelleFen
                 {
                     m_bEQRun = false;
                     Thread.Sleep(200);
-                    devEnQThread.Join();
+                    while (!devEnQThread.Join(50)) Application.DoEvents();
                 }
                 // Also cleared when the thread was never running, so createEnQThread can always
                 // start afresh afterwards.
@@ -457,6 +458,11 @@ namespace PelleFen
             {
                 XtraMessageBox.Show("ERROR: equipConnect() " + e.Message.ToString());
                 AppData.WriteLog(0, "ERROR: equipConnect()..." + e.Message.ToString());
+            }
+            finally
+            {
+                if (dev.serialP != null && dev.serialP.IsOpen)
+                    dev.Close();
             }
 
             return devDic;
@@ -668,8 +674,8 @@ namespace PelleFen
                 if (index >= 0)
                 {
                     devMutex.WaitOne();
-                    AppData.pMgr.devList[index].ReadEventData(ref emVal);
-                    devMutex.ReleaseMutex();
+                    try { AppData.pMgr.devList[index].ReadEventData(ref emVal); }
+                    finally { devMutex.ReleaseMutex(); }
 
                     return emVal;
                 }
@@ -705,8 +711,8 @@ namespace PelleFen
                 if (index >= 0)
                 {
                     devMutex.WaitOne();
-                    AppData.pMgr.devList[index].GetReadRWPanel(ref emVal, addr, length);
-                    devMutex.ReleaseMutex();
+                    try { AppData.pMgr.devList[index].GetReadRWPanel(ref emVal, addr, length); }
+                    finally { devMutex.ReleaseMutex(); }
                     return emVal;
                 }
                 return emVal;
@@ -728,8 +734,8 @@ namespace PelleFen
                     if (dev.mMaster != null)
                     {
                         devMutex.WaitOne();
-                        dev.Write_settingValue(key, value);
-                        devMutex.ReleaseMutex();
+                        try { dev.Write_settingValue(key, value); }
+                        finally { devMutex.ReleaseMutex(); }
                     }
                 }
             }
@@ -744,8 +750,8 @@ namespace PelleFen
                     if (dev.mMaster != null)
                     {
                         devMutex.WaitOne();
-                        dev.Write_settingDoubleValue(key, value);
-                        devMutex.ReleaseMutex();
+                        try { dev.Write_settingDoubleValue(key, value); }
+                        finally { devMutex.ReleaseMutex(); }
                     }
                 }
             }
@@ -758,8 +764,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteT_SV(val);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteT_SV(val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -771,8 +777,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteH_SV(val);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteH_SV(val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -784,8 +790,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteRPM_SV(val);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteRPM_SV(val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -797,8 +803,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteVIS_SV(val);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteVIS_SV(val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -810,8 +816,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteUVA_SV(val);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteUVA_SV(val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -823,8 +829,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.WriteWaitTime(key, value);
-                    devMutex.ReleaseMutex();
+                    try { dev.WriteWaitTime(key, value); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -837,8 +843,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.ReadWaitTime(ref waitTime, key);
-                    devMutex.ReleaseMutex();
+                    try { dev.ReadWaitTime(ref waitTime, key); }
+                    finally { devMutex.ReleaseMutex(); }
                     return waitTime;
                 }
             }
@@ -852,8 +858,8 @@ namespace PelleFen
         public ushort[] GetSetData(string eqName, int eqID, ushort startAddress, int readNum)
         {
             int index = -1;
-            // This method and GetSetDataSeg have no try block, so an exception from the device
-            // read propagates and leaves devMutex held.
+            // This method and GetSetDataSeg have no catch block, so an exception from the device
+            // read propagates to the caller after devMutex is released.
             ushort[] data = null;
             for (int i = 0; i < devList.Count(); i++)
             {
@@ -866,8 +872,8 @@ namespace PelleFen
             if (index >= 0)
             {
                 devMutex.WaitOne();
-                data = AppData.pMgr.devList[index].ReadRawData(startAddress, readNum);
-                devMutex.ReleaseMutex();
+                try { data = AppData.pMgr.devList[index].ReadRawData(startAddress, readNum); }
+                finally { devMutex.ReleaseMutex(); }
                 return data;
             }
             return data;
@@ -889,8 +895,8 @@ namespace PelleFen
             if (index >= 0)
             {
                 devMutex.WaitOne();
-                AppData.pMgr.devList[index].ReadSetData(ref setData);
-                devMutex.ReleaseMutex();
+                try { AppData.pMgr.devList[index].ReadSetData(ref setData); }
+                finally { devMutex.ReleaseMutex(); }
                 return setData;
             }
 
@@ -918,8 +924,8 @@ namespace PelleFen
                 if (index >= 0)
                 {
                     devMutex.WaitOne();
-                    AppData.pMgr.devList[index].ReadProgData(ref emProg, mode, PTN, SEGNO);
-                    devMutex.ReleaseMutex();
+                    try { AppData.pMgr.devList[index].ReadProgData(ref emProg, mode, PTN, SEGNO); }
+                    finally { devMutex.ReleaseMutex(); }
                     return emProg;
                 }
             }
@@ -949,8 +955,8 @@ namespace PelleFen
                 if (index >= 0)
                 {
                     devMutex.WaitOne();
-                    AppData.pMgr.devList[index].ReadProgData_RW3(ref emProg, mode, PTN, SEGNO);
-                    devMutex.ReleaseMutex();
+                    try { AppData.pMgr.devList[index].ReadProgData_RW3(ref emProg, mode, PTN, SEGNO); }
+                    finally { devMutex.ReleaseMutex(); }
                     return emProg;
                 }
             }
@@ -969,8 +975,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_setTime(key, hour, min);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_setTime(key, hour, min); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -982,8 +988,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_Prog_No(address, val);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_Prog_No(address, val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -995,8 +1001,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_Prog_Dou(key, val);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_Prog_Dou(key, val); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -1008,8 +1014,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_setTime(address, hour, min);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_setTime(address, hour, min); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -1021,8 +1027,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_Prog_Data(address, data, PTN, SEGNO);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_Prog_Data(address, data, PTN, SEGNO); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -1034,8 +1040,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_setWait(address, temp, humi, min);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_setWait(address, temp, humi, min); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -1047,8 +1053,8 @@ namespace PelleFen
                 if (eqID == dev.EQADDRESS && eqName == dev.EQName)
                 {
                     devMutex.WaitOne();
-                    dev.Write_setClock(key, year, month, date, hour, min);
-                    devMutex.ReleaseMutex();
+                    try { dev.Write_setClock(key, year, month, date, hour, min); }
+                    finally { devMutex.ReleaseMutex(); }
                 }
             }
         }
@@ -1068,8 +1074,8 @@ namespace PelleFen
                         if (dev.mMaster != null)
                         {
                             devMutex.WaitOne();
-                            dev.Write_set_Multi_Value((ushort)eqID, key, value);
-                            devMutex.ReleaseMutex();
+                            try { dev.Write_set_Multi_Value((ushort)eqID, key, value); }
+                            finally { devMutex.ReleaseMutex(); }
                         }
                     }
                 }
@@ -1092,8 +1098,8 @@ namespace PelleFen
                         if (dev.mMaster != null)
                         {
                             devMutex.WaitOne();
-                            dev.Write_set_ProgNum(value, check);
-                            devMutex.ReleaseMutex();
+                            try { dev.Write_set_ProgNum(value, check); }
+                            finally { devMutex.ReleaseMutex(); }
                         }
                     }
                 }
@@ -1138,8 +1144,8 @@ namespace PelleFen
                             else if (check == 2)
                             {
                                 devMutex.WaitOne();
-                                retVal = dev.ReadProgNum();
-                                devMutex.ReleaseMutex();
+                                try { retVal = dev.ReadProgNum(); }
+                                finally { devMutex.ReleaseMutex(); }
                             }
                         }
                     }
