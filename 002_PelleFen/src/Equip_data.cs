@@ -8,16 +8,12 @@ namespace PelleFen
 
       
         /// <summary>
-        /// Copies the live readings into a new object. Only the members listed here are copied; the
-        /// rest stay at the values the constructor sets.
+        /// Copies the live readings into a new object.
         /// </summary>
         public Equip_data Clone()
         {
             // OptionMsg is assigned by reference, so the clone and the source share one list, and
-            // adding to one shows in the other. Members left out of this list, such as sHumi,
-            // pHumi, mHumi, rTemp, pCO2, sCO2, pO2, sO2, the run-time counters, the ONOFF flags,
-            // InFlow, DownFlow and autoDoorStatus, come back at their constructor values instead
-            // of the source's.
+            // adding to one shows in the other. Every other member takes the source's value.
             return new Equip_data
             {
                 EquipName = this.EquipName,
@@ -102,6 +98,71 @@ namespace PelleFen
                 alert1 = this.alert1,
                 alert2 = this.alert2,
                 frMsg = this.frMsg,
+                rTemp = this.rTemp,
+                sHumi = this.sHumi,
+                pHumi = this.pHumi,
+                mHumi = this.mHumi,
+                TempStatus = this.TempStatus,
+                HumiStatus = this.HumiStatus,
+                ERRStatus1 = this.ERRStatus1,
+                ERRStatus2 = this.ERRStatus2,
+                DI = this.DI,
+                PatternInfo = this.PatternInfo,
+                StepInfo = this.StepInfo,
+                WaterCheck = this.WaterCheck,
+                LoadCell = this.LoadCell,
+                WaterDrop = this.WaterDrop,
+                TouchLock = this.TouchLock,
+                Heating = this.Heating,
+                USBMount = this.USBMount,
+                Bookmark = this.Bookmark,
+                TempRunStop = this.TempRunStop,
+                HumiRunStop = this.HumiRunStop,
+                FanStatus = this.FanStatus,
+                EquipNO = this.EquipNO,
+                SysOption = this.SysOption,
+                RunStatus = this.RunStatus,
+                ReplaceStatus = this.ReplaceStatus,
+                InFlow = this.InFlow,
+                DownFlow = this.DownFlow,
+                FanRuntime = this.FanRuntime,
+                UVRuntime = this.UVRuntime,
+                UVTimer = this.UVTimer,
+                PopupFlag = this.PopupFlag,
+                AlarmONOFF = this.AlarmONOFF,
+                LockONOFF = this.LockONOFF,
+                MuteONOFF = this.MuteONOFF,
+                OutletONOFF = this.OutletONOFF,
+                UVONOFF = this.UVONOFF,
+                LampONOFF = this.LampONOFF,
+                FanONOFF = this.FanONOFF,
+                TimerONOFF = this.TimerONOFF,
+                PopupEXE = this.PopupEXE,
+                PostFanOFF = this.PostFanOFF,
+                VelocityUnit = this.VelocityUnit,
+                AutoTune = this.AutoTune,
+                waitOnTime = this.waitOnTime,
+                waitOffTime = this.waitOffTime,
+                actTime = this.actTime,
+                pvSumVIS = this.pvSumVIS,
+                pvSumUVA = this.pvSumUVA,
+                tRunHour = this.tRunHour,
+                tRunMin = this.tRunMin,
+                tRunSec = this.tRunSec,
+                hRunHour = this.hRunHour,
+                hRunMin = this.hRunMin,
+                hRunSec = this.hRunSec,
+                vRunHour = this.vRunHour,
+                vRunMin = this.vRunMin,
+                vRunSec = this.vRunSec,
+                uRunHour = this.uRunHour,
+                uRunMin = this.uRunMin,
+                uRunSec = this.uRunSec,
+                pCO2 = this.pCO2,
+                sCO2 = this.sCO2,
+                pO2 = this.pO2,
+                sO2 = this.sO2,
+                autoDoorStatus = this.autoDoorStatus,
             };
         }
 
