@@ -268,7 +268,12 @@ namespace PelleFen
         }
         private double ConvertToNumber(string version)
         {
-            version = version.Replace(".", "");
+            StringBuilder sb = new StringBuilder();
+            foreach (string part in version.Split('.'))
+            {
+                sb.Append(part.Trim().PadLeft(3, '0'));
+            }
+            version = sb.ToString();
             version = version.PadRight(9, '0'); // 왼쪽 정렬
             return double.Parse(version);
         }
