@@ -153,7 +153,7 @@ namespace PelleFen.Popup
                 timeEdit.Mask.MaskType = MaskType.RegEx;
                 // Accepts h:m:s with hours 0..99 and minutes and seconds 0..59, each with one or
                 // two digits.
-                timeEdit.Mask.EditMask = @"([0-9]|[1-9][0-9]):([0-9]|[0-5][0-9]):([0-9]|[0-5][0-9])";
+                timeEdit.Mask.EditMask = @"([0-9]|[0-9][0-9]):([0-9]|[0-5][0-9]):([0-9]|[0-5][0-9])";
                 timeEdit.Mask.UseMaskAsDisplayFormat = true;
                 GC_POPGRID.RepositoryItems.Add(timeEdit);
 
