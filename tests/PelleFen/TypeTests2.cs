@@ -149,6 +149,19 @@ namespace Tests
             Assert.Equal(UI.Field<Control>(first, "TXT_PROGNO").Text, UI.Field<Control>(again, "TXT_PROGNO").Text);
         }
 
+        // The DO program dialog (Program tab, DO channel 1) switched to channel 2 and applied
+        // writes channel 2's own sequence to its time event (it kept channel 1's).
+        [Fact]
+        public void Rw3DoChannelSwitchedWritesThatChannelsSequence()
+        {
+            using (var pop = new Pop_RW3_DOProgramCH(new Equip_Prog_RW3 { timeEvent_2_sequence = 1 }, "RW3-0525P", 5, 0))
+            {
+                UI.Field<ComboBoxEdit>(pop, "cb_doch").SelectedIndex = 1;
+                UI.Call(UI.Field<Control>(pop, "bt_Cali_Set"), "OnClick", EventArgs.Empty);
+            }
+            Assert.Equal(1, bench.Register(5, 974, 1));
+        }
+
         // The RW3 program page as TabEQ builds it and the Program tab loads it; its read timer is
         // stopped, the tests read the unit themselves.
         static RW3_TFT_program Rw3ProgramPage()
