@@ -84,9 +84,9 @@ namespace PelleFen.Popup
                 // Text without a colon leaves abc with one element, and abc[1] then throws into
                 // the catch.
                 string[] abc = tb_para_templimit_time.Text.Split(':');
-                // A failed TryParse sets the value to 0, replacing the preset 100, so unparsable
-                // SSP or band text is checked as 0.
-                double.TryParse(tb_para_ssp.Text, out ssp);
+                // A failed TryParse sets the value to 0, replacing the preset 100. Unparsable SSP
+                // text is rejected, and unparsable band text is checked as 0.
+                if (!double.TryParse(tb_para_ssp.Text, out ssp)) { XtraMessageBox.Show("SSP Limit. -50 ~ 250"); res = false; }
                 double.TryParse(tb_para_templimit.Text, out temp_lim);
                 int.TryParse(abc[0], out temp_time_hour);
                 int.TryParse(abc[1], out temp_time_min);
