@@ -332,8 +332,8 @@ namespace PelleFen.Popup
 
         /// <summary>
         /// Checks one segment column and stores it into the matching g_es segment. It returns false
-        /// only for a temperature outside -50..250; a field name other than "01".."10" changes
-        /// nothing and still returns true.
+        /// for a temperature outside -50..250 or a value that fails to convert; a field name other
+        /// than "01".."10" changes nothing and still returns true.
         /// </summary>
         bool sendDataSet(string[] data)
         {
@@ -425,7 +425,7 @@ namespace PelleFen.Popup
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("ERROR: send_Pop_Prog_Set" + ex.Message.ToString());
                 AppData.WriteLog(0, "ERROR: send_Pop_Prog_Set" + ex.Message.ToString());
-                return bsend;
+                return false;
             }
         }
 
