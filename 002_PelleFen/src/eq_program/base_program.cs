@@ -57,11 +57,14 @@ namespace PelleFen.eq_program
             try
             {
                 // A Windows Forms timer raises Tick on the UI thread, so readProgData can show
-                // dialogs directly. Calling this again adds a second timer and leaves the first
-                // one running.
+                // dialogs directly. Calling this again stops and replaces the earlier timer.
+                if (readSetTimer != null)
+                {
+                    readSetTimer.Stop();
+                    readSetTimer.Dispose();
+                }
                 readSetTimer = new System.Windows.Forms.Timer();
-                // The timer polls every 1500 ms. A failure that persists raises the error box on
-                // every tick.
+                // The timer polls every 1500 ms.
                 readSetTimer.Interval = 1500;
                 readSetTimer.Tick += new EventHandler(readProgData);
                 readSetTimer.Start();
@@ -118,7 +121,12 @@ namespace PelleFen.eq_program
             }
             catch (Exception ex)
             {
+                bool wasRunning = readSetTimer != null && readSetTimer.Enabled;
+                if (wasRunning)
+                    readSetTimer.Stop();
                 XtraMessageBox.Show("ERROR: readProgData_base()..." + ex.Message.ToString());
+                if (wasRunning && !IsDisposed)
+                    readSetTimer.Start();
                 AppData.WriteLog((int)AppData.LOGTYPE.LOGERROR, "ERROR: readProgData_base()..." + ex.Message.ToString());
             }
         }
