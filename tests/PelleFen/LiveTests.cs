@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 6: live monitoring, time sync, language, sampling rate against the running program.
+    // Live monitoring, time sync, language, sampling rate against the running program.
     [Collection("App")]
     public class LiveTests
     {
