@@ -123,7 +123,7 @@ namespace LC_ChartViewer
             }
         }
 
-        private void BT_SETUP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void BT_Convert_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             TabControl.SelectedTabPageIndex = 0;
         }
@@ -157,8 +157,8 @@ namespace LC_ChartViewer
                 {
                     case ".CSV":
                     case ".csv":
-                        CSVType id = GetCSVHeaderType(filename);
-                        StartCSVFile(id, filename);
+                        CSVType csvType = GetCSVHeaderType(filename);
+                        StartCSVFile(csvType, filename);
                         break;
                     case ".TH5":
                     case ".th5":
@@ -231,7 +231,7 @@ namespace LC_ChartViewer
                     break;
             }
         }
-        public void StartCSVFile(CSVType num, string filename)
+        public void StartCSVFile(CSVType csvType, string filename)
         {
 
             // The wait form and parsing run later on the UI thread through the message loop, after
@@ -243,7 +243,7 @@ namespace LC_ChartViewer
                 labelTxt.Text = Path.GetFileName(filename);
                 splashScreenManager1.SetWaitFormDescription("Please Wait.. Drawing Chart...");
 
-                switch (num)
+                switch (csvType)
                 {
                     case CSVType.CSV:
                         DrawChartCSV(filename);
@@ -1228,7 +1228,7 @@ namespace LC_ChartViewer
             BT_Convert.DropDownControl = popupMenu_Save;
             BT_Convert.Id = 1;
             BT_Convert.Name = "BT_Convert";
-            BT_Convert.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(BT_SETUP_ItemClick);
+            BT_Convert.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(BT_Convert_ItemClick);
             // 
             // popupMenu_Save
             // 
