@@ -459,7 +459,6 @@ namespace LC_ChartViewer
             try
             {
                 string[] valuArray = line.Split(',');
-                int cnt = valuArray.Length;
                 valuArray[1] = valuArray[1].Replace(' ', '\n');
                 valuArray[1] = valuArray[1].Replace('\n', '_');
                 double val = 0;
@@ -502,13 +501,12 @@ namespace LC_ChartViewer
         /// </summary>
         public CSVType GetCSVHeaderType(string filename)
         {
-            bool bHumi = false;
+            bool bChartLabels = false;
             CSVType type = CSVType.CSV;
             using (StreamReader sr = new StreamReader(filename))
             {
                 string readline = "";
                 int line_cnt = 0;
-                string[] FirdstLine = readline.Split(',');
                 while ((readline = sr.ReadLine()) != null)
                 {
                     if (line_cnt == 0)
@@ -543,23 +541,23 @@ namespace LC_ChartViewer
                         if (type == CSVType.JTEQ1 || type == CSVType.JTEQ2)
                         {
                             CSVHeader2ChartLabel(readline);
-                            bHumi = true;
+                            bChartLabels = true;
                         }
                     }
-                    if (line_cnt == 2 && bHumi == false)
+                    if (line_cnt == 2 && bChartLabels == false)
                     {
                         if (type == CSVType.JTEQ1 || type == CSVType.JTEQ2)
                         {
                             CSVHeader2ChartLabel(readline);
-                            bHumi = true;
+                            bChartLabels = true;
                         }
                     }
-                    if (line_cnt == 3 && bHumi == false)
+                    if (line_cnt == 3 && bChartLabels == false)
                     {
                         if (type == CSVType.JTEQ1 || type == CSVType.JTEQ2)
                         {
                             CSVHeader2ChartLabel(readline);
-                            bHumi = true;
+                            bChartLabels = true;
                         }
                     }
 
@@ -752,12 +750,7 @@ namespace LC_ChartViewer
             openFileDlg.Filter = "All files (*.*) | *.*; |TH5 Files (*.TH5, *.th5) | *.TH5; *.th5; | MELNOTIX CSV Files (*.CSV, *.csv) | *.CSV; *.csv;";
             if (openFileDlg.ShowDialog() == DialogResult.OK)
             {
-                string safeFileName = openFileDlg.SafeFileName;
-                string filePath = openFileDlg.FileName;
-                // The string returned by Replace is discarded, so the full path is what comes
-                // back. An empty string means the user cancelled.
-                filePath.Replace(safeFileName, "");
-                return filePath;
+                return openFileDlg.FileName;
             }
             return "";
         }
@@ -840,17 +833,16 @@ namespace LC_ChartViewer
                 int mask15 = 15;    // ‭00 001111‬
                 int mask1 = 1;       // ‭00 000001‬
 
-                int seconds = (int)(value & mask63);    // Seconds
+                int seconds = value & mask63;    // Seconds
                 // Each field is cut from one big-endian 32-bit word: seconds in bits 0-5, minutes
                 // in bits 6-11, hours in bits 12-15, the half-day flag in bit 16, day in bits
-                // 17-21, month in bits 22-25 and a two-digit year in bits 26-31. The cast to uint
-                // before masking keeps the top bits from sign-extending into the field.
-                int minutes = (int)((uint)(value >> 6) & mask63);   // Minites
-                int hours = (int)((uint)(value >> 12) & mask15);    // hours
-                int mid_day = (int)((uint)(value >> 16) & mask1);    // mid_day
-                int days = (int)((uint)(value >> 17) & mask31);    // days
-                int month = (int)((uint)(value >> 22) & mask15);    // month
-                int year = (int)((uint)(value >> 26) & mask63);    // year
+                // 17-21, month in bits 22-25 and a two-digit year in bits 26-31.
+                int minutes = (value >> 6) & mask63;   // Minites
+                int hours = (value >> 12) & mask15;    // hours
+                int mid_day = (value >> 16) & mask1;    // mid_day
+                int days = (value >> 17) & mask31;    // days
+                int month = (value >> 22) & mask15;    // month
+                int year = (value >> 26) & mask63;    // year
 
                 // Temp
                 short TempPV = (short)((data[4] << 8) | data[5]);
