@@ -18,11 +18,11 @@ namespace Tests
 {
     // An EPS-300 on COM3, an ISF-7100 on COM4 and an RW3-0525P on COM5, joined to DevManager as
     // the program joins them (AutoConnect, updateDevList).
-    public sealed class TypeUnits2 : IDisposable
+    public sealed class TypeDriverUnits : IDisposable
     {
         internal readonly Bench Bench = new Bench("EPS:3", "IST:4", "RW3_TFT:5");
 
-        public TypeUnits2()
+        public TypeDriverUnits()
         {
             List<Equip_info> list = Bench.AutoConnect();  // AppInit makes the pMgr below
             AppData.pMgr.updateDevList(list);
@@ -37,10 +37,10 @@ namespace Tests
     }
 
     // Panels, pages and popups of the types run by hand (EPS, IST, RW3_TFT) writing through DevManager.
-    public class TypeTests2 : IClassFixture<TypeUnits2>
+    public class TypeDriverTests : IClassFixture<TypeDriverUnits>
     {
         readonly Bench bench;
-        public TypeTests2(TypeUnits2 units) { bench = units.Bench; }
+        public TypeDriverTests(TypeDriverUnits units) { bench = units.Bench; }
 
         [Fact]
         public void EpsModeSwitchOnCvWritesCc()
