@@ -26,11 +26,11 @@ namespace PelleFen.Popup
 
 		private LabelControl labelControl20;
 
-		private LabelControl noname1;
+		private LabelControl LAB_DO;
 
-		private LabelControl noname2;
+		private LabelControl LAB_SEQUENCE;
 
-		private LabelControl noname3;
+		private LabelControl LAB_ONTIME;
 
 		private TextEdit tb_DOprog_offtime;
 
@@ -42,13 +42,13 @@ namespace PelleFen.Popup
 
 		private int g_equipID;
 
-		public Pop_RW3_DOProgramCH(Equip_Prog_RW3 eq, string equipName, int equipID, int num)
+		public Pop_RW3_DOProgramCH(Equip_Prog_RW3 eq, string equipName, int equipID, int channel)
 		{
 			InitializeComponent();
 			g_es = eq;
 			g_equipName = equipName;
 			g_equipID = equipID;
-			cb_doch.SelectedIndex = num;
+			cb_doch.SelectedIndex = channel;
 			tb_DOprog_ontime.Properties.Mask.MaskType = MaskType.RegEx;
 			tb_DOprog_ontime.Properties.Mask.EditMask = "([0-9]|[0-9][0-9]):([0-9]|[0-5][0-9])";
 			tb_DOprog_ontime.Properties.MaskSettings.UseMaskAsDisplayFormat = true;
@@ -64,23 +64,23 @@ namespace PelleFen.Popup
 			{
 			case 0:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_1_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_offTime)).Substring(0, 5);
 				break;
 			case 1:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_2_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_offTime)).Substring(0, 5);
 				break;
 			case 2:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_3_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_offTime)).Substring(0, 5);
 				break;
 			case 3:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_4_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_offTime)).Substring(0, 5);
 				break;
 			}
 		}
@@ -91,20 +91,20 @@ namespace PelleFen.Popup
 			if (m_lang == 1)
 			{
 				Text = "디지털 아웃 프로그램";
-				noname1.Text = "DO 프로그램 채널";
-				noname3.Text = "켜짐 시간(시:분)";
+				LAB_DO.Text = "DO 프로그램 채널";
+				LAB_ONTIME.Text = "켜짐 시간(시:분)";
 				labelControl20.Text = "꺼짐 시간(시:분)";
-				noname2.Text = "순서";
+				LAB_SEQUENCE.Text = "순서";
 				bt_Cali_Set.Text = "적용";
 				BT_PopWClose.Text = "닫기";
 			}
 			else if (m_lang == 2)
 			{
 				Text = "Digital Out Program";
-				noname1.Text = "DO Program Ch.";
-				noname3.Text = "On Time(hh:mm)";
+				LAB_DO.Text = "DO Program Ch.";
+				LAB_ONTIME.Text = "On Time(hh:mm)";
 				labelControl20.Text = "Off Time(hh:mm)";
-				noname2.Text = "Sequence";
+				LAB_SEQUENCE.Text = "Sequence";
 				bt_Cali_Set.Text = "Apply";
 				BT_PopWClose.Text = "Close";
 			}
@@ -114,49 +114,49 @@ namespace PelleFen.Popup
 		{
 			try
 			{
-				ushort[] array = new ushort[5];
-				string[] array2 = tb_DOprog_ontime.Text.Split(':');
-				string[] array3 = tb_DOprog_offtime.Text.Split(':');
-				int result = 0;
-				int result2 = 0;
-				int result3 = 0;
-				int result4 = 0;
-				int.TryParse(array2[0], out result);
-				int.TryParse(array2[1], out result2);
-				int.TryParse(array3[0], out result3);
-				int.TryParse(array3[1], out result4);
-				if (result > 99 || result < 0)
+				ushort[] timeEvent = new ushort[5];
+				string[] onParts = tb_DOprog_ontime.Text.Split(':');
+				string[] offParts = tb_DOprog_offtime.Text.Split(':');
+				int onHour = 0;
+				int onMin = 0;
+				int offHour = 0;
+				int offMin = 0;
+				int.TryParse(onParts[0], out onHour);
+				int.TryParse(onParts[1], out onMin);
+				int.TryParse(offParts[0], out offHour);
+				int.TryParse(offParts[1], out offMin);
+				if (onHour > 99 || onHour < 0)
 				{
-					result = 0;
+					onHour = 0;
 				}
-				if (result2 > 60 || result2 < 0)
+				if (onMin > 60 || onMin < 0)
 				{
-					result2 = 0;
+					onMin = 0;
 				}
-				if (result3 > 99 || result3 < 0)
+				if (offHour > 99 || offHour < 0)
 				{
-					result3 = 0;
+					offHour = 0;
 				}
-				if (result4 > 60 || result4 < 0)
+				if (offMin > 60 || offMin < 0)
 				{
-					result4 = 0;
+					offMin = 0;
 				}
-				array[0] = (ushort)cb_DOprog_sequence.SelectedIndex;
-				Array.Copy(AppData.rawToIntArray(BitConverter.GetBytes(result * 3600 + result2 * 60)), 0, array, 1, 2);
-				Array.Copy(AppData.rawToIntArray(BitConverter.GetBytes(result3 * 3600 + result4 * 60)), 0, array, 3, 2);
+				timeEvent[0] = (ushort)cb_DOprog_sequence.SelectedIndex;
+				Array.Copy(AppData.rawToIntArray(BitConverter.GetBytes(onHour * 3600 + onMin * 60)), 0, timeEvent, 1, 2);
+				Array.Copy(AppData.rawToIntArray(BitConverter.GetBytes(offHour * 3600 + offMin * 60)), 0, timeEvent, 3, 2);
 				switch (cb_doch.SelectedIndex + 1)
 				{
 				case 1:
-					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT1", array);
+					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT1", timeEvent);
 					break;
 				case 2:
-					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT2", array);
+					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT2", timeEvent);
 					break;
 				case 3:
-					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT3", array);
+					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT3", timeEvent);
 					break;
 				case 4:
-					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT4", array);
+					AppData.pMgr.SetMultiData(g_equipName, g_equipID, "ADDR_TIME_EVENT4", timeEvent);
 					break;
 				}
 				AppData.pMgr.SetProgNum(g_equipName, g_equipID, 0, 1);
@@ -188,23 +188,23 @@ namespace PelleFen.Popup
 			{
 			case 0:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_1_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_offTime)).Substring(0, 5);
 				break;
 			case 1:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_2_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_offTime)).Substring(0, 5);
 				break;
 			case 2:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_3_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_offTime)).Substring(0, 5);
 				break;
 			case 3:
 				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_4_sequence;
-				tb_DOprog_ontime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_onTime))).Substring(0, 5);
-				tb_DOprog_offtime.Text = Convert.ToString(AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_offTime))).Substring(0, 5);
+				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_onTime)).Substring(0, 5);
+				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_offTime)).Substring(0, 5);
 				break;
 			}
 		}
@@ -234,9 +234,9 @@ namespace PelleFen.Popup
 			labelControl20 = new DevExpress.XtraEditors.LabelControl();
 			tb_DOprog_offtime = new DevExpress.XtraEditors.TextEdit();
 			tb_DOprog_ontime = new DevExpress.XtraEditors.TextEdit();
-			noname1 = new DevExpress.XtraEditors.LabelControl();
-			noname2 = new DevExpress.XtraEditors.LabelControl();
-			noname3 = new DevExpress.XtraEditors.LabelControl();
+			LAB_DO = new DevExpress.XtraEditors.LabelControl();
+			LAB_SEQUENCE = new DevExpress.XtraEditors.LabelControl();
+			LAB_ONTIME = new DevExpress.XtraEditors.LabelControl();
 			bt_Cali_Set = new DevExpress.XtraEditors.SimpleButton();
 			BT_PopWClose = new DevExpress.XtraEditors.SimpleButton();
 			((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
@@ -251,9 +251,9 @@ namespace PelleFen.Popup
 			panelControl1.Controls.Add(labelControl20);
 			panelControl1.Controls.Add(tb_DOprog_offtime);
 			panelControl1.Controls.Add(tb_DOprog_ontime);
-			panelControl1.Controls.Add(noname1);
-			panelControl1.Controls.Add(noname2);
-			panelControl1.Controls.Add(noname3);
+			panelControl1.Controls.Add(LAB_DO);
+			panelControl1.Controls.Add(LAB_SEQUENCE);
+			panelControl1.Controls.Add(LAB_ONTIME);
 			panelControl1.Controls.Add(bt_Cali_Set);
 			panelControl1.Controls.Add(BT_PopWClose);
 			panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -321,27 +321,27 @@ namespace PelleFen.Popup
 			tb_DOprog_ontime.Size = new System.Drawing.Size(54, 22);
 			tb_DOprog_ontime.TabIndex = 44;
 			tb_DOprog_ontime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(tb_DOprog_ontime_hour_KeyPress);
-			noname1.Appearance.Font = new System.Drawing.Font("Arial", 9f);
-			noname1.Appearance.Options.UseFont = true;
-			noname1.Location = new System.Drawing.Point(25, 26);
-			noname1.Name = "noname1";
-			noname1.Size = new System.Drawing.Size(91, 15);
-			noname1.TabIndex = 38;
-			noname1.Text = "DO Program Ch.";
-			noname2.Appearance.Font = new System.Drawing.Font("Arial", 9f);
-			noname2.Appearance.Options.UseFont = true;
-			noname2.Location = new System.Drawing.Point(25, 137);
-			noname2.Name = "noname2";
-			noname2.Size = new System.Drawing.Size(56, 15);
-			noname2.TabIndex = 41;
-			noname2.Text = "Sequence";
-			noname3.Appearance.Font = new System.Drawing.Font("Arial", 9f);
-			noname3.Appearance.Options.UseFont = true;
-			noname3.Location = new System.Drawing.Point(25, 63);
-			noname3.Name = "noname3";
-			noname3.Size = new System.Drawing.Size(97, 15);
-			noname3.TabIndex = 39;
-			noname3.Text = "On Time (hh:mm)";
+			LAB_DO.Appearance.Font = new System.Drawing.Font("Arial", 9f);
+			LAB_DO.Appearance.Options.UseFont = true;
+			LAB_DO.Location = new System.Drawing.Point(25, 26);
+			LAB_DO.Name = "LAB_DO";
+			LAB_DO.Size = new System.Drawing.Size(91, 15);
+			LAB_DO.TabIndex = 38;
+			LAB_DO.Text = "DO Program Ch.";
+			LAB_SEQUENCE.Appearance.Font = new System.Drawing.Font("Arial", 9f);
+			LAB_SEQUENCE.Appearance.Options.UseFont = true;
+			LAB_SEQUENCE.Location = new System.Drawing.Point(25, 137);
+			LAB_SEQUENCE.Name = "LAB_SEQUENCE";
+			LAB_SEQUENCE.Size = new System.Drawing.Size(56, 15);
+			LAB_SEQUENCE.TabIndex = 41;
+			LAB_SEQUENCE.Text = "Sequence";
+			LAB_ONTIME.Appearance.Font = new System.Drawing.Font("Arial", 9f);
+			LAB_ONTIME.Appearance.Options.UseFont = true;
+			LAB_ONTIME.Location = new System.Drawing.Point(25, 63);
+			LAB_ONTIME.Name = "LAB_ONTIME";
+			LAB_ONTIME.Size = new System.Drawing.Size(97, 15);
+			LAB_ONTIME.TabIndex = 39;
+			LAB_ONTIME.Text = "On Time (hh:mm)";
 			bt_Cali_Set.Appearance.Font = new System.Drawing.Font("Arial", 9f);
 			bt_Cali_Set.Appearance.Options.UseFont = true;
 			bt_Cali_Set.DialogResult = System.Windows.Forms.DialogResult.Cancel;
