@@ -115,10 +115,10 @@ namespace PelleFen.eq_setting
             this.tabPane1 = new DevExpress.XtraBars.Navigation.TabPane();
             this.tabNavigationPage1 = new DevExpress.XtraBars.Navigation.TabNavigationPage();
             this.tabNavigationPage2 = new DevExpress.XtraBars.Navigation.TabNavigationPage();
-            this.noname = new DevExpress.XtraTab.XtraTabControl();
+            this.tab_DI = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
-            this.noname_do1 = new DevExpress.XtraTab.XtraTabControl();
+            this.tab_DO = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
@@ -202,12 +202,12 @@ namespace PelleFen.eq_setting
             this.tabPane1.SuspendLayout();
             this.tabNavigationPage1.SuspendLayout();
             this.tabNavigationPage2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.noname)).BeginInit();
-            this.noname.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tab_DI)).BeginInit();
+            this.tab_DI.SuspendLayout();
             this.xtraTabPage1.SuspendLayout();
             this.xtraTabPage2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.noname_do1)).BeginInit();
-            this.noname_do1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tab_DO)).BeginInit();
+            this.tab_DO.SuspendLayout();
             this.xtraTabPage3.SuspendLayout();
             this.xtraTabPage4.SuspendLayout();
             this.xtraTabPage5.SuspendLayout();
@@ -1334,29 +1334,29 @@ namespace PelleFen.eq_setting
             // 
             // tabNavigationPage1
             // 
-            this.tabNavigationPage1.Controls.Add(this.noname);
+            this.tabNavigationPage1.Controls.Add(this.tab_DI);
             this.tabNavigationPage1.Caption = "DI";
             this.tabNavigationPage1.Name = "tabNavigationPage1";
             this.tabNavigationPage1.Text = "DI";
             // 
             // tabNavigationPage2
             // 
-            this.tabNavigationPage2.Controls.Add(this.noname_do1);
+            this.tabNavigationPage2.Controls.Add(this.tab_DO);
             this.tabNavigationPage2.Caption = "DO";
             this.tabNavigationPage2.Name = "tabNavigationPage2";
             this.tabNavigationPage2.Text = "DO";
             // 
-            // noname
+            // tab_DI
             // 
-            this.noname.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tab_DI.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.xtraTabPage1,
             this.xtraTabPage2});
-            this.noname.SelectedTabPage = this.xtraTabPage1;
-            this.noname.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.noname.Location = new System.Drawing.Point(0, 0);
-            this.noname.Name = "noname";
-            this.noname.Size = new System.Drawing.Size(478, 259);
-            this.noname.TabIndex = 0;
+            this.tab_DI.SelectedTabPage = this.xtraTabPage1;
+            this.tab_DI.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_DI.Location = new System.Drawing.Point(0, 0);
+            this.tab_DI.Name = "tab_DI";
+            this.tab_DI.Size = new System.Drawing.Size(478, 259);
+            this.tab_DI.TabIndex = 0;
             // 
             // xtraTabPage1
             // 
@@ -1372,18 +1372,18 @@ namespace PelleFen.eq_setting
             this.xtraTabPage2.Name = "xtraTabPage2";
             this.xtraTabPage2.Text = "DI2";
             // 
-            // noname_do1
+            // tab_DO
             // 
-            this.noname_do1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tab_DO.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.xtraTabPage3,
             this.xtraTabPage4,
             this.xtraTabPage5});
-            this.noname_do1.SelectedTabPage = this.xtraTabPage3;
-            this.noname_do1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.noname_do1.Location = new System.Drawing.Point(0, 0);
-            this.noname_do1.Name = "noname_do1";
-            this.noname_do1.Size = new System.Drawing.Size(478, 259);
-            this.noname_do1.TabIndex = 0;
+            this.tab_DO.SelectedTabPage = this.xtraTabPage3;
+            this.tab_DO.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_DO.Location = new System.Drawing.Point(0, 0);
+            this.tab_DO.Name = "tab_DO";
+            this.tab_DO.Size = new System.Drawing.Size(478, 259);
+            this.tab_DO.TabIndex = 0;
             // 
             // xtraTabPage3
             // 
@@ -1806,14 +1806,14 @@ namespace PelleFen.eq_setting
             this.tabNavigationPage1.PerformLayout();
             this.tabNavigationPage2.ResumeLayout(false);
             this.tabNavigationPage2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.noname)).EndInit();
-            this.noname.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tab_DI)).EndInit();
+            this.tab_DI.ResumeLayout(false);
             this.xtraTabPage1.ResumeLayout(false);
             this.xtraTabPage1.PerformLayout();
             this.xtraTabPage2.ResumeLayout(false);
             this.xtraTabPage2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.noname_do1)).EndInit();
-            this.noname_do1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tab_DO)).EndInit();
+            this.tab_DO.ResumeLayout(false);
             this.xtraTabPage3.ResumeLayout(false);
             this.xtraTabPage3.PerformLayout();
             this.xtraTabPage4.ResumeLayout(false);

@@ -304,11 +304,11 @@ namespace PelleFen.eq_setting
         private DevExpress.XtraEditors.SimpleButton bt_DI2_Set;
         private DevExpress.XtraBars.Navigation.TabPane tabPane1;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage1;
-        private DevExpress.XtraTab.XtraTabControl noname;
+        private DevExpress.XtraTab.XtraTabControl tab_DI;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage2;
-        private DevExpress.XtraTab.XtraTabControl noname_do1;
+        private DevExpress.XtraTab.XtraTabControl tab_DO;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
