@@ -20,7 +20,7 @@ namespace PelleFen.Popup
             this.tb_para_templimit = new DevExpress.XtraEditors.TextEdit();
             this.tb_para_ssp = new DevExpress.XtraEditors.TextEdit();
             this.tb_para_pumplevel = new DevExpress.XtraEditors.TextEdit();
-            this.notting = new DevExpress.XtraEditors.LabelControl();
+            this.LAB_TEMPLIMIT_TIME = new DevExpress.XtraEditors.LabelControl();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
@@ -40,7 +40,7 @@ namespace PelleFen.Popup
             this.panelControl1.Controls.Add(this.tb_para_templimit);
             this.panelControl1.Controls.Add(this.tb_para_ssp);
             this.panelControl1.Controls.Add(this.tb_para_pumplevel);
-            this.panelControl1.Controls.Add(this.notting);
+            this.panelControl1.Controls.Add(this.LAB_TEMPLIMIT_TIME);
             this.panelControl1.Controls.Add(this.labelControl8);
             this.panelControl1.Controls.Add(this.labelControl7);
             this.panelControl1.Controls.Add(this.labelControl6);
@@ -106,15 +106,15 @@ namespace PelleFen.Popup
             this.tb_para_pumplevel.TabIndex = 43;
             this.tb_para_pumplevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tb_para_pumplevel_KeyPress);
             // 
-            // notting
+            // LAB_TEMPLIMIT_TIME
             // 
-            this.notting.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.notting.Appearance.Options.UseFont = true;
-            this.notting.Location = new System.Drawing.Point(12, 86);
-            this.notting.Name = "notting";
-            this.notting.Size = new System.Drawing.Size(170, 15);
-            this.notting.TabIndex = 39;
-            this.notting.Text = "Tolerable Temp. Limit (hh:mm)";
+            this.LAB_TEMPLIMIT_TIME.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LAB_TEMPLIMIT_TIME.Appearance.Options.UseFont = true;
+            this.LAB_TEMPLIMIT_TIME.Location = new System.Drawing.Point(12, 86);
+            this.LAB_TEMPLIMIT_TIME.Name = "LAB_TEMPLIMIT_TIME";
+            this.LAB_TEMPLIMIT_TIME.Size = new System.Drawing.Size(170, 15);
+            this.LAB_TEMPLIMIT_TIME.TabIndex = 39;
+            this.LAB_TEMPLIMIT_TIME.Text = "Tolerable Temp. Limit (hh:mm)";
             // 
             // labelControl8
             // 
@@ -202,7 +202,7 @@ namespace PelleFen.Popup
         private DevExpress.XtraEditors.TextEdit tb_para_templimit;
         private DevExpress.XtraEditors.TextEdit tb_para_ssp;
         private DevExpress.XtraEditors.TextEdit tb_para_pumplevel;
-        private DevExpress.XtraEditors.LabelControl notting;
+        private DevExpress.XtraEditors.LabelControl LAB_TEMPLIMIT_TIME;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private DevExpress.XtraEditors.LabelControl labelControl6;

@@ -81,15 +81,15 @@ namespace PelleFen.Popup
                 bool res = true;
                 double ssp = 100; double temp_lim = 0; int temp_time_hour = 0; int temp_time_min = 0;
 
-                // Text without a colon leaves abc with one element, and abc[1] then throws into
-                // the catch.
-                string[] abc = tb_para_templimit_time.Text.Split(':');
+                // Text without a colon leaves timeParts with one element, and timeParts[1] then
+                // throws into the catch.
+                string[] timeParts = tb_para_templimit_time.Text.Split(':');
                 // A failed TryParse sets the value to 0, replacing the preset 100. Unparsable SSP
                 // text is rejected, and unparsable band text is checked as 0.
                 if (!double.TryParse(tb_para_ssp.Text, out ssp)) { XtraMessageBox.Show("SSP Limit. -50 ~ 250"); res = false; }
                 double.TryParse(tb_para_templimit.Text, out temp_lim);
-                int.TryParse(abc[0], out temp_time_hour);
-                int.TryParse(abc[1], out temp_time_min);
+                int.TryParse(timeParts[0], out temp_time_hour);
+                int.TryParse(timeParts[1], out temp_time_min);
 
                 if (temp_time_hour > 99 || temp_time_hour < 0) temp_time_hour = 0;
                 if (temp_time_min > 60 || temp_time_min < 0) temp_time_min = 0;
@@ -106,15 +106,14 @@ namespace PelleFen.Popup
                     // 7 words each starting at 16. Index 86 is left at zero.
                     ushort[] startParam = new ushort[87];
 
-                    AppData.rawToIntArray(AppData.IEEE754_HEX(Convert.ToDouble(ssp)));
                     // The hold time is sent as whole seconds. For example, 1:30 gives 1*3600 +
                     // 30*60 = 5400. Only the first two words taken from these bytes go into the
                     // block.
-                    byte[] bb = BitConverter.GetBytes((temp_time_hour * 3600) + (temp_time_min * 60));
+                    byte[] holdTimeBytes = BitConverter.GetBytes((temp_time_hour * 3600) + (temp_time_min * 60));
 
-                    Array.Copy((ushort[])AppData.rawToIntArray(AppData.IEEE754_HEX(ssp)), 0, startParam, 3, 4);
-                    Array.Copy((ushort[])AppData.rawToIntArray(AppData.IEEE754_HEX(temp_lim)), 0, startParam, 7, 4);
-                    Array.Copy((ushort[])AppData.rawToIntArray(bb), 0, startParam, 11, 2);
+                    Array.Copy(AppData.rawToIntArray(AppData.IEEE754_HEX(ssp)), 0, startParam, 3, 4);
+                    Array.Copy(AppData.rawToIntArray(AppData.IEEE754_HEX(temp_lim)), 0, startParam, 7, 4);
+                    Array.Copy(AppData.rawToIntArray(holdTimeBytes), 0, startParam, 11, 2);
 
                     startParam[0] = g_es.ptn_Link;
                     startParam[1] = g_es.ptn_startseg;
