@@ -89,13 +89,13 @@ namespace Tests
                 Assert.Equal(1, AppData.m_lang);
                 Assert.Equal("시간 동기화", UI.Field<Control>(app.Main, "BT_TIMESYNC").Text);
                 Assert.Equal("패널", app.Tab.E1.Text);
-                Assert.Equal("소리", UI.Field<Control>(app.Tab.E_panel, "bluetooth").Text);
+                Assert.Equal("소리", UI.Field<Control>(app.Tab.E_panel, "L_SOUND").Text);
                 Assert.Equal("온도 SV", Chart(app.Tab.JchartList[0]).Series[0].Name);
             }
             finally { lang.SelectedIndex = 0; }
             Assert.Equal(2, AppData.m_lang);
             Assert.Equal("Time Sync", UI.Field<Control>(app.Main, "BT_TIMESYNC").Text);
-            Assert.Equal("Sound", UI.Field<Control>(app.Tab.E_panel, "bluetooth").Text);
+            Assert.Equal("Sound", UI.Field<Control>(app.Tab.E_panel, "L_SOUND").Text);
         }
 
         [Fact]

@@ -66,7 +66,7 @@ namespace PelleFen.eq_panel
             this.F_TIMER = new DevExpress.XtraEditors.LabelControl();
             this.F_SOUND = new DevExpress.XtraEditors.LabelControl();
             this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
-            this.bluetooth = new DevExpress.XtraEditors.LabelControl();
+            this.L_SOUND = new DevExpress.XtraEditors.LabelControl();
             this.F_AUTO = new DevExpress.XtraEditors.LabelControl();
             this.F_SCD = new DevExpress.XtraEditors.LabelControl();
             this.F_LAMP = new DevExpress.XtraEditors.LabelControl();
@@ -468,7 +468,7 @@ namespace PelleFen.eq_panel
             this.panelControl3.Controls.Add(this.F_TIMER);
             this.panelControl3.Controls.Add(this.F_SOUND);
             this.panelControl3.Controls.Add(this.labelControl15);
-            this.panelControl3.Controls.Add(this.bluetooth);
+            this.panelControl3.Controls.Add(this.L_SOUND);
             this.panelControl3.Controls.Add(this.F_AUTO);
             this.panelControl3.Controls.Add(this.F_SCD);
             this.panelControl3.Controls.Add(this.F_LAMP);
@@ -514,15 +514,15 @@ namespace PelleFen.eq_panel
             this.labelControl15.TabIndex = 17;
             this.labelControl15.Text = "Timer :";
             // 
-            // bluetooth
+            // L_SOUND
             // 
-            this.bluetooth.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bluetooth.Appearance.Options.UseFont = true;
-            this.bluetooth.Location = new System.Drawing.Point(69, 8);
-            this.bluetooth.Name = "bluetooth";
-            this.bluetooth.Size = new System.Drawing.Size(41, 15);
-            this.bluetooth.TabIndex = 18;
-            this.bluetooth.Text = "sound :";
+            this.L_SOUND.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.L_SOUND.Appearance.Options.UseFont = true;
+            this.L_SOUND.Location = new System.Drawing.Point(69, 8);
+            this.L_SOUND.Name = "L_SOUND";
+            this.L_SOUND.Size = new System.Drawing.Size(41, 15);
+            this.L_SOUND.TabIndex = 18;
+            this.L_SOUND.Text = "sound :";
             // 
             // F_AUTO
             // 
@@ -652,7 +652,7 @@ namespace PelleFen.eq_panel
         private LabelControl F_TIMER;
         private LabelControl F_SOUND;
         private LabelControl labelControl15;
-        private LabelControl bluetooth;
+        private LabelControl L_SOUND;
         private LabelControl F_AUTO;
         private LabelControl F_SCD;
         private LabelControl F_LAMP;

@@ -58,7 +58,7 @@ namespace PelleFen.eq_panel
             labelControl9.Text = Properties.language.EQName + " " + equip_name;
             labelControl10.Text = Properties.language.EQID + " " + equip_id.ToString();
 
-            bluetooth.Text = Properties.language.panel_Sound;
+            L_SOUND.Text = Properties.language.panel_Sound;
             labelControl20.Text = Properties.language.panel_Door;
             labelControl19.Text = Properties.language.panel_lamp;
             labelControl15.Text = Properties.language.panel_Timer;
