@@ -374,10 +374,8 @@ namespace PelleFen.eq_setting
 				// padded to two digits. For example, 2024, 3, 7, 9, 5 gives "2024.03.07  /  09 :
 				// 05".
 				TXT_TIME.Text = string.Concat(data.RTCYear, ".", data.RTCMonth.ToString("D2"), ".", data.RTCDate.ToString("D2"), "  /  ", data.RTCHour.ToString("D2"), " : ", data.RTCMin.ToString("D2"));
-				string text = setBaudrate(data.BaudRate);
-				string text2 = setParity(data.Parity);
-				TXT_BAUD.Text = text;
-				TXT_PARITY.Text = text2;
+				TXT_BAUD.Text = setBaudrate(data.BaudRate);
+				TXT_PARITY.Text = setParity(data.Parity);
 				TXT_ADDRESS.Text = data.Address.ToString();
 				TXT_RECORDTIME.Text = data.RecordPeriod.ToString();
 				if (data.RecordMode != 0)
@@ -568,13 +566,13 @@ namespace PelleFen.eq_setting
 			try
 			{
 				AppData.WriteLog(2, "[" + equip_name + "] : BT_DIMOFF_Click");
-				string text = TXT_DIMOUT.Text;
+				string value = TXT_DIMOUT.Text;
 				ushort m_lang = AppData.m_lang;
-				string text2 = ((m_lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 30)" : "Enter a setting value. (setting range : 0 ~ 30)");
+				string prompt = ((m_lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 30)" : "Enter a setting value. (setting range : 0 ~ 30)");
 				string caption = ((m_lang == 1) ? "설정" : "Setting");
 				// The maximum (30) comes before the minimum (0) in this call. The prompt text
 				// states the same range and must be kept in step with it.
-				AppData.ShowSettingMsgBox(30, 0, text, text2, caption, "ADDR_DIMOFF", equip_name, equip_id);
+				AppData.ShowSettingMsgBox(30, 0, value, prompt, caption, "ADDR_DIMOFF", equip_name, equip_id);
 			}
 			catch (Exception ex)
 			{
@@ -623,53 +621,53 @@ namespace PelleFen.eq_setting
 			AppData.WriteLog(2, "[" + equip_name + "] : BT_CLOCKSET_Click");
 			PopClock popClock = new PopClock();
 			DialogResult dialogResult = popClock.ShowDialog();
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
+			int year = 0;
+			int month = 0;
+			int date = 0;
+			int hour = 0;
+			int min = 0;
 			ushort m_lang = AppData.m_lang;
 			string arg = "";
 			try
 			{
 				if (dialogResult == DialogResult.OK)
 				{
-					num = popClock.getYear();
-					num2 = popClock.getMonth();
-					num3 = popClock.getDate();
-					num4 = popClock.getHour();
-					num5 = popClock.getMin();
+					year = popClock.getYear();
+					month = popClock.getMonth();
+					date = popClock.getDate();
+					hour = popClock.getHour();
+					min = popClock.getMin();
 					// A -1 from the clock dialog marks a field left empty. All five fields must be
 					// filled before any range check runs.
-					if (num4 != -1 && num5 != -1 && num != -1 && num2 != -1 && num3 != -1)
+					if (hour != -1 && min != -1 && year != -1 && month != -1 && date != -1)
 					{
 						// The fields are checked in order: year, month, day, hour, minute. Only
 						// the first failure is reported, and nothing is sent unless all five pass.
-						if (num < 0 || num > 9999)
+						if (year < 0 || year > 9999)
 						{
 							arg = ((m_lang == 1) ? "년 설정가능 범위 : 0~9999" : "Year Setable range : 0~9999");
 							AppData.pMgr.PushThreadPop(arg);
 							AppData.WriteLog(1, "WARN: 년 설정가능 범위는 1~10 입니다()...");
 						}
-						else if (num2 < 1 || num2 > 12)
+						else if (month < 1 || month > 12)
 						{
 							arg = ((m_lang == 1) ? "월 설정가능 범위 : 1~12" : "Month Setable range : 1~12");
 							AppData.pMgr.PushThreadPop(arg);
 							AppData.WriteLog(1, "WARN: 월 설정가능 범위는 1~12 입니다()...");
 						}
-						else if (num3 < 1 || num3 > 31)
+						else if (date < 1 || date > 31)
 						{
 							arg = ((m_lang == 1) ? "일 설정가능 범위 : 1~31" : "Date Setable range : 00~31");
 							AppData.pMgr.PushThreadPop(arg);
 							AppData.WriteLog(1, "WARN: 일 설정가능 범위는 1~31 입니다()...");
 						}
-						else if (num4 < 0 || num4 > 23)
+						else if (hour < 0 || hour > 23)
 						{
 							arg = ((m_lang == 1) ? "시간 설정가능 범위 : 00~23" : "Hour Setable range : 00~23");
 							AppData.pMgr.PushThreadPop(arg);
 							AppData.WriteLog(1, "WARN: 시간 설정가능 범위는 00~23 입니다()...");
 						}
-						else if (num5 < 0 || num5 > 59)
+						else if (min < 0 || min > 59)
 						{
 							arg = ((m_lang == 1) ? "분 설정가능 범위 : 00~59" : "Minute Setable range : 00~59");
 							AppData.pMgr.PushThreadPop(arg);
@@ -679,7 +677,7 @@ namespace PelleFen.eq_setting
 						{
 							// The clock is written only through this call. The read-only clock box
 							// is updated by the next poll, not here.
-							SetClock(equip_name, equip_id, "ADDR_CLOCK_W", num, num2, num3, num4, num5);
+							SetClock(equip_name, equip_id, "ADDR_CLOCK_W", year, month, date, hour, min);
 						}
 					}
 					else
@@ -702,13 +700,13 @@ namespace PelleFen.eq_setting
 			try
 			{
 				AppData.WriteLog(2, "[" + equip_name + "] : BT_RECORDTIME_Click");
-				string text = TXT_RECORDTIME.Text;
+				string value = TXT_RECORDTIME.Text;
 				ushort m_lang = AppData.m_lang;
-				string text2 = ((m_lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 9999)" : "Enter a setting value. (setting range : 0 ~ 9999)");
+				string prompt = ((m_lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 9999)" : "Enter a setting value. (setting range : 0 ~ 9999)");
 				string caption = ((m_lang == 1) ? "설정" : "Setting");
 				// The maximum (9999) comes before the minimum (0), matching the range stated in
 				// the prompt.
-				AppData.ShowSettingMsgBox(9999, 0, text, text2, caption, "ADDR_RECORDTIME", equip_name, equip_id);
+				AppData.ShowSettingMsgBox(9999, 0, value, prompt, caption, "ADDR_RECORDTIME", equip_name, equip_id);
 			}
 			catch (Exception ex)
 			{
@@ -757,41 +755,41 @@ namespace PelleFen.eq_setting
 			try
 			{
 				AppData.WriteLog(2, "[" + equip_name + "] : BT_HRANGE_Click");
-				string text = TXT_RECORDHRANGE.Text;
+				string value = TXT_RECORDHRANGE.Text;
 				int m_lang = AppData.m_lang;
 				// The range shown in the prompt runs from one step above the current low range to
 				// the high ceiling reported by the device. Both are shown in degrees with one
 				// decimal.
-				string value = ((double)(int)RecordLRange / 10.0).ToString("F1");
-				string value2 = ((double)(int)RecordHRangeH / 10.0).ToString("F1");
-				string prompt = ((m_lang == 1) ? ("설정 값을 입력하세요. (설정범위 : " + value + "~" + value2 + ")") : ("Enter a setting value. (setting range :  " + value + "~" + value2 + ")"));
-				string text2 = ((m_lang == 1) ? "설정" : "Setting");
-				int num = 0;
+				string lowText = (RecordLRange / 10.0).ToString("F1");
+				string highText = (RecordHRangeH / 10.0).ToString("F1");
+				string prompt = ((m_lang == 1) ? ("설정 값을 입력하세요. (설정범위 : " + lowText + "~" + highText + ")") : ("Enter a setting value. (setting range :  " + lowText + "~" + highText + ")"));
+				string caption = ((m_lang == 1) ? "설정" : "Setting");
+				int raw = 0;
 				TextEdit textEdit = new TextEdit();
 				textEdit.Properties.Mask.MaskType = MaskType.Numeric;
 				textEdit.Properties.Mask.EditMask = "f1";
 				XtraInputBoxArgs xtraInputBoxArgs = new XtraInputBoxArgs();
 				xtraInputBoxArgs.Prompt = prompt;
-				xtraInputBoxArgs.Caption = text2;
-				xtraInputBoxArgs.DefaultResponse = text;
+				xtraInputBoxArgs.Caption = caption;
+				xtraInputBoxArgs.DefaultResponse = value;
 				xtraInputBoxArgs.Editor = textEdit;
 				// The limits are compared in raw tenths, the same scale as the value that is sent.
-				int num2 = AppData.ConvertDoubleTo2(RecordLRange);
-				int num3 = AppData.ConvertDoubleTo2(RecordHRangeH);
+				int min = AppData.ConvertDoubleTo2(RecordLRange);
+				int max = AppData.ConvertDoubleTo2(RecordHRangeH);
 				// Cancelling the input box returns null, and then nothing is sent and no warning
 				// appears.
-				object obj = XtraInputBox.Show(xtraInputBoxArgs);
-				string text3 = ((obj != null) ? obj.ToString() : null);
-				if (text3 != null)
+				object input = XtraInputBox.Show(xtraInputBoxArgs);
+				string inputText = ((input != null) ? input.ToString() : null);
+				if (inputText != null)
 				{
 					// The entered degrees are scaled to tenths before the check. For example, 25.3
 					// becomes 253.
-					num = AppData.ConvertDoubleTo2(Convert.ToDouble(text3) * 10.0);
+					raw = AppData.ConvertDoubleTo2(Convert.ToDouble(inputText) * 10.0);
 					// Both ends of the range are inclusive. A value outside it is not sent; the
 					// user sees a popup instead.
-					if (num >= num2 && num <= num3)
+					if (raw >= min && raw <= max)
 					{
-						sendSetData("ADDR_HIGHRANGE", (ushort)num, equip_id, equip_name);
+						sendSetData("ADDR_HIGHRANGE", (ushort)raw, equip_id, equip_name);
 					}
 					else
 					{
@@ -811,35 +809,35 @@ namespace PelleFen.eq_setting
 			try
 			{
 				AppData.WriteLog(2, "[" + equip_name + "] : BT_LRANGE_Click");
-				string text = TXT_RECORDLRANGE.Text;
+				string value = TXT_RECORDLRANGE.Text;
 				int m_lang = AppData.m_lang;
 				// The range shown in the prompt runs from the device's low floor to one step below
 				// the current high range.
-				string value = ((double)(int)RecordLRangeL / 10.0).ToString("F1");
-				string value2 = ((double)(int)RecordHRange / 10.0).ToString("F1");
-				string prompt = ((m_lang == 1) ? ("설정 값을 입력하세요. (설정범위 : " + value + "~" + value2 + ")") : ("Enter a setting value. (setting range :  " + value + "~" + value2 + ")"));
-				string text2 = ((m_lang == 1) ? "설정" : "Setting");
-				int num = 0;
+				string lowText = (RecordLRangeL / 10.0).ToString("F1");
+				string highText = (RecordHRange / 10.0).ToString("F1");
+				string prompt = ((m_lang == 1) ? ("설정 값을 입력하세요. (설정범위 : " + lowText + "~" + highText + ")") : ("Enter a setting value. (setting range :  " + lowText + "~" + highText + ")"));
+				string caption = ((m_lang == 1) ? "설정" : "Setting");
+				int raw = 0;
 				TextEdit textEdit = new TextEdit();
 				textEdit.Properties.Mask.MaskType = MaskType.Numeric;
 				textEdit.Properties.Mask.EditMask = "f1";
 				XtraInputBoxArgs xtraInputBoxArgs = new XtraInputBoxArgs();
 				xtraInputBoxArgs.Prompt = prompt;
-				xtraInputBoxArgs.Caption = text2;
-				xtraInputBoxArgs.DefaultResponse = text;
+				xtraInputBoxArgs.Caption = caption;
+				xtraInputBoxArgs.DefaultResponse = value;
 				xtraInputBoxArgs.Editor = textEdit;
-				int num2 = AppData.ConvertDoubleTo2(RecordLRangeL);
-				int num3 = AppData.ConvertDoubleTo2(RecordHRange);
-				object obj = XtraInputBox.Show(xtraInputBoxArgs);
-				string text3 = ((obj != null) ? obj.ToString() : null);
-				if (text3 != null)
+				int min = AppData.ConvertDoubleTo2(RecordLRangeL);
+				int max = AppData.ConvertDoubleTo2(RecordHRange);
+				object input = XtraInputBox.Show(xtraInputBoxArgs);
+				string inputText = ((input != null) ? input.ToString() : null);
+				if (inputText != null)
 				{
 					// This uses the same tenths scaling and inclusive check as the high range. For
 					// example, entering -5.0 sends -50 as a ushort.
-					num = AppData.ConvertDoubleTo2(Convert.ToDouble(text3) * 10.0);
-					if (num >= num2 && num <= num3)
+					raw = AppData.ConvertDoubleTo2(Convert.ToDouble(inputText) * 10.0);
+					if (raw >= min && raw <= max)
 					{
-						sendSetData("ADDR_LOWRANGE", (ushort)num, equip_id, equip_name);
+						sendSetData("ADDR_LOWRANGE", (ushort)raw, equip_id, equip_name);
 					}
 					else
 					{
