@@ -317,7 +317,7 @@ namespace PelleFen.eq_setting
 
                 // Baud rate and parity arrive as codes and are turned into display text by the
                 // base-class helpers.
-                String printBaudrate = setBaudrate((int)data.BaudRate);
+                String printBaudrate = setBaudrate(data.BaudRate);
                 String printParity = setParity(data.Parity);
 
                 TXT_BAUD.Text = printBaudrate;
@@ -397,11 +397,11 @@ namespace PelleFen.eq_setting
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_DIM_SET_Click");
                 String gridvalue = TXT_DIMOUT.Text;
-                UInt16 num = AppData.m_lang;
-                String strTitle = (num == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 99)" : "Enter a setting value. (setting range : 0 ~ 99)";
-                String strOK = num == 1 ? "설정" : "Setting";
+                UInt16 lang = AppData.m_lang;
+                String prompt = (lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0 ~ 99)" : "Enter a setting value. (setting range : 0 ~ 99)";
+                String caption = lang == 1 ? "설정" : "Setting";
 
-                AppData.ShowSettingMsgBox(99, 00, gridvalue, strTitle, strOK, "ADDR_DIMTIMEOUT", equip_name, equip_id);
+                AppData.ShowSettingMsgBox(99, 00, gridvalue, prompt, caption, "ADDR_DIMTIMEOUT", equip_name, equip_id);
             }
             catch (Exception err)
             {
@@ -416,12 +416,12 @@ namespace PelleFen.eq_setting
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_TSVRATE_Click");
                 String gridvalue = TXT_TSVRATE.Text;
-                UInt16 num = AppData.m_lang;
-                String strTitle = (num == 1) ? "설정 값을 입력하세요. (설정범위 : 0.0 ~ 30.0)" : "Enter a setting value. (setting range : 0.0 ~ 30.0)";
-                String strOK = num == 1 ? "설정" : "Setting";
+                UInt16 lang = AppData.m_lang;
+                String prompt = (lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0.0 ~ 30.0)" : "Enter a setting value. (setting range : 0.0 ~ 30.0)";
+                String caption = lang == 1 ? "설정" : "Setting";
                 // Uses the TH3-specific entry box with range 0 to 30, matching the one-decimal
                 // rate shown in TXT_TSVRATE.
-                AppData.ShowSettingMsgBoxTH3(30, 0, gridvalue, strTitle, strOK, "ADDR_TSVRATE", equip_name, equip_id);
+                AppData.ShowSettingMsgBoxTH3(30, 0, gridvalue, prompt, caption, "ADDR_TSVRATE", equip_name, equip_id);
             }
             catch (Exception err)
             {
@@ -435,12 +435,12 @@ namespace PelleFen.eq_setting
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_HSVRATE_Click");
                 String gridvalue = TXT_HSVRATE.Text;
-                UInt16 num = AppData.m_lang;
-                String strTitle = (num == 1) ? "설정 값을 입력하세요. (설정범위 : 0.0 ~ 30.0)" : "Enter a setting value. (setting range : 0.0 ~ 30.0)";
-                String strOK = num == 1 ? "설정" : "Setting";
+                UInt16 lang = AppData.m_lang;
+                String prompt = (lang == 1) ? "설정 값을 입력하세요. (설정범위 : 0.0 ~ 30.0)" : "Enter a setting value. (setting range : 0.0 ~ 30.0)";
+                String caption = lang == 1 ? "설정" : "Setting";
                 // Same range and dialog as the temperature rate, but written to the humidity rate
                 // key.
-                AppData.ShowSettingMsgBoxTH3(30, 0, gridvalue, strTitle, strOK, "ADDR_HSVRATE", equip_name, equip_id);
+                AppData.ShowSettingMsgBoxTH3(30, 0, gridvalue, prompt, caption, "ADDR_HSVRATE", equip_name, equip_id);
             }
             catch (Exception err)
             {
@@ -544,7 +544,7 @@ namespace PelleFen.eq_setting
                 int ampm = 0;
                 int h = 0;
                 int m = 0;
-                UInt16 num = AppData.m_lang;
+                UInt16 lang = AppData.m_lang;
                 String str = "";
 
                 if (result == DialogResult.OK)
@@ -557,19 +557,19 @@ namespace PelleFen.eq_setting
                     // the range checks, or a blank field would be reported as out of range.
                     if ((h == -1 || m == -1 || ampm == -1))
                     {
-                        str = (num == 1) ? "시간/분을 모두 입력해주세요" : "Please enter both hour and minutes";
+                        str = (lang == 1) ? "시간/분을 모두 입력해주세요" : "Please enter both hour and minutes";
                         AppData.pMgr.PushThreadPop(str);
                         AppData.WriteLog(1, "WARN: 시간/분을 모두 입력해주세요()...");
                     }
                     else if ((h < 1 || h > 12))
                     {
-                        str = (num == 1) ? "시간 설정가능 범위 : 00~12" : "Hour Setable range : 00~12";
+                        str = (lang == 1) ? "시간 설정가능 범위 : 00~12" : "Hour Setable range : 00~12";
                         AppData.pMgr.PushThreadPop(str);
                         AppData.WriteLog(1, "WARN: 시간 설정가능 범위는 00~12 입니다()...");
                     }
                     else if ((m < 0 || m > 59))
                     {
-                        str = (num == 1) ? "분 설정가능 범위 : 00~59" : "Minute Setable range : 00~59";
+                        str = (lang == 1) ? "분 설정가능 범위 : 00~59" : "Minute Setable range : 00~59";
                         AppData.pMgr.PushThreadPop(str);
                         AppData.WriteLog(1, "WARN: 분 설정가능 범위는 00~59 입니다()...");
                     }
