@@ -101,15 +101,15 @@ public class PopFan2 : XtraForm
 
 	private void BT_WSET_Click(object sender, EventArgs e)
 	{
-		ushort num = AppData.m_lang;
-		string text = "";
-		text = ((num == 1) ? "설정 값을 선택하세요" : "Select a setting value");
+		ushort m_lang = AppData.m_lang;
+		string message = "";
+		message = ((m_lang == 1) ? "설정 값을 선택하세요" : "Select a setting value");
 		// val is 0 both when nothing was picked and when the first item was picked, so either
 		// shows the prompt and keeps the dialog from answering OK (BT_APPLY carries it).
 		if (val == 0)
 		{
 			DialogResult = System.Windows.Forms.DialogResult.None;
-			XtraMessageBox.Show(text);
+			XtraMessageBox.Show(message);
 		}
 	}
 

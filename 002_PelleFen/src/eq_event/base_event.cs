@@ -132,9 +132,7 @@ namespace PelleFen.eq_event
 
         public virtual Equip_Event GetEventData(string eqName, int eqID)
         {
-            Equip_Event result = new Equip_Event();
-            result = AppData.pMgr.GetEventData(this.equip_name, this.equip_id);
-            return result;
+            return AppData.pMgr.GetEventData(this.equip_name, this.equip_id);
         }
 
         public virtual void updateEventData(Equip_Event data)
@@ -156,7 +154,7 @@ namespace PelleFen.eq_event
                     {
                         // Names ending in "S" or "SF" use the 11-slot wrap; other names in this
                         // family use 35.
-                        if ((bool)equip_name.EndsWith("S") || (bool)equip_name.EndsWith("SF"))
+                        if (equip_name.EndsWith("S") || equip_name.EndsWith("SF"))
                         {
                             // 상, 하 이벤트 섞인 장비
                             EventCodeEquipment = new EventCode_OF4();

@@ -132,7 +132,6 @@ namespace PelleFen.eq_program
         }
         public virtual Equip_Prog GetProgData(string eqName, int eqID)
         {
-            Equip_Prog pData = new Equip_Prog();
             return AppData.pMgr.GetProgDataMrg(equip_name, equip_id, 0, 1, 1);
         }
         public virtual Equip_Prog_RW3 GetProgData_RW3(string eqName, int eqID)

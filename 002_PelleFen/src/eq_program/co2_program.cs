@@ -236,7 +236,7 @@ namespace PelleFen.eq_program
 
                 // The start-point temperature is stored in tenths of a degree, so 375 shows as
                 // "37.5"; the RPM beside it is shown unscaled.
-                this.TXT_SPS.Text = ((double)data.ProgStart_TSV / 10).ToString("0.0");
+                this.TXT_SPS.Text = (data.ProgStart_TSV / 10).ToString("0.0");
                 this.TXT_SPS_HUMI.Text = data.ProgStart_HSV.ToString("");
 
                 this.TXT_CLOSURE.Text = updateStr2Clouser(data.ProgClosure);
@@ -595,8 +595,7 @@ namespace PelleFen.eq_program
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_EDIT_Click");
 
-                Equip_Prog data = new Equip_Prog();
-                data = GetProgData(equip_name, equip_id);
+                Equip_Prog data = GetProgData(equip_name, equip_id);
 
                 // The popup receives the equipment's temperature and RPM limits so it can check
                 // each step.

@@ -718,8 +718,7 @@ namespace PelleFen.eq_program
             try
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_EDIT_Click");
-                Equip_Prog data = new Equip_Prog();
-                data = GetProgData(equip_name, equip_id);
+                Equip_Prog data = GetProgData(equip_name, equip_id);
 
                 var frm = new PelleFen.Popup.PopProgram_ICH(data, equip_name, equip_lTemp, equip_hTemp);
 

@@ -543,8 +543,7 @@ namespace PelleFen.eq_program
             try
             {
                 AppData.WriteLog(Define.DEF_CODE._DEBUG, "[" + this.equip_name + "] : BT_EDIT_Click");
-                Equip_Prog newdata = new Equip_Prog();
-                newdata = this.GetProgData(this.equip_name, equip_id);
+                Equip_Prog newdata = this.GetProgData(this.equip_name, equip_id);
 
                 PopProgram_TH frm = new PopProgram_TH(this.equip_name, newdata, m_progNo, this.equip_lTemp, this.equip_hTemp);
                 if (frm.ShowDialog() == DialogResult.OK)

@@ -226,10 +226,10 @@ namespace PelleFen.eq_setting
                 AppData.WriteLog(2, @"[" + equip_name + "] : BT_ON_SET_Click");
 
                 // m_lang 1 picks the Korean strings. Every other value uses English.
-                int tit = AppData.m_lang;
+                int lang = AppData.m_lang;
 
-                string str1 = tit == 1 ? "Timer 설정 (00:00 ~ 99:59)" : "Timer (00:00 ~ 99:59)";
-                string title = tit == 1 ? "설정" : "Setting";
+                string str1 = lang == 1 ? "Timer 설정 (00:00 ~ 99:59)" : "Timer (00:00 ~ 99:59)";
+                string title = lang == 1 ? "설정" : "Setting";
                 double time = 0;
 
                 PopWait pwait = new PopWait(str1);
@@ -246,19 +246,19 @@ namespace PelleFen.eq_setting
                     // sent.
                     if (h == -1 || m == -1)
                     {
-                        str1 = tit == 1 ? "시간/분을 모두 입력해주세요" : "Please enter both hour and minutes";
+                        str1 = lang == 1 ? "시간/분을 모두 입력해주세요" : "Please enter both hour and minutes";
                         AppData.pMgr.PushThreadPop(str1);
                         AppData.WriteLog(1, @"WARN: 시간/분을 모두 입력해주세요...");
                     }
                     else if (h < 0 || h > 99)
                     {
-                        str1 = tit == 1 ? "시간 설정가능 범위 : 00~99" : @"Hour Setable range : 00~99";
+                        str1 = lang == 1 ? "시간 설정가능 범위 : 00~99" : @"Hour Setable range : 00~99";
                         AppData.pMgr.PushThreadPop(str1);
                         AppData.WriteLog(1, @"WARN: 시간 설정가능 범위는 00~99 입니다...");
                     }
                     else if (m < 0 || m > 59)
                     {
-                        str1 = tit == 1 ? "분 설정가능 범위 : 00~59" : @"Minute Setable range : 00~59";
+                        str1 = lang == 1 ? "분 설정가능 범위 : 00~59" : @"Minute Setable range : 00~59";
                         AppData.pMgr.PushThreadPop(str1);
                         AppData.WriteLog(1, @"WARN: 분 설정가능 범위는 00~59 입니다...");
                     }
@@ -270,7 +270,7 @@ namespace PelleFen.eq_setting
 
                         if (time2 < 0)
                         {
-                            str1 = tit == 1 ? "설정가능 범위 : 00:00 ~ 99:59" : "Wait On Setable range : 00:00 ~ 99:59";
+                            str1 = lang == 1 ? "설정가능 범위 : 00:00 ~ 99:59" : "Wait On Setable range : 00:00 ~ 99:59";
                             AppData.pMgr.PushThreadPop(str1);
                             AppData.WriteLog(1, @"WARN: 분 설정가능 범위는 00:00 ~ 99:59 입니다...");
                         }
