@@ -202,8 +202,8 @@ namespace PelleFen.Dev
             bool ret = false;
             ushort[] p_temp = new ushort[4];
             ushort[] s_temp = new ushort[4];
-            ushort[] r_temp = new ushort[2];
             ushort[] w_temp = new ushort[2];
+            ushort[] r_temp = new ushort[2];
 
             try
             {
@@ -240,21 +240,21 @@ namespace PelleFen.Dev
                             // Indexes 10–11 form a 32-bit value for wTime, and indexes 12–13 form
                             // another for rTime. For each pair, the word order is swapped before
                             // the bytes are reversed.
-                            r_temp[0] = readBuffer[11];
-                            r_temp[1] = readBuffer[10];
-                            byte[] r_bytes = AppData.Convert2Byte(r_temp);
-                            Array.Reverse(r_bytes);
-                            data.wTime = BitConverter.ToInt32(r_bytes, 0);
+                            w_temp[0] = readBuffer[11];
+                            w_temp[1] = readBuffer[10];
+                            byte[] w_bytes = AppData.Convert2Byte(w_temp);
+                            Array.Reverse(w_bytes);
+                            data.wTime = BitConverter.ToInt32(w_bytes, 0);
 
                             // Status comes from index 14, the same register that ReadSetData
                             // reports as WaitMode.
                             data.Status = (short)readBuffer[14];
 
-                            w_temp[0] = readBuffer[13];
-                            w_temp[1] = readBuffer[12];
-                            byte[] w_bytes = AppData.Convert2Byte(w_temp);
-                            Array.Reverse(w_bytes);
-                            data.rTime = BitConverter.ToInt32(w_bytes, 0);
+                            r_temp[0] = readBuffer[13];
+                            r_temp[1] = readBuffer[12];
+                            byte[] r_bytes = AppData.Convert2Byte(r_temp);
+                            Array.Reverse(r_bytes);
+                            data.rTime = BitConverter.ToInt32(r_bytes, 0);
                         }
                     }
                     comfail_cnt = 0;

@@ -177,8 +177,8 @@ namespace PelleFen.Dev
             ushort[] rTime = new ushort[2];
 
 
-            ushort[] sTemp_array = new ushort[4];
             ushort[] pTemp_array = new ushort[4];
+            ushort[] sTemp_array = new ushort[4];
 
             ushort[] wStat = new ushort[2];
 
@@ -194,26 +194,26 @@ namespace PelleFen.Dev
                         // speeds, 10-11 and 12-13 two 32-bit times, and 14-15 status words.
                         ushort[] result2 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_SYS_REPORT"], 18);
 
-                        pTemp_array[0] = result2[3];
-                        pTemp_array[1] = result2[2];
-                        pTemp_array[2] = result2[1];
-                        pTemp_array[3] = result2[0];
+                        sTemp_array[0] = result2[3];
+                        sTemp_array[1] = result2[2];
+                        sTemp_array[2] = result2[1];
+                        sTemp_array[3] = result2[0];
 
-                        sTemp_array[0] = result2[7];
-                        sTemp_array[1] = result2[6];
-                        sTemp_array[2] = result2[5];
-                        sTemp_array[3] = result2[4];
+                        pTemp_array[0] = result2[7];
+                        pTemp_array[1] = result2[6];
+                        pTemp_array[2] = result2[5];
+                        pTemp_array[3] = result2[4];
 
-                        byte[] curTByte = Convert2Byte(pTemp_array);
-                        Array.Reverse(curTByte);
-                        byte[] tempwordB = Convert2Byte(sTemp_array);
-                        Array.Reverse(tempwordB);
+                        byte[] sTempBytes = Convert2Byte(sTemp_array);
+                        Array.Reverse(sTempBytes);
+                        byte[] pTempBytes = Convert2Byte(pTemp_array);
+                        Array.Reverse(pTempBytes);
 
 
                         // Rounded to two decimals for display. The raw value still carries the
                         // float error of the device encoding.
-                        data.sTemp = Math.Round(BitConverter.ToDouble(curTByte, 0), 2);
-                        data.pTemp = Math.Round(BitConverter.ToDouble(tempwordB, 0), 2);
+                        data.sTemp = Math.Round(BitConverter.ToDouble(sTempBytes, 0), 2);
+                        data.pTemp = Math.Round(BitConverter.ToDouble(pTempBytes, 0), 2);
 
                         data.sRpm = result2[8];
                         data.pRpm = result2[9];

@@ -50,34 +50,32 @@ namespace PelleFen.Dev
 
         public override void readSetEQCode(string eqCode, int comType = 0)
         {
-            UInt16[] lData =   new UInt16[] { 0, 0, 0, 0 };
-            UInt16[] hData =   new UInt16[] { 0, 0, 0, 0 };
+            UInt16[] hLimit =   new UInt16[] { 0, 0, 0, 0 };
+            UInt16[] lLimit =   new UInt16[] { 0, 0, 0, 0 };
             // Reads 8 registers at 1030, which hold two doubles of 4 registers each. eqCode and
             // comType are not used.
             UInt16[] data  = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)(1030), 0x0008);
             // Registers are stored in reverse order and the bytes are then reversed as a whole,
             // giving a little-endian double for BitConverter. This assumes Convert2Byte emits each
             // word big-endian.
-            lData[0]    = data[3];
-            lData[1]    = data[2];
-            lData[2]    = data[1];
-            lData[3]    = data[0];
+            hLimit[0]    = data[3];
+            hLimit[1]    = data[2];
+            hLimit[2]    = data[1];
+            hLimit[3]    = data[0];
 
-            hData[0]    = data[7];
-            hData[1]    = data[6];
-            hData[2]    = data[5];
-            hData[3]    = data[4];
+            lLimit[0]    = data[7];
+            lLimit[1]    = data[6];
+            lLimit[2]    = data[5];
+            lLimit[3]    = data[4];
 
-            byte[] bytedata = AppData.Convert2Byte(lData);
+            byte[] hLimitBytes = AppData.Convert2Byte(hLimit);
 
-            Array.Reverse(bytedata);
-            byte[] hbytedata = AppData.Convert2Byte(hData);
-            Array.Reverse(hbytedata);
+            Array.Reverse(hLimitBytes);
+            byte[] lLimitBytes = AppData.Convert2Byte(lLimit);
+            Array.Reverse(lLimitBytes);
 
-            // The first double read goes into m_hTemp and the second into m_lTemp. The names are
-            // crossed against the variable names bytedata and hbytedata.
-            m_hTemp = BitConverter.ToDouble(bytedata, 0);
-            m_lTemp = BitConverter.ToDouble(hbytedata, 0);
+            m_hTemp = BitConverter.ToDouble(hLimitBytes, 0);
+            m_lTemp = BitConverter.ToDouble(lLimitBytes, 0);
         }
 
         /// <summary>
@@ -104,8 +102,8 @@ namespace PelleFen.Dev
         public override bool ReadData(ref Equip_data data)
         {
             bool ret = false;
-            UInt16[] lData = new UInt16[] { 0, 0, 0, 0 };
-            UInt16[] hData = new UInt16[] { 0, 0, 0, 0 };
+            UInt16[] sData = new UInt16[] { 0, 0, 0, 0 };
+            UInt16[] pData = new UInt16[] { 0, 0, 0, 0 };
             UInt16[] tempTime = new UInt16[] { 0, 0 };
             UInt16[] runTime = new UInt16[] { 0, 0 };
             try
@@ -118,23 +116,23 @@ namespace PelleFen.Dev
                         // pTemp, imem[10..11] hold wTime and imem[12..13] hold rTime, each high
                         // word first.
                         ushort[] imem = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)993, 0x0019);
-                        lData[0] = imem[3];
-                        lData[1] = imem[2];
-                        lData[2] = imem[1];
-                        lData[3] = imem[0];
+                        sData[0] = imem[3];
+                        sData[1] = imem[2];
+                        sData[2] = imem[1];
+                        sData[3] = imem[0];
 
-                        hData[0] = imem[7];
-                        hData[1] = imem[6];
-                        hData[2] = imem[5];
-                        hData[3] = imem[4];
+                        pData[0] = imem[7];
+                        pData[1] = imem[6];
+                        pData[2] = imem[5];
+                        pData[3] = imem[4];
 
-                        byte[] bytedata = AppData.Convert2Byte(lData);
-                        Array.Reverse(bytedata);
-                        byte[] hbytedata = AppData.Convert2Byte(hData);
-                        Array.Reverse(hbytedata);
+                        byte[] sBytes = AppData.Convert2Byte(sData);
+                        Array.Reverse(sBytes);
+                        byte[] pBytes = AppData.Convert2Byte(pData);
+                        Array.Reverse(pBytes);
 
-                        data.sTemp      = BitConverter.ToDouble(bytedata, 0);
-                        data.pTemp      = BitConverter.ToDouble(hbytedata, 0);
+                        data.sTemp      = BitConverter.ToDouble(sBytes, 0);
+                        data.pTemp      = BitConverter.ToDouble(pBytes, 0);
                         // mTemp and wStatus are single raw 16-bit registers with no conversion.
                         data.mTemp      = imem[8];
                         data.wStatus    = imem[9];

@@ -312,25 +312,25 @@ namespace PelleFen.Dev
         /// </summary>
         public override void readSetEQCode(string eqCode, int comType = 0)
         {
-            ushort[] LTemp = new ushort[4];
             ushort[] HTemp = new ushort[4];
+            ushort[] LTemp = new ushort[4];
             var readData = mMaster.ReadInputRegisters(EQADDRESS, (ushort)mapinfo["ADDR_SYS_TEMP_LMT"], (ushort)8);
-            LTemp[0] = readData[3];
-            LTemp[1] = readData[2];
-            LTemp[2] = readData[1];
-            LTemp[3] = readData[0];
+            HTemp[0] = readData[3];
+            HTemp[1] = readData[2];
+            HTemp[2] = readData[1];
+            HTemp[3] = readData[0];
 
-            HTemp[0] = readData[7];
-            HTemp[1] = readData[6];
-            HTemp[2] = readData[5];
-            HTemp[3] = readData[4];
+            LTemp[0] = readData[7];
+            LTemp[1] = readData[6];
+            LTemp[2] = readData[5];
+            LTemp[3] = readData[4];
 
-            var L_byte = AppData.Convert2Byte(LTemp);
-            Array.Reverse(L_byte);
             var H_byte = AppData.Convert2Byte(HTemp);
             Array.Reverse(H_byte);
-            m_hTemp = BitConverter.ToDouble(L_byte, 0);
-            m_lTemp = BitConverter.ToDouble(H_byte, 0);
+            var L_byte = AppData.Convert2Byte(LTemp);
+            Array.Reverse(L_byte);
+            m_hTemp = BitConverter.ToDouble(H_byte, 0);
+            m_lTemp = BitConverter.ToDouble(L_byte, 0);
         }
 
         /// <summary>

@@ -120,9 +120,9 @@ namespace PelleFen.Dev
         {
             bool rst = false;
 
-            ushort[] BathTemp = new ushort[2];
-            ushort[] Mode = new ushort[2];
-            ushort[] wTime = new ushort[2];
+            ushort[] wTimeWords = new ushort[2];
+            ushort[] statusWords = new ushort[2];
+            ushort[] rTimeWords = new ushort[2];
             try
             {
                 if (((object)mMaster) != null)
@@ -135,30 +135,28 @@ namespace PelleFen.Dev
 
                         // Each 32-bit value is stored high word first. Swapping the words and then
                         // reversing the bytes makes BitConverter read a little-endian UInt32.
-                        BathTemp[0] = buff[13];
-                        BathTemp[1] = buff[12];
+                        wTimeWords[0] = buff[13];
+                        wTimeWords[1] = buff[12];
 
-                        wTime[0] = buff[11];
-                        wTime[1] = buff[10];
+                        rTimeWords[0] = buff[11];
+                        rTimeWords[1] = buff[10];
 
-                        Mode[0] = buff[15];
-                        Mode[1] = buff[14];
+                        statusWords[0] = buff[15];
+                        statusWords[1] = buff[14];
 
-                        byte[] hByte = AppData.Convert2Byte(BathTemp);
-                        Array.Reverse(hByte);
+                        byte[] wTimeBytes = AppData.Convert2Byte(wTimeWords);
+                        Array.Reverse(wTimeBytes);
 
-                        byte[] tByte = AppData.Convert2Byte(wTime);
-                        Array.Reverse(tByte);
+                        byte[] rTimeBytes = AppData.Convert2Byte(rTimeWords);
+                        Array.Reverse(rTimeBytes);
 
-                        byte[] mByte = AppData.Convert2Byte(Mode);
-                        Array.Reverse(mByte);
+                        byte[] statusBytes = AppData.Convert2Byte(statusWords);
+                        Array.Reverse(statusBytes);
 
-                        // hByte holds registers 12 and 13, which are stored as wTime, while tByte
-                        // holds registers 10 and 11, which are stored as rTime.
-                        data.wTime = BitConverter.ToUInt32(hByte, 0);
-                        data.rTime = BitConverter.ToUInt32(tByte, 0);
+                        data.wTime = BitConverter.ToUInt32(wTimeBytes, 0);
+                        data.rTime = BitConverter.ToUInt32(rTimeBytes, 0);
 
-                        data.osStatus = BitConverter.ToUInt32(mByte, 0);
+                        data.osStatus = BitConverter.ToUInt32(statusBytes, 0);
 
                         data.sRpm = buff[8];
                         data.pRpm = buff[9];
