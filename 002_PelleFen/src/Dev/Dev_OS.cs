@@ -37,7 +37,7 @@ namespace PelleFen.Dev
             catch (Exception ex)
             {
                 XtraMessageBox.Show("ERROR: Dev_OS_initmap() " + ex.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: Dev_OS_initmap()..." + ex.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: Dev_OS_initmap()..." + ex.Message.ToString());
             }
         }
 
@@ -88,7 +88,7 @@ namespace PelleFen.Dev
             catch (Exception e)
             {
                 XtraMessageBox.Show("ERROR: ReadTempLMT" + e.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
             }
         }
 
@@ -112,7 +112,7 @@ namespace PelleFen.Dev
             catch (Exception e)
             {
                 XtraMessageBox.Show("ERROR: ReadTempLMT" + e.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
             }
         }
 
@@ -168,7 +168,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData OS Fail... Count : " + ++comfail_cnt);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData OS Fail... Count : " + ++comfail_cnt);
 
                 if (comfail_cnt == 3)
                 {
@@ -183,10 +183,10 @@ namespace PelleFen.Dev
                     m_bConnect = false;
                     comfail_cnt = 0;
 
-                    AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData OS Fail... Count Reset : " + comfail_cnt);
+                    AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData OS Fail... Count Reset : " + comfail_cnt);
                 }
 
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadData_OS()..." + e);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadData_OS()..." + e);
 
                 return rst;
             }
@@ -217,7 +217,7 @@ namespace PelleFen.Dev
             }
             catch (Exception)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadSetData OS Fail... Count : " + ++comfail_cnt_setting);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadSetData OS Fail... Count : " + ++comfail_cnt_setting);
                 if (comfail_cnt_setting == 3)
                 {
                     // lang was captured before the read, so the message uses the language that was
@@ -233,7 +233,7 @@ namespace PelleFen.Dev
                     m_bConnect = false;
                     comfail_cnt_setting = 0;
 
-                    AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadSetData OS Fail... Count Reset : " + comfail_cnt_setting);
+                    AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadSetData OS Fail... Count Reset : " + comfail_cnt_setting);
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: Write_settingValue_OS()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: Write_settingValue_OS()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_settingValue_OS(): " + e.Message.ToString());
                 ret = false;
             }
@@ -274,7 +274,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: WriteT_SV_OS()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: WriteT_SV_OS()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteT_SV_OS(): " + e.Message.ToString());
                 ret = false;
             }
@@ -303,7 +303,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: WriteWaitTime_OS()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: WriteWaitTime_OS()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteWaitTime_OS(): " + e.Message.ToString());
             }
         }

@@ -55,7 +55,7 @@ namespace PelleFen.Dev
             catch (Exception ex)
             {
                 XtraMessageBox.Show("ERROR: Dev_RW3_VFD_initmap() " + ex.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: Dev_RW3_VFD_initmap()..." + ex.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: Dev_RW3_VFD_initmap()..." + ex.Message.ToString());
             }
         }
 
@@ -139,7 +139,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData RW3_VFD Fail... Count : " + ++comfail_cnt);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData RW3_VFD Fail... Count : " + ++comfail_cnt);
                 // The connection popup fires only when the count equals 3 exactly, so it shows
                 // once per run of failures rather than on every poll.
                 if (comfail_cnt == 3)
@@ -158,10 +158,10 @@ namespace PelleFen.Dev
                     m_bConnect = false;
                     comfail_cnt = 0;
 
-                    AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData RW3_VFD Fail... Count Reset : " + comfail_cnt);
+                    AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData RW3_VFD Fail... Count Reset : " + comfail_cnt);
                 }
 
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadData_RW3_VFD()..." + e);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadData_RW3_VFD()..." + e);
 
                 return rst;
             }
@@ -247,7 +247,7 @@ namespace PelleFen.Dev
             catch (Exception e)
             {
                 XtraMessageBox.Show("ERROR: ReadTempLMT" + e.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
             }
         }
 
@@ -276,7 +276,7 @@ namespace PelleFen.Dev
             catch (Exception e)
             {
                 XtraMessageBox.Show("ERROR: ReadTempLMT" + e.Message.ToString());
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadTempLMT" + e.Message.ToString());
             }
         }
 
@@ -296,7 +296,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadProgData Fail... Count : " + ++comfail_cnt_setting);
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadProgData Fail... Count : " + ++comfail_cnt_setting);
                 if (comfail_cnt_setting == 3)
                 {
                     string Alarmmsg = (AppData.m_lang == 1) ? "장비 연결상태를 확인해주세요." : "Please check the connection of the equipment.";
@@ -310,10 +310,10 @@ namespace PelleFen.Dev
                     m_bConnect = false;
                     comfail_cnt_setting = 0;
 
-                    AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData Fail... Count Reset : " + comfail_cnt_setting);
+                    AppData.WriteLog((ushort)COMCONS.ErrSeverity.High, "[" + EQName + "] ReadData Fail... Count Reset : " + comfail_cnt_setting);
                 }
 
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: ReadSetData_RW3_VFD()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: ReadSetData_RW3_VFD()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: ReadSetData_RW3_VFD()..." + e.Message.ToString());
             }
         }
@@ -329,7 +329,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: Write_settingValue_RW3_VFD()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: Write_settingValue_RW3_VFD()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_settingValue_RW3_VFD(): " + e.Message.ToString());
                 ret = false;
             }
@@ -352,7 +352,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: Write_RUN_RW3_VFD()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: Write_RUN_RW3_VFD()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_RUN_RW3_VFD(): " + e.Message.ToString());
                 ret = false;
             }
@@ -397,7 +397,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: WriteT_SV_RW3_VFD()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: WriteT_SV_RW3_VFD()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteT_SV_RW3_VFD(): " + e.Message.ToString());
                 ret = false;
             }
@@ -430,7 +430,7 @@ namespace PelleFen.Dev
             }
             catch (Exception e)
             {
-                AppData.WriteLog((ushort)(ushort)COMCONS.ErrSeverity.None, "ERROR: WriteWaitTime_RW3_VFD()..." + e.Message.ToString());
+                AppData.WriteLog((ushort)COMCONS.ErrSeverity.None, "ERROR: WriteWaitTime_RW3_VFD()..." + e.Message.ToString());
                 XtraMessageBox.Show("ERROR: WriteWaitTime_RW3_VFD(): " + e.Message.ToString());
             }
         }
