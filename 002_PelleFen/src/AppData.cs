@@ -87,7 +87,7 @@ namespace PelleFen
         }
 
         /// <summary>Model code register as four hex digits, e.g. 0x9101 gives "9101".</summary>
-        public static string UShrotToString(ushort value)
+        public static string UShortToString(ushort value)
         {
             return value.ToString("X4");
         }

@@ -293,7 +293,7 @@ namespace PelleFen.Dev
                         RegData = ((ModbusMaster)mMaster).ReadInputRegisters((Byte)EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], 26);
 
                         // Only the first register, ADDR_MODEL, becomes the equipment code.
-                        sEquipCode = AppData.UShrotToString(RegData[0]);
+                        sEquipCode = AppData.UShortToString(RegData[0]);
 
                         // The equipment code is logged once per connection; the flag is cleared
                         // again when the link is closed after repeated failures.

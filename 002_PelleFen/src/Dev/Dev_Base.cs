@@ -569,7 +569,7 @@ namespace PelleFen.Dev
                 {
                     ushort[] data = mMaster.ReadInputRegisters((byte)EQADDRESS, (byte)mapinfo["ADDR_MODEL"], 1);
 
-                    eqCode = string.Format("{0}", AppData.UShrotToString(data[0]));
+                    eqCode = string.Format("{0}", AppData.UShortToString(data[0]));
 
                     ret = true;
                     CType = comType;
@@ -595,7 +595,7 @@ namespace PelleFen.Dev
                     // address. The ADDR_MODEL check only gates whether the read runs.
                     ushort[] data = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)3999, 1);
 
-                    eqCode = string.Format("{0}", AppData.UShrotToString(data[0]));
+                    eqCode = string.Format("{0}", AppData.UShortToString(data[0]));
 
                     ret = true;
                 }
@@ -635,7 +635,7 @@ namespace PelleFen.Dev
                         // ADDR_OPER_STATUS 0x16 is buffer[21].
                         ushort[] buffer = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)(byte)mapinfo["ADDR_MODEL"], 25);
 
-                        equipCode = AppData.UShrotToString(buffer[0]);
+                        equipCode = AppData.UShortToString(buffer[0]);
                         if (data.EquipCode != equipCode)
                             return false;
 

@@ -293,7 +293,7 @@ namespace PelleFen.Dev
                         ushort[] arrData = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], 25);
                         // Only the first register is turned into the model text shown as
                         // EquipCode.
-                        string strModel = AppData.UShrotToString(arrData[0]);//read output register
+                        string strModel = AppData.UShortToString(arrData[0]);//read output register
                         // The model is logged once per connection. m_bConnect is cleared again
                         // only after COM_FAIL_CNT failures in a row.
                         if (!m_bConnect)

@@ -226,7 +226,7 @@ namespace PelleFen.Dev
                         // below must map to a value from 1 to 99, or the index falls outside the
                         // array.
                         ushort[] mArr = mMaster.ReadInputRegisters(EQADDRESS, mapinfo["ADDR_MODEL"], 99);
-                        string eqCode = AppData.UShrotToString(mArr[0]);
+                        string eqCode = AppData.UShortToString(mArr[0]);
 
                         // The equipment code is logged only once per connection. The flag is
                         // cleared again when the failure limit closes the link.

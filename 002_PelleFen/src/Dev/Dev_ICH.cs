@@ -371,7 +371,7 @@ namespace PelleFen.Dev
                         // The read starts at address 1 (ADDR_MODEL), so register address N sits at
                         // readval[N - 1]. For example, ADDR_TEMP_NPV = 26 is readval[25].
                         ushort[] readval = mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], (ushort)99);
-                        str = AppData.UShrotToString(readval[0]);
+                        str = AppData.UShortToString(readval[0]);
 
                         // The first successful poll after a disconnect logs the model string once
                         // and marks the device connected.

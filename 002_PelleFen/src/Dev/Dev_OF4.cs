@@ -392,7 +392,7 @@ namespace PelleFen.Dev
                         // tempres[0] holds register 1 and tempres[59] holds ADDR_FAN_SPEED (60).
                         ushort[] tempres = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], 60);
                        
-                        tmpModel = AppData.UShrotToString(tempres[0]);
+                        tmpModel = AppData.UShortToString(tempres[0]);
                         // The model is logged only on the first successful read after a connect or
                         // a reset.
                         if (!m_bConnect) 

@@ -176,7 +176,7 @@ namespace PelleFen.Dev
                     if (mapinfo.ContainsKey("ADDR_MODEL"))
                     {
                         ushort[] readModel = mMaster.ReadInputRegisters(EQADDRESS, (ushort)mapinfo["ADDR_MODEL"], 1);
-                        string temp_ = AppData.UShrotToString(readModel[0]);
+                        string temp_ = AppData.UShortToString(readModel[0]);
                         // The model code is logged only on the first successful read after a
                         // disconnect, and this also marks the device as connected.
                         if (m_bConnect == false)

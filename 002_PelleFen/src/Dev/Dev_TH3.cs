@@ -403,7 +403,7 @@ namespace PelleFen.Dev
                     }
 
 
-                    eqcode = AppData.UShrotToString(serialIN[0]);
+                    eqcode = AppData.UShortToString(serialIN[0]);
                     // The model code is logged once per connection, on the first good read after a
                     // disconnect.
                     if (!m_bConnect)
