@@ -386,7 +386,7 @@ namespace PelleFen
             string tempString = "";
             // This removes only the last space in eData.Date, the one matched by the lookahead.
             // For "a b c" the result is "a bc"; a value with no space passes through unchanged.
-            string DateTime = System.Text.RegularExpressions.Regex.Replace(eData.Date, @" (?=[^ ]*$)", "");
+            string date = System.Text.RegularExpressions.Regex.Replace(eData.Date, @" (?=[^ ]*$)", "");
             try
             {
                 // equipName holds only the three-letter prefix taken in deQThread. A prefix in
@@ -394,36 +394,36 @@ namespace PelleFen
                 // a blank line.
                 if (temp_pres.Contains(equipName))
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}", DateTime, eData.sTemp, eData.pTemp, eData.mTemp);
+                    tempString = string.Format("{0}, {1}, {2}, {3}", date, eData.sTemp, eData.pTemp, eData.mTemp);
                 }
                 else if (temp_temp.Contains(equipName))
                 {
-                    tempString = string.Format("{0}, {1}, {2}", DateTime, eData.sTemp, eData.pTemp);
+                    tempString = string.Format("{0}, {1}, {2}", date, eData.sTemp, eData.pTemp);
                 }
                 else if (equipName == "TH3" || equipName == "JT2")
                 {
-                    tempString = string.Format("{0}, {1}, {2},{3}, {4}, {5},{6}", DateTime, eData.sTemp, eData.pTemp, eData.mTemp, eData.sHumi, eData.pHumi, eData.mHumi);
+                    tempString = string.Format("{0}, {1}, {2},{3}, {4}, {5},{6}", date, eData.sTemp, eData.pTemp, eData.mTemp, eData.sHumi, eData.pHumi, eData.mHumi);
                 }
                 else if (temp_temp_rpm_rpm.Contains(equipName))
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", DateTime, eData.sTemp, eData.pTemp, eData.sRpm, eData.pRpm);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", date, eData.sTemp, eData.pTemp, eData.sRpm, eData.pRpm);
                 }
                 else if (equipName == "JB-")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", DateTime, eData.sTemp, eData.pTemp, eData.InFlow, eData.DownFlow);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", date, eData.sTemp, eData.pTemp, eData.InFlow, eData.DownFlow);
                 }
                 else if (equipName == "OS-" || equipName == "RS-")
                 {
-                    tempString = string.Format("{0}, {1}, {2}", DateTime, eData.sRpm, eData.pRpm);
+                    tempString = string.Format("{0}, {1}, {2}", date, eData.sRpm, eData.pRpm);
                 }
                 else if (equipName == "EPS")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", DateTime, eData.sVolt, eData.pVolt, eData.sCurr, eData.pCurr);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", date, eData.sVolt, eData.pVolt, eData.sCurr, eData.pCurr);
                 }
                 // TEMP TEMP CO2 CO2
                 else if (equipName == "ISC" || equipName == "IC-")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", DateTime, eData.sTemp, eData.pTemp, eData.sCO2, eData.pCO2);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", date, eData.sTemp, eData.pTemp, eData.sCO2, eData.pCO2);
                     // These use the same option bits and the same order as the header in
                     // writeFileHeader. Here they are read from the reading's SysOption, not from
                     // EquipOption.
@@ -443,19 +443,19 @@ namespace PelleFen
                 }
                 else if (equipName == "TH4")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}", DateTime, eData.sTemp, eData.pTemp, eData.sHumi, eData.pHumi, eData.sVIS, eData.pVIS, eData.sUVA, eData.pUVA);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}", date, eData.sTemp, eData.pTemp, eData.sHumi, eData.pHumi, eData.sVIS, eData.pVIS, eData.sUVA, eData.pUVA);
                 }
                 else if (temp_temp_temp.Contains(equipName))
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}", DateTime, eData.sTemp, eData.pTemp, eData.pMode);
+                    tempString = string.Format("{0}, {1}, {2}, {3}", date, eData.sTemp, eData.pTemp, eData.pMode);
                 }
                 else if (equipName == "MSH" || equipName == "MSD")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", DateTime, eData.sRpm, eData.pRpm, eData.pTemp, eData.Torque);
+                    tempString = string.Format("{0}, {1}, {2}, {3}, {4}", date, eData.sRpm, eData.pRpm, eData.pTemp, eData.Torque);
                 }
                 else if (equipName == "ST-")
                 {
-                    tempString = string.Format("{0}, {1}, {2}, {3}", DateTime, eData.sTemp, eData.pTemp, eData.pCurr);
+                    tempString = string.Format("{0}, {1}, {2}, {3}", date, eData.sTemp, eData.pTemp, eData.pCurr);
                 }
 
                  return tempString;
@@ -1798,10 +1798,10 @@ namespace PelleFen
                 } 
 
             }
-            catch (Exception event_)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show("ERROR: gridView1_FocusedRowChanged()..." + event_.Message.ToString());
-                AppData.WriteLog((UInt16)ERROR_CODE.ERR_UNKOWN, "ERROR: gridView1_FocusedRowChanged()..." + event_.Message.ToString());
+                XtraMessageBox.Show("ERROR: gridView1_FocusedRowChanged()..." + ex.Message.ToString());
+                AppData.WriteLog((UInt16)ERROR_CODE.ERR_UNKOWN, "ERROR: gridView1_FocusedRowChanged()..." + ex.Message.ToString());
      
             }
         }
