@@ -758,7 +758,7 @@ namespace PelleFen.Dev
 
 
                     th3mutex.WaitOne();
-                    ushort[] serialIN3 = this.mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)1520, 7);
+                    ushort[] serialIN3 = this.mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)Address.ADDR_DATE_YY, 7);
                     th3mutex.ReleaseMutex();
 
                     data.RTCYear = serialIN3[0];
