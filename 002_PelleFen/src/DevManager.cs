@@ -491,14 +491,14 @@ namespace PelleFen
                 int equipCnt = 0;
 
                 EquipList.Clear();
-                foreach (string i in al_port)
+                foreach (string port in al_port)
                 {
                     if (equipCnt < 4)
                     {
                         // Uses the digits after "COM" as the device ID, e.g. "COM7" gives "7"; a
                         // port name not of that form makes equipConnect throw.
-                        eqID = i.Substring(3);
-                        devDic = equipConnect(i, eqID);
+                        eqID = port.Substring(3);
+                        devDic = equipConnect(port, eqID);
 
                         if (devDic == null)
                         {
@@ -514,7 +514,7 @@ namespace PelleFen
                             Equip_info eqInfo = new Equip_info();
 
                             eqInfo.Select = true;
-                            eqInfo.COM = i;
+                            eqInfo.COM = port;
                             // Auto-detected devices are always recorded at 9600 baud, the default
                             // used by equipConnect.
                             eqInfo.PortRate = 9600;
