@@ -121,7 +121,7 @@ namespace PelleFen.Dev
                 // Words 0-3 and 4-7 each hold a double, and words 16-17 hold the two speeds, so
                 // fewer than 18 registers would throw. Any failure is swallowed and leaves the
                 // previous values.
-                ushort[] result2 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)0x0003, 20);
+                ushort[] limits = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)0x0003, 20);
 
                 ushort[] hTemp = new ushort[4];
                 ushort[] lTemp = new ushort[4];
@@ -129,15 +129,15 @@ namespace PelleFen.Dev
                 // The four words are taken in reverse, and the byte array is reversed after
                 // conversion. On a little-endian host, the high byte of word 0 becomes the least
                 // significant byte of the double and the low byte of word 3 the most significant.
-                hTemp[0] = result2[3];
-                hTemp[1] = result2[2];
-                hTemp[2] = result2[1];
-                hTemp[3] = result2[0];
+                hTemp[0] = limits[3];
+                hTemp[1] = limits[2];
+                hTemp[2] = limits[1];
+                hTemp[3] = limits[0];
 
-                lTemp[0] = result2[7];
-                lTemp[1] = result2[6];
-                lTemp[2] = result2[5];
-                lTemp[3] = result2[4];
+                lTemp[0] = limits[7];
+                lTemp[1] = limits[6];
+                lTemp[2] = limits[5];
+                lTemp[3] = limits[4];
 
                 byte[] hTemp_b = AppData.Convert2Byte(hTemp);
                 Array.Reverse(hTemp_b);
@@ -147,8 +147,8 @@ namespace PelleFen.Dev
                 m_hTemp = BitConverter.ToDouble(hTemp_b, 0);
                 m_lTemp = BitConverter.ToDouble(lTemp_b, 0);
 
-                m_hRpm = result2[16];
-                m_lRpm = result2[17];
+                m_hRpm = limits[16];
+                m_lRpm = limits[17];
 
 
             }
@@ -192,17 +192,17 @@ namespace PelleFen.Dev
                     {
                         // One 18-word block from ADDR_SYS_REPORT: words 0-7 are two doubles, 8-9
                         // speeds, 10-11 and 12-13 two 32-bit times, and 14-15 status words.
-                        ushort[] result2 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_SYS_REPORT"], 18);
+                        ushort[] report = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_SYS_REPORT"], 18);
 
-                        sTemp_array[0] = result2[3];
-                        sTemp_array[1] = result2[2];
-                        sTemp_array[2] = result2[1];
-                        sTemp_array[3] = result2[0];
+                        sTemp_array[0] = report[3];
+                        sTemp_array[1] = report[2];
+                        sTemp_array[2] = report[1];
+                        sTemp_array[3] = report[0];
 
-                        pTemp_array[0] = result2[7];
-                        pTemp_array[1] = result2[6];
-                        pTemp_array[2] = result2[5];
-                        pTemp_array[3] = result2[4];
+                        pTemp_array[0] = report[7];
+                        pTemp_array[1] = report[6];
+                        pTemp_array[2] = report[5];
+                        pTemp_array[3] = report[4];
 
                         byte[] sTempBytes = Convert2Byte(sTemp_array);
                         Array.Reverse(sTempBytes);
@@ -215,11 +215,11 @@ namespace PelleFen.Dev
                         data.sTemp = Math.Round(BitConverter.ToDouble(sTempBytes, 0), 2);
                         data.pTemp = Math.Round(BitConverter.ToDouble(pTempBytes, 0), 2);
 
-                        data.sRpm = result2[8];
-                        data.pRpm = result2[9];
+                        data.sRpm = report[8];
+                        data.pRpm = report[9];
 
-                        wTime[0] = result2[11];
-                        wTime[1] = result2[10];
+                        wTime[0] = report[11];
+                        wTime[1] = report[10];
 
                         byte[] wTimeBytes = Convert2Byte(wTime);
                         Array.Reverse(wTimeBytes);
@@ -228,23 +228,23 @@ namespace PelleFen.Dev
                         data.wTime = BitConverter.ToInt32(wTimeBytes, 0);
 
 
-                        rTime[0] = result2[13];
-                        rTime[1] = result2[12];
+                        rTime[0] = report[13];
+                        rTime[1] = report[12];
 
                         byte[] rTimeBytes = Convert2Byte(rTime);
                         Array.Reverse(rTimeBytes);
                         data.rTime = BitConverter.ToInt32(rTimeBytes, 0);
 
-                        wStat[0] = result2[15];
-                        wStat[1] = result2[14];
+                        wStat[0] = report[15];
+                        wStat[1] = report[14];
 
                         // Word 15 is the status and word 14 drives the icon. ReadSetData reads its
                         // wait-mode bit from the same word 14.
                         data.wStatus = wStat[0];
                         data.iconStatus = wStat[1];
 
-                        ushort[] result3 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_EXT_KEY"], 1);
-                        data.pMode = result3[0];
+                        ushort[] extKey = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_EXT_KEY"], 1);
+                        data.pMode = extKey[0];
                     }
                     // Any successful pass resets the failure streak, so only consecutive failures
                     // count toward disconnecting.
@@ -291,29 +291,29 @@ namespace PelleFen.Dev
             {
                 if (mMaster != null)
                 {
-                    ushort[] result1 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_SYS_REPORT"], 18);
+                    ushort[] report = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_SYS_REPORT"], 18);
 
                     // Bit 11 of status word 14 is the wait-mode flag.
-                    data.WaitMode = AppData.Check_Bit(result1[14], 11) ? 1 : 0;
+                    data.WaitMode = AppData.Check_Bit(report[14], 11) ? 1 : 0;
 
                     ushort[] wTime = new ushort[2];
-                    wTime[0] = result1[11];
-                    wTime[1] = result1[10];
+                    wTime[0] = report[11];
+                    wTime[1] = report[10];
 
                     byte[] wTimeBytes = Convert2Byte(wTime);
                     Array.Reverse(wTimeBytes);
                     data.WaitOnTime = BitConverter.ToInt32(wTimeBytes, 0);
 
 
-                    data.TC1 = result1[15];
-                    data.TC2 = result1[14];
+                    data.TC1 = report[15];
+                    data.TC2 = report[14];
 
 
-                    ushort[] result2 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_EXT_KEY"], 1);
-                    data.OperMode = result2[0];
+                    ushort[] extKey = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_EXT_KEY"], 1);
+                    data.OperMode = extKey[0];
 
-                    ushort[] result3 = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_AUTO_RESTART"], 1);
-                    data.AutoRun = result3[0];
+                    ushort[] autoRestart = ((ModbusMaster)mMaster).ReadInputRegisters((byte)EQADDRESS, (ushort)mapinfo["ADDR_AUTO_RESTART"], 1);
+                    data.AutoRun = autoRestart[0];
 
 
 
