@@ -184,29 +184,7 @@ namespace PelleFen.Popup
 
 		private void cb_doch_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			switch (cb_doch.SelectedIndex)
-			{
-			case 0:
-				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_1_sequence;
-				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_onTime)).Substring(0, 5);
-				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_1_offTime)).Substring(0, 5);
-				break;
-			case 1:
-				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_2_sequence;
-				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_onTime)).Substring(0, 5);
-				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_2_offTime)).Substring(0, 5);
-				break;
-			case 2:
-				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_3_sequence;
-				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_onTime)).Substring(0, 5);
-				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_3_offTime)).Substring(0, 5);
-				break;
-			case 3:
-				cb_DOprog_sequence.SelectedIndex = g_es.timeEvent_4_sequence;
-				tb_DOprog_ontime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_onTime)).Substring(0, 5);
-				tb_DOprog_offtime.Text = AppData.timeValueChange(AppData.ConvertArray_int(g_es.timeEvent_4_offTime)).Substring(0, 5);
-				break;
-			}
+			loadData();
 		}
 
 		private void tb_DOprog_ontime_hour_KeyPress(object sender, KeyPressEventArgs e)
