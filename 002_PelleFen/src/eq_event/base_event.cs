@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Threading;
-using System.Globalization;
 
 namespace PelleFen.eq_event
 {
@@ -48,18 +46,7 @@ namespace PelleFen.eq_event
 
         public virtual void langChange(int index)
         {
-            // Only 1 and 2 change the culture. Any other index leaves it as it is but still calls
-            // setLanguage.
-            if (index == 1)
-            {
-                //한국어
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("ko-KR");
-            }
-            else if (index == 2)
-            {
-                //영어
-                Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
-            }
+            AppData.SetUICulture(index);
             setLanguage();
         }
 
