@@ -285,6 +285,21 @@ namespace PelleFen
                 Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
         }
 
+        /// <summary>
+        /// A page's error box, shown with the page's read timer stopped while it is open so that a
+        /// lasting fault shows one box at a time; the timer runs again after, unless the page has
+        /// been disposed meanwhile.
+        /// </summary>
+        public static void ShowErrorTimerPaused(System.Windows.Forms.Timer timer, Control page, string message)
+        {
+            bool wasRunning = timer != null && timer.Enabled;
+            if (wasRunning)
+                timer.Stop();
+            XtraMessageBox.Show(message);
+            if (wasRunning && !page.IsDisposed)
+                timer.Start();
+        }
+
         /// <summary>Waits ms milliseconds while the UI keeps handling messages.</summary>
         public static void Delay(int ms)
         {

@@ -105,16 +105,8 @@ namespace PelleFen.eq_event
             {
                 AppData.WriteLog(0, "ERROR: readEventData()..." + er.Message.ToString());
                 // A failure here opens a modal box; the timer is paused while it is open.
-                ShowErrorWithTimerPaused("ERROR: readEventData()..." + er.Message.ToString());
+                AppData.ShowErrorTimerPaused(readEventTimer, this, "ERROR: readEventData()..." + er.Message.ToString());
             }
-        }
-
-        private void ShowErrorWithTimerPaused(string message)
-        {
-            bool wasRunning = readEventTimer != null && readEventTimer.Enabled;
-            if (wasRunning) readEventTimer.Stop();
-            DevExpress.XtraEditors.XtraMessageBox.Show(message);
-            if (wasRunning && !IsDisposed) readEventTimer.Start();
         }
 
         public virtual Equip_Event GetEventData(string eqName, int eqID)
@@ -190,7 +182,7 @@ namespace PelleFen.eq_event
             catch (Exception er)
             {
                 AppData.WriteLog(0, "ERROR: updateEventData_event()..." + er.Message.ToString());
-                ShowErrorWithTimerPaused("ERROR: updateEventData_event()..." + er.Message.ToString());
+                AppData.ShowErrorTimerPaused(readEventTimer, this, "ERROR: updateEventData_event()..." + er.Message.ToString());
             }
         }
 

@@ -121,12 +121,7 @@ namespace PelleFen.eq_program
             }
             catch (Exception ex)
             {
-                bool wasRunning = readSetTimer != null && readSetTimer.Enabled;
-                if (wasRunning)
-                    readSetTimer.Stop();
-                XtraMessageBox.Show("ERROR: readProgData_base()..." + ex.Message.ToString());
-                if (wasRunning && !IsDisposed)
-                    readSetTimer.Start();
+                AppData.ShowErrorTimerPaused(readSetTimer, this, "ERROR: readProgData_base()..." + ex.Message.ToString());
                 AppData.WriteLog((int)AppData.LOGTYPE.LOGERROR, "ERROR: readProgData_base()..." + ex.Message.ToString());
             }
         }
