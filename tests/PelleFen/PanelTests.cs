@@ -220,5 +220,25 @@ namespace Tests
             dev.Close();
             Assert.True(returned && written);
         }
+
+        [Fact]
+        public void Th3SegmentReadWhilePolledKeepsItsSegments()
+        {
+            Dev_TH3 dev = Open(new Dev_TH3(), 8, "TH3");
+            bool polling = true;
+            var poller = new Thread(() => { var d = new Equip_data(); while (polling) try { dev.ReadData(ref d); } catch (Exception) { } }) { IsBackground = true };
+            poller.Start();
+            var tsv = new List<int>();
+            for (int i = 0; i < 3; i++)
+            {
+                var prog = new Equip_Prog();
+                dev.ReadProgData(ref prog, 0, 1, 1);
+                tsv.Add(prog.th_seg[0].TSV);
+            }
+            polling = false;
+            poller.Join(10000);
+            dev.Close();
+            Assert.Equal(new[] { 3000, 3000, 3000 }, tsv);
+        }
     }
 }

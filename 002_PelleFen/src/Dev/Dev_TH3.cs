@@ -524,8 +524,6 @@ namespace PelleFen.Dev
 
                     ushort[] serialIN = this.mMaster.ReadInputRegisters((byte)EQADDRESS, (ushort)mode, 9);
 
-                    th3mutex.ReleaseMutex();
-
 
                     data.ProgStart_TSV = serialIN[0];
                     data.ProgStart_HSV = serialIN[1];
@@ -586,6 +584,9 @@ namespace PelleFen.Dev
                         }
 
                     }
+                    // The lock is held over the raw segment exchange too, so no poll interleaves
+                    // on the bus.
+                    th3mutex.ReleaseMutex();
 
                     // dataOK is set even when no bytes or an unexpected length arrived. Only an
                     // exception marks the read as failed.
@@ -960,7 +961,7 @@ namespace PelleFen.Dev
 
                     // Celsius is rounded to hundredths first, so 32.3 (× 100 = 3229.99...) is
                     // written as 3230; the cast truncates the fraction of a converted value.
-                    sv_temp = (ushort)val;
+                    sv_temp = (ushort)(short)val;
                     th3mutex.WaitOne();
                     this.mMaster.WriteSingleRegister((byte)EQADDRESS, (byte)mapinfo["ADDR_TEMP_SV"], sv_temp);
                     th3mutex.ReleaseMutex();
@@ -1146,16 +1147,20 @@ namespace PelleFen.Dev
 
             try
             {
-                // The frame is written raw with no reply read. The 300 ms pause spaces it from the
-                // next transaction, and true means only that the write call returned without an
-                // exception.
+                // The frame is written raw under the lock. After the 300 ms pause whatever reply
+                // came is discarded, so the next transaction does not read it; true means only that
+                // the write call returned without an exception.
                 byte[] bPacket = this.makeWritePacket((byte)EQADDRESS, 0x1A, PTN, SEGNO, data.th_seg);
+                th3mutex.WaitOne();
                 serialP.Write(bPacket, 0, bPacket.Length);
                 Thread.Sleep(300);
+                serialP.DiscardInBuffer();
+                th3mutex.ReleaseMutex();
                 rtn = true;
             }
             catch (Exception ex)
             {
+                ReleaseTh3Mutex();
                 AppData.WriteLog((int)LOG.ERROR, "ERROR: Write_Prog_Data_TH3()..." + ex.Message.ToString());
                 XtraMessageBox.Show("ERROR: Write_Prog_Data_TH3(): " + ex.Message.ToString());
                 rtn = false;
