@@ -128,7 +128,7 @@ namespace PelleFen
                 string[] temp_pres = { "OF-", "OF4", "OF3", "OV4", "ON3", "ON4", "MF2", "KBD", "TC3", "IB3", "IB4", "IL3", "HH-" };
                 // TEMP TEMP
                 string[] temp_temp = {"CLG", "PSR", "FSR", "VSR", "FMG", "FCG", "VMG", "VCG"}; 
-                // TEMP TEMP TEMP
+                // TEMP TEMP MODE
                 string[] temp_temp_temp = { "RW3", "CW3" };
                 // TEMP TEMP RPM RPM
                 string[] temp_temp_rpm_rpm = { "ISF", "IST", "ISS", "BS2" };
@@ -193,7 +193,7 @@ namespace PelleFen
                 }
                 else if (temp_temp_temp.Contains(temp))
                 {
-                    tmpStr = "Date-Time, sTemp, pTemp";
+                    tmpStr = "Date-Time, sTemp, pTemp, pMode";
                 }
                 else if (temp == "MSH" || temp == "MSD")
                 {
@@ -1607,6 +1607,7 @@ namespace PelleFen
                 if (ChartP1.Controls.Count == 0) return;
 
 
+                lock (JchartList)
                 if (JchartList.Count > 0)
                 {
                     for (int i = 0; i < JchartList.Count; i++)
@@ -1819,14 +1820,14 @@ namespace PelleFen
                 EquipGrid.RefreshDataSource();
                 // The charts are rebuilt from the refreshed list so their indexes match the grid
                 // rows again.
-                JchartList.Clear();
+                lock (JchartList) JchartList.Clear();
                 foreach (var equip in EquipGridList)
                 {
                     string selectEQCode = AppData.devDefine.EQName2Code(equip.EquipName);
                     AppData.devDefine.SelectClassbyCode(selectEQCode);
                     chartData cdata2 = new chartData();
                     cdata2.SetLabel(equip.EquipName, equip.EquipID,equip.EquipOption );
-                    JchartList.Add(cdata2);
+                    lock (JchartList) JchartList.Add(cdata2);
                 }
 
                 // Every refreshed unit starts a new CSV file, and filePathList then points each
@@ -1923,7 +1924,7 @@ namespace PelleFen
                             // position at the end of the grid list.
                             chartData _cdata2 = new chartData();
                             _cdata2.SetLabel(TemEqData.EquipName, TemEqData.EquipID,TemEqData.EquipOption);
-                            JchartList.Add(_cdata2);
+                            lock (JchartList) JchartList.Add(_cdata2);
                             // type 1 starts a CSV file only for the new unit and leaves the files
                             // of the other units as they are.
                             createCSVFile(EquipGridList, 1, TemEqData);
@@ -2016,7 +2017,7 @@ namespace PelleFen
                     if (EquipGridList[i].Select == true)
                     {
                         EquipGridList.RemoveAt(i);
-                        JchartList.RemoveAt(i);
+                        lock (JchartList) JchartList.RemoveAt(i);
                         m_ConnectCount--;
                     }
                 }
@@ -2040,7 +2041,7 @@ namespace PelleFen
                 // i must be a valid row. Grid row i and chart i are removed together so the two
                 // lists stay parallel.
                 EquipGridList.RemoveAt(i);
-                JchartList.RemoveAt(i);
+                lock (JchartList) JchartList.RemoveAt(i);
                 m_ConnectCount--;
                 EquipGrid.DataSource = EquipGridList;
                 EquipGrid.RefreshDataSource();

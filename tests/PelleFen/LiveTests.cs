@@ -18,7 +18,7 @@ namespace Tests
         public LiveTests(App app) { this.app = app; }
 
         // 002 appends to the file while it is read.
-        static string[] Lines(string path)
+        internal static string[] Lines(string path)
         {
             using (var r = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 return r.ReadToEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);

@@ -61,6 +61,11 @@ namespace Tests
                         System.Threading.Thread.Sleep(50);
                     Assert.Equal(screen, app.Bench.Register(7, 1001));
                 }
+                // Its log rows carry as many fields as the header names.
+                string csv = null;
+                UI.Wait(() => (csv = app.Csv(app.Tab.EquipGridList[3].EquipName)) != null && LiveTests.Lines(csv).Length >= 2);
+                string[] lines = LiveTests.Lines(csv);
+                Assert.Equal(lines[0].Split(',').Length, lines[1].Split(',').Length);
             }
             finally
             {
