@@ -258,8 +258,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A button that stays pressed. A click raises Click while Checked still holds the old value, then toggles it
-    /// (raising CheckedChanged); a mouse click toggles after MouseUp, so a MouseUp handler arms the CheckedChanged
-    /// that follows (ist_panel's temperature Start).
+    /// (raising CheckedChanged), then MouseUp follows.
     /// </summary>
     public class CheckButton : SimpleButton
     {
@@ -281,32 +280,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        bool mouseDown, toggleOnMouseUp;
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            mouseDown = e.Button == MouseButtons.Left;
-            base.OnMouseDown(e);
-        }
-
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (mouseDown)
-                toggleOnMouseUp = true;
-            else
-                Checked = !Checked;
-        }
-
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            mouseDown = false;
-            if (toggleOnMouseUp)
-            {
-                toggleOnMouseUp = false;
-                Checked = !Checked;
-            }
+            Checked = !Checked;
         }
     }
 }

@@ -24,12 +24,12 @@ namespace PelleFen.eq_panel
         /// </summary>
         private bool m_bBTEnable = true;
         /// <summary>
-        /// Set by a left mouse release on CK_RUN_TEMP and cleared after each CheckedChanged. Only a
+        /// Set by a left mouse press on CK_RUN_TEMP and cleared after each CheckedChanged. Only a
         /// user click sends a run/stop command; updateTime setting Checked does not.
         /// </summary>
         private bool m_bBTTempCheck;
         /// <summary>
-        /// Same role for CK_RUNSTOP_R, but it is set on mouse down instead of mouse up.
+        /// Same role for CK_RUNSTOP_R, also set on mouse down.
         /// </summary>
         private bool m_bBTRPMCheck;
         private short m_runStatus;
@@ -514,11 +514,11 @@ namespace PelleFen.eq_panel
             }
         }
 
-        private void CK_RUN_TEMP_MouseUp(object sender, MouseEventArgs e)
+        private void CK_RUN_TEMP_MouseDown(object sender, MouseEventArgs e)
         {
             try
             {
-                AppData.WriteLog(2, @"[" + equip_name + @"] : CK_RUN_TEMP_MouseUp");
+                AppData.WriteLog(2, @"[" + equip_name + @"] : CK_RUN_TEMP_MouseDown");
                 if (e.Button == MouseButtons.Left)
                 {
                     m_bBTTempCheck = true;
@@ -526,8 +526,8 @@ namespace PelleFen.eq_panel
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(@"ERROR: CK_RUN_TEMP_MouseUp_ist" + ex.Message.ToString());
-                AppData.WriteLog(0, @"ERROR: CK_RUN_TEMP_MouseUp_ist" + ex.Message.ToString());
+                XtraMessageBox.Show(@"ERROR: CK_RUN_TEMP_MouseDown_ist" + ex.Message.ToString());
+                AppData.WriteLog(0, @"ERROR: CK_RUN_TEMP_MouseDown_ist" + ex.Message.ToString());
             }
         }
 
@@ -858,7 +858,7 @@ namespace PelleFen.eq_panel
             this.CK_RUN_TEMP.TabIndex = 32;
             this.CK_RUN_TEMP.Text = "Start";
             this.CK_RUN_TEMP.CheckedChanged += new System.EventHandler(this.CK_RUN_TEMP_CheckedChanged);
-            this.CK_RUN_TEMP.MouseUp += new MouseEventHandler(this.CK_RUN_TEMP_MouseUp);
+            this.CK_RUN_TEMP.MouseDown += new MouseEventHandler(this.CK_RUN_TEMP_MouseDown);
             // 
             // PIC_UNIT
             // 
