@@ -137,7 +137,7 @@ namespace Tests
     public class PanelDriverTests : IClassFixture<DriverUnits>
     {
         readonly Bench bench;
-        public PanelDriverTests(DriverUnits units) { bench = units.Bench; AppData.devDefine = AppData.devDefine ?? new Definition(); }
+        public PanelDriverTests(DriverUnits units) { bench = units.Bench; AppData.devDefine = AppData.devDefine ?? new Definition(); AppData.pMgr = AppData.pMgr ?? new DevManager(); }
 
         static T Open<T>(T dev, int id, string name) where T : Dev_Base
         {
@@ -193,6 +193,41 @@ namespace Tests
             dev.readSetEQCode("1A00", 0);
             dev.Close();
             Assert.Equal(new[] { 2500.0, 200.0 }, new[] { dev.m_hTemp, dev.m_lTemp });
+        }
+
+        // Two OF4s on one RS485 port (openAllPort hands the second the first's port and master):
+        // the second closed, then collected, leaves the port to the first.
+        [Fact]
+        public void UnitClosedOrCollectedOnASharedRs485PortLeavesItOpen()
+        {
+            Dev_OF4 first = Open(new Dev_OF4(), 7, "OF4-03S");
+            DevManager kept = AppData.pMgr;
+            AppData.pMgr = new DevManager();
+            try
+            {
+                var t = new Thread(() =>
+                {
+                    var second = new Dev_OF4();
+                    second.Init(1, 9, "COM7", 9600);
+                    second.EQName = "OF4-03S";
+                    second.Open(1, first.serialP, first.mMaster);
+                    AppData.pMgr.devList = new List<Dev_Base> { first, second };
+                    second.Close();
+                    AppData.pMgr.devList = new List<Dev_Base> { first };
+                });
+                t.Start();
+                t.Join();
+                var data = new Equip_data();
+                Assert.True(first.ReadData(ref data));
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.True(first.serialP.IsOpen && first.ReadData(ref data));
+            }
+            finally
+            {
+                first.Close();
+                AppData.pMgr = kept;
+            }
         }
 
         [Fact]

@@ -121,7 +121,7 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// Finalizer releases the Modbus master and the port if the object is dropped without
-        /// Close. Any exception is swallowed, because an exception thrown from a finalizer would
+        /// Close; a port that a listed device still uses stays open. Any exception is swallowed, because an exception thrown from a finalizer would
         /// end the process.
         /// </summary>
         ~Dev_Base()
@@ -133,7 +133,7 @@ namespace PelleFen.Dev
                     mMaster.Dispose();
                 }
 
-                if (serialP != null)
+                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
                 {
                     if (serialP.IsOpen)
                         serialP.Close();
@@ -485,8 +485,8 @@ namespace PelleFen.Dev
             return result;
         }
         /// <summary>
-        /// Drops the master reference and closes the port. Counters reset so a later Open starts
-        /// clean.
+        /// Drops the master reference and closes the port, unless another connected device in the
+        /// list still uses it (a shared RS485 bus). Counters reset so a later Open starts clean.
         /// </summary>
         public virtual bool Close()
         {
@@ -500,7 +500,7 @@ namespace PelleFen.Dev
 
                 if (mMaster != null)
                     mMaster = null;
-                if (serialP != null)
+                if (serialP != null && !AppData.pMgr.devList.Exists(d => d != this && d.serialP == serialP && d.m_bConnect))
                     serialP.Close();
                 AppData.WriteLog((int)AppData.KIND_LOG.DEBUG, "Port Close Call()");
                 result = true;

@@ -910,7 +910,7 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// The finalizer runs on the finalizer thread. It frees the Modbus master and the serial
-        /// port if Close was never called. Any error is logged and shown in a message box from that
+        /// port if Close was never called, unless a listed device still uses the port. Any error is logged and shown in a message box from that
         /// thread.
         /// </summary>
         ~Dev_ICH()
@@ -920,7 +920,7 @@ namespace PelleFen.Dev
                 if(mMaster != null)
                     mMaster.Dispose();
 
-                if (serialP != null)
+                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
                 {
                     if (serialP.IsOpen)
                         serialP.Close();

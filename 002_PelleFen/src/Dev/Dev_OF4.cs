@@ -785,14 +785,15 @@ namespace PelleFen.Dev
         }
 
         /// <summary>
-        /// Releases the Modbus master and the serial port when the object is collected.
+        /// Releases the Modbus master and the serial port when the object is collected, leaving a
+        /// port that a listed device still uses open.
         /// </summary>
         ~Dev_OF4()
         {
             try
             {
                 if (mMaster != null) ((ModbusDevice)mMaster).Dispose();
-                if (serialP != null) 
+                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
                 {
                     if (serialP.IsOpen) serialP.Close();
                     serialP.Dispose();

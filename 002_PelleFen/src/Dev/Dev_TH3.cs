@@ -1201,7 +1201,7 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// Runs on the finalizer thread when the object is collected. It releases mMaster and the
-        /// serial port if they still exist.
+        /// serial port if they still exist, unless a listed device still uses the port.
         /// </summary>
         ~Dev_TH3()
         {
@@ -1210,7 +1210,7 @@ namespace PelleFen.Dev
                 if (mMaster != null)
                     this.mMaster.Dispose();
 
-                if (serialP != null)
+                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
                 {
                     if (serialP.IsOpen) serialP.Close();
                     serialP.Dispose();
