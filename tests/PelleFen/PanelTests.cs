@@ -195,6 +195,19 @@ namespace Tests
             Assert.Equal(new[] { 2500.0, 200.0 }, new[] { dev.m_hTemp, dev.m_lTemp });
         }
 
+        [Fact]
+        public void Of4FahrenheitSetPointIsWrittenInTenthsAsItIsRead()
+        {
+            Dev_OF4 dev = Open(new Dev_OF4(), 7, "OF4-03S");
+            dev.mMaster.WriteSingleRegister(7, 10, 1);  // the unit shows Fahrenheit
+            var data = new Equip_data();
+            bool written = dev.ReadData(ref data) && dev.WriteT_SV(100.0);
+            dev.mMaster.WriteSingleRegister(7, 10, 0);
+            dev.Close();
+            Assert.True(written);
+            Assert.Equal(1000, bench.Register(7, 100, 1000, 3000));
+        }
+
         // Two OF4s on one RS485 port (openAllPort hands the second the first's port and master):
         // the second closed, then collected, leaves the port to the first.
         [Fact]

@@ -678,9 +678,9 @@ namespace PelleFen.Dev
             return res;
         }
         /// <summary>
-        /// Converts the value from the screen into the raw register value. In Celsius, non-MF2
-        /// models take tenths, so 37.5 becomes 375. In Fahrenheit, the value is converted but not
-        /// multiplied by 10.
+        /// Converts the value from the screen into the raw register value. The screen shows the
+        /// unit's own unit (ReadData converts no Fahrenheit), so in either unit non-MF2 models take
+        /// tenths: 37.5 becomes 375.
         /// </summary>
         public override bool WriteT_SV(double val)
         {
@@ -691,15 +691,8 @@ namespace PelleFen.Dev
             {
                 if (mapinfo.ContainsKey("ADDR_SET_SVT"))
                 {
-                    if (EQTempUnit != 0)
-                    {
-                        val = AppData.TempC2F(val);
-                    }
-                    else
-                    {
-                        if(myEQCode != "MF2")
-                            val = val * 10.0;
-                    }
+                    if(myEQCode != "MF2")
+                        val = val * 10.0;
                         
                     // The cast drops any fraction left after scaling.
                     value = (ushort)val;
