@@ -95,6 +95,20 @@ namespace Tests
             }
         }
 
+        // The program-mode box of an OF4 page that has had no poll yet only warns: no mode is written.
+        [Fact]
+        public void ProgramModeClickBeforeFirstPollOnlyWarns()
+        {
+            using (var p = new of4_panel_p { equip_id = 3, equip_name = "OF4-03S" })
+            {
+                Control box = UI.Field<Control>(p, "CK_P");
+                UI.Call(box, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                UI.Call(box, "OnClick", EventArgs.Empty);
+            }
+            Assert.True(app.Dialogs.Shown(AppData.m_lang == 1 ? "작동 중에는" : "during operation"));
+            Assert.Equal(0, app.Bench.Register(3, 155, 1, 3000));
+        }
+
         // Applies the first fan dialog as it opens, the next after choosing the middle speed.
         static bool Apply(Form pop, List<Form> applied)
         {

@@ -621,12 +621,13 @@ namespace PelleFen.eq_panel
                 AppData.WriteLog(2, "[" + this.equip_name + "] : CK_P_Click");
                 int index = AppData.m_lang;
 
-                // Any msgStatus other than 1 only shows a warning. The checkbox still
-                // toggles locally, and CheckedChanged still sends the mode if the flag is set.
+                // Any msgStatus other than 1 shows a warning and clears the flag, so the
+                // CheckedChanged that follows sends nothing; the checkbox still toggles locally.
                 // updateData also disables CK_P while msgStatus is not 1, so normally this branch
                 // runs only between polls.
                 if (m_msgStatus != 1)
                 {
+                    m_bPCheck = false;
                     string str1 = "";
                     if (index == 1)
                     {
