@@ -107,6 +107,25 @@ namespace Tests
             return true;
         }
 
+        // TH3 (row 1) Settings page: the unit's clock shows with its own AM/PM (1523), not the
+        // scheduler's (3017, AM).
+        [Fact]
+        public void Th3SettingsShowTheClockWithItsOwnAmPm()
+        {
+            var th3 = (PelleFen.Dev.Dev_TH3)AppData.pMgr.devList.First(d => d.EQADDRESS == 4);
+            th3.Write_Prog_No(1523, 1);
+            try
+            {
+                On(1, t => t.E4, () =>
+                {
+                    TextEdit time = UI.Field<TextEdit>(app.Tab.E_setting, "TXT_TIME");
+                    UI.Wait(() => time.Text.Contains("/ PM "), 5000);
+                    Assert.Contains("/ PM ", time.Text);
+                });
+            }
+            finally { th3.Write_Prog_No(1523, 0); }
+        }
+
         // CLG3 (row 3) Settings page: PT2 and TC1 are tenths (45, 37) shown with their decimal.
         [Fact]
         public void Clg3SettingsShowTemperaturesWithTheirDecimal()

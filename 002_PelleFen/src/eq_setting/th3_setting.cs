@@ -302,7 +302,7 @@ namespace PelleFen.eq_setting
                 TXT_SPAT.Text += data.SchedulerHour.ToString("D2") + " : " + data.SchedulerMin.ToString("D2");
 
                 String strTXT_TIME_AMPM = "";
-                if (data.SchedulerAMPM == 0)
+                if (data.RTCDay == 0)
                 {
                     strTXT_TIME_AMPM = "AM";
                 }
@@ -312,7 +312,8 @@ namespace PelleFen.eq_setting
                 }
 
                 // For example, 2024, 3, 7, AM, 9, 5, 0 shows "2024.03.07 / AM 09:05:00". The year
-                // is not padded. The AM/PM text comes from SchedulerAMPM, not from an RTC field.
+                // is not padded. The AM/PM text is the clock's own flag, which ReadSetData keeps in
+                // RTCDay (0 AM, 1 PM).
                 TXT_TIME.Text = data.RTCYear.ToString() + "." + data.RTCMonth.ToString("D2") + "." + data.RTCDate.ToString("D2") + " / " + strTXT_TIME_AMPM + " " + data.RTCHour.ToString("D2") + ":" + data.RTCMin.ToString("D2") + ":" + data.RTCSec.ToString("D2");
 
                 // Baud rate and parity arrive as codes and are turned into display text by the
