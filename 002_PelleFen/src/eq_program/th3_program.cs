@@ -47,8 +47,8 @@ namespace PelleFen.eq_program
         public override Equip_Prog pData { get; set; }
 
         /// <summary>
-        /// Binds the grid to the list once; later refreshes change its contents instead of
-        /// rebinding.
+        /// Binds the grid to the list, and gives the Wait row its check box, once; later refreshes
+        /// change its contents instead of rebinding.
         /// </summary>
         public th3_program()
         {
@@ -56,6 +56,7 @@ namespace PelleFen.eq_program
             m_bStartTimer = false;
             EquipProgList = new List<Prog_info_TH>();
             EquipProgGrid.DataSource = EquipProgList;
+            CustomizeWaitColumn();
         }
 
         public override void SetEQName(string eqname)
@@ -261,9 +262,6 @@ namespace PelleFen.eq_program
                     this.gridView1.Columns[0].Width = 70;
                     this.gridView1.BestFitColumns();
                 }
-                // Adds CustomRowCellEdit and EditValueChanged handlers on each call, so the
-                // handlers pile up with every refresh.
-                CustomizeWaitColumn();
             }
             catch (Exception ex)
             {
@@ -544,6 +542,11 @@ namespace PelleFen.eq_program
             {
                 AppData.WriteLog(Define.DEF_CODE._DEBUG, "[" + this.equip_name + "] : BT_EDIT_Click");
                 Equip_Prog newdata = this.GetProgData(this.equip_name, equip_id);
+                if (newdata == null || !newdata.dataOK)
+                {
+                    AppData.pMgr.PushThreadPop((AppData.m_lang == 1) ? "장비 연결상태를 확인해주세요." : "Please check the connection of the equipment.");
+                    return;
+                }
 
                 PopProgram_TH frm = new PopProgram_TH(this.equip_name, newdata, m_progNo, this.equip_lTemp, this.equip_hTemp);
                 if (frm.ShowDialog() == DialogResult.OK)
