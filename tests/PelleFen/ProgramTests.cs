@@ -53,6 +53,8 @@ namespace Tests
                 Assert.StartsWith("Temp.SV 30 0 ", EventTests.Row(grid, 0));
                 Assert.StartsWith("Humi.SV 50 0 ", EventTests.Row(grid, 1));
                 Assert.StartsWith("Time 01:00:00 00:00:00 ", EventTests.Row(grid, 2));
+                UI.Pump(2000);  // a later refresh keeps the one Wait-row editor handler
+                Assert.Single(UI.Field<Delegate>(UI.Field<object>(app.Tab.E_program, "gridView1"), "customRowCellEdit").GetInvocationList());
             });
         }
 
@@ -94,6 +96,23 @@ namespace Tests
                     Assert.Equal(3000, app.Bench.Register(4, 110015));
                 }
             });
+        }
+
+        // Edit on a program that could not be read (a TH3 page for an id no unit has) warns and
+        // opens no editor whose OK would write its empty segments.
+        [Fact]
+        public void SegmentEditorIsNotOpenedOnAProgramThatWasNotRead()
+        {
+            lock (app.Dialogs.Messages) app.Dialogs.Messages.Clear();
+            app.Dialogs.Answer = DialogResult.Cancel;
+            try
+            {
+                using (var page = new PelleFen.eq_program.th3_program { equip_id = 9, equip_name = "TH3" })
+                    UI.Call(UI.Field<SimpleButton>(page, "BT_EDIT"), "OnClick", EventArgs.Empty);
+                Assert.True(app.Dialogs.Shown(AppData.m_lang == 1 ? "장비 연결상태" : "connection of the equipment"));
+            }
+            finally { app.Dialogs.Answer = DialogResult.OK; }
+            lock (app.Dialogs.Messages) Assert.DoesNotContain(app.Dialogs.Messages, m => m.Contains("Program No."));
         }
 
         // Row 3 of the editor is Wait (Temp.SV, Humi.SV, Time, Wait), column 1 segment 1.

@@ -719,6 +719,11 @@ namespace PelleFen.eq_program
             {
                 AppData.WriteLog(2, "[" + equip_name + "] : BT_EDIT_Click");
                 Equip_Prog data = GetProgData(equip_name, equip_id);
+                if (data == null || !data.dataOK)
+                {
+                    AppData.pMgr.PushThreadPop((AppData.m_lang == 1) ? "장비 연결상태를 확인해주세요." : "Please check the connection of the equipment.");
+                    return;
+                }
 
                 var frm = new PelleFen.Popup.PopProgram_ICH(data, equip_name, equip_lTemp, equip_hTemp);
 
