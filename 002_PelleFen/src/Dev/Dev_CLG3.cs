@@ -629,9 +629,9 @@ namespace PelleFen.Dev
                 // ContainsKey check only decides whether the write happens at all.
                 if (mapinfo.ContainsKey("ADDR_SET_SVT"))
                 {
-                    // The cast drops the fraction, and any negative value wraps around, e.g. -5.0
-                    // becomes 65531. The value is written as given, with no scaling by ten.
-                    nTemp = (ushort)val;
+                    // The cast drops the fraction, and a negative value is sent as its signed word,
+                    // e.g. -5.0 becomes 65531. The value is written as given, with no scaling by ten.
+                    nTemp = (ushort)(short)val;
                     ((ModbusMaster)mMaster).WriteSingleRegister((byte)EQADDRESS, 100, nTemp);
 
                     bAck = true;
