@@ -169,6 +169,7 @@ namespace Tests
             var data = new Equip_data();
             Assert.True(dev.ReadData(ref data));
             dev.Close();
+            Assert.False(dev.ReadData(ref data));  // a closed unit reads nothing
             return data;
         }
 

@@ -387,7 +387,7 @@ namespace PelleFen.Dev
                 AppData.WriteLog(0, "ERROR: ReadData_bsc()..." + err?.ToString());
                 return bRes;
             }
-            bRes = true;
+            bRes = mMaster != null;
             return bRes;
         }
 

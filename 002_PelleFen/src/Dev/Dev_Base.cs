@@ -726,7 +726,7 @@ namespace PelleFen.Dev
                 return ret;
             }
 
-            ret = true;
+            ret = mMaster != null;
             return ret;
         }
 

@@ -394,7 +394,7 @@ namespace PelleFen.Dev
                 return bRet;
             }
 
-            bRet = true;
+            bRet = mMaster != null;
             return bRet;
         }
 

@@ -304,11 +304,10 @@ namespace PelleFen.Dev
                     AppData.WriteLog((UInt16)1, "[" + EQName + "] ReadData CO2 Fail... Count Reset : " + comfail_cnt.ToString());
                 }
                 AppData.WriteLog((UInt16)0, "ERROR: ReadData_of4()..." + mExp);
-                // Returns false only on an exception. When mMaster is null nothing is read, but
-                // the method still returns true.
+                // Returns false on an exception, and when mMaster is null and nothing is read.
                 return result;
             }
-            result = true;
+            result = mMaster != null;
             return result;
         }
         public override void ReadProgData(ref Equip_Prog data, int mode = 0, byte PTN = 1, byte SEGNO = 1)

@@ -247,7 +247,7 @@ namespace PelleFen.Dev
                 return ret;
             }
 
-            ret = true;
+            ret = mMaster != null;
 
             return ret;
         }

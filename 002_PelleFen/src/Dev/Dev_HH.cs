@@ -122,7 +122,7 @@ namespace PelleFen.Dev
                 return ret;
             }
 
-            ret = true;
+            ret = mMaster != null;
 
             return ret;
         }

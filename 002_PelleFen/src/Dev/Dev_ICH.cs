@@ -438,8 +438,8 @@ namespace PelleFen.Dev
                         data.uRunSec = readval[mapinfo["ADDR_UVA_RUN_SEC"] - 1];
                     }
 
-                    // The counter is reset only after a full successful read. If mMaster is null
-                    // it is also reset, and the method returns true.
+                    // The counter is reset after a full successful read, and also when the map
+                    // lacks ADDR_MODEL; with no mMaster the method returns false.
                     comfail_cnt = 0;
                 }
             }
@@ -471,7 +471,7 @@ namespace PelleFen.Dev
                 return bRet;
             }
 
-            bRet = true;
+            bRet = mMaster != null;
             return bRet;
         }
 

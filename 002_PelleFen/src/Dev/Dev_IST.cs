@@ -273,12 +273,12 @@ namespace PelleFen.Dev
                     AppData.WriteLog(AppData.SYS_MESSAGE, "[" + EQName + "] ReadData " + "IST" + " Fail... Count Reset : " + comfail_cnt);
                 }
                 AppData.WriteLog(AppData.SYS_CONSOLE_MSG, "ERROR: ReadData_IST/BS2()..." + e);
-                // Returns false on any failure. True is returned even when mMaster is null or the
-                // map lacks ADDR_MODEL, although nothing was read.
+                // Returns false on any failure, and when mMaster is null. True is returned even
+                // when the map lacks ADDR_MODEL, although nothing was read.
                 return res;
             }
 
-            res = true;
+            res = mMaster != null;
             return res;
         }
 

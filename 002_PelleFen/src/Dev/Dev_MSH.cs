@@ -59,8 +59,8 @@ namespace PelleFen.Dev
         }
 
         /// <summary>
-        /// Returns true on success, and also when mMaster is null or ADDR_MODEL is missing. In
-        /// those cases data is left unchanged.
+        /// Returns true on success, and also when ADDR_MODEL is missing; false when mMaster is
+        /// null. In those cases data is left unchanged.
         /// </summary>
         public override bool ReadData(ref Equip_data data)
         {
@@ -122,7 +122,7 @@ namespace PelleFen.Dev
                 return ret;
             }
 
-            ret = true;
+            ret = mMaster != null;
             return ret;
         }
 

@@ -181,7 +181,7 @@ namespace PelleFen.Dev
                 AppData.WriteLog(0, "ERROR: ReadData_OF3()..." + ex);
                 return ret;
             }
-            ret = true;
+            ret = mMaster != null;
             return ret;
         }
 

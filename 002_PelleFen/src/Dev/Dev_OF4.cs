@@ -492,7 +492,7 @@ namespace PelleFen.Dev
                 AppData.WriteLog(0, "ERROR: ReadData_of4()..." + ex?.ToString());
                 return res;
             }
-            res = true;
+            res = mMaster != null;
             return res;
         }
 

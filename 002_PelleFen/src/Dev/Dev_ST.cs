@@ -265,7 +265,7 @@ namespace PelleFen.Dev
                 AppData.WriteLog(0, "ERROR: ReadData_ST()..." + e);
                 return bResult;
             }
-            bResult = true;
+            bResult = mMaster != null;
             return bResult;
         }
         public override bool Write_settingValue(string key, ushort value)

@@ -345,8 +345,9 @@ namespace PelleFen.Dev
         }
                 
         /// <summary>
-        /// Polls one 60-register block and decodes it into data. Returns false only when the Modbus
-        /// read itself fails. Once the read succeeds, the result is true even if decoding throws.
+        /// Polls one 60-register block and decodes it into data. Returns false when the Modbus read
+        /// fails or there is no master. Once the read succeeds, the result is true even if decoding
+        /// throws.
         /// </summary>
         public override bool ReadData(ref Equip_data data) // 모니터링 정보 
         {
@@ -466,7 +467,7 @@ namespace PelleFen.Dev
                 XtraMessageBox.Show("ERROR: ReadData_Th3(): " + ex.Message.ToString());
             }
 
-            ret = true;
+            ret = mMaster != null;
             return ret;
         }        
                 
