@@ -35,7 +35,7 @@ namespace PelleFen.Dev
             {
                 if (this.mMaster != null) ((ModbusDevice)this.mMaster).Dispose();
 
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen) this.serialP.Close();
                     this.serialP.Dispose();

@@ -121,8 +121,8 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// Finalizer releases the Modbus master and the port if the object is dropped without
-        /// Close; a port that a listed device still uses stays open. Any exception is swallowed, because an exception thrown from a finalizer would
-        /// end the process.
+        /// Close; a port that a listed device still uses stays open. Any exception is swallowed,
+        /// because an exception thrown from a finalizer would end the process.
         /// </summary>
         ~Dev_Base()
         {
@@ -133,7 +133,7 @@ namespace PelleFen.Dev
                     mMaster.Dispose();
                 }
 
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen)
                         serialP.Close();
@@ -484,6 +484,12 @@ namespace PelleFen.Dev
             m_bConnect = result;
             return result;
         }
+        /// <summary>
+        /// True while a device in the list uses this port (a shared RS485 bus); the finalizers then
+        /// leave it open.
+        /// </summary>
+        protected bool PortListed() { return AppData.pMgr.devList.Exists(d => d.serialP == serialP); }
+
         /// <summary>
         /// Drops the master reference and closes the port, unless another connected device in the
         /// list still uses it (a shared RS485 bus). Counters reset so a later Open starts clean.

@@ -660,7 +660,7 @@ namespace PelleFen.Dev
                 {
                     ((ModbusDevice)mMaster).Dispose();
                 }
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen)
                     {

@@ -540,8 +540,8 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// The Modbus master is disposed before the serial port is closed, unless a listed device
-        /// still uses the port. Because this runs on the
-        /// finalizer thread, the message box in the catch is shown from that thread.
+        /// still uses the port. Because this runs on the finalizer thread, the message box in the
+        /// catch is shown from that thread.
         /// </summary>
         ~Dev_CO2()
         {
@@ -552,7 +552,7 @@ namespace PelleFen.Dev
                     mMaster.Dispose();
                 }
 
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen)
                     {

@@ -910,8 +910,8 @@ namespace PelleFen.Dev
 
         /// <summary>
         /// The finalizer runs on the finalizer thread. It frees the Modbus master and the serial
-        /// port if Close was never called, unless a listed device still uses the port. Any error is logged and shown in a message box from that
-        /// thread.
+        /// port if Close was never called, unless a listed device still uses the port. Any error
+        /// is logged and shown in a message box from that thread.
         /// </summary>
         ~Dev_ICH()
         {
@@ -920,7 +920,7 @@ namespace PelleFen.Dev
                 if(mMaster != null)
                     mMaster.Dispose();
 
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen)
                         serialP.Close();

@@ -786,7 +786,7 @@ namespace PelleFen.Dev
             try
             {
                 if (mMaster != null) ((ModbusDevice)mMaster).Dispose();
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen) serialP.Close();
                     serialP.Dispose();

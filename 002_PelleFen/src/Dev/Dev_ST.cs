@@ -298,7 +298,7 @@ namespace PelleFen.Dev
                 // This runs on the finalizer thread, so a failure here shows a message box from
                 // that thread.
                 if (this.mMaster != null) this.mMaster.Dispose();
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen)
                     {

@@ -1211,7 +1211,7 @@ namespace PelleFen.Dev
                 if (mMaster != null)
                     this.mMaster.Dispose();
 
-                if (serialP != null && !AppData.pMgr.devList.Exists(d => d.serialP == serialP))
+                if (serialP != null && !PortListed())
                 {
                     if (serialP.IsOpen) serialP.Close();
                     serialP.Dispose();
