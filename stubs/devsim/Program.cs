@@ -14,7 +14,8 @@
 // little-endian IEEE-754 bytes, as the drivers decode them), "address i:30" (a 32-bit integer as
 // 2 registers, same byte layout), "address absent" (exception 02 for any request touching it),
 // "address >target" (a write to address is also stored at target, as the unit shows a written
-// set-point at its read address on the next poll); "#" starts a comment.
+// set-point at its read address on the next poll); "#" starts a comment. DEVSIM_DELAY_MS holds
+// every reply back that long, as a slow unit does.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -38,6 +39,7 @@ namespace DevSim
         static Stream stdout;
         static byte slave;
         static string dumpFile;
+        static readonly int delay = int.Parse(Environment.GetEnvironmentVariable("DEVSIM_DELAY_MS") ?? "0");
 
         static int Main(string[] args)
         {
@@ -271,6 +273,7 @@ namespace DevSim
             ushort crc = Crc16(r, r.Count);
             r.Add((byte)crc);
             r.Add((byte)(crc >> 8));
+            Thread.Sleep(delay);
             stdout.Write(r.ToArray(), 0, r.Count);
             stdout.Flush();
         }

@@ -303,5 +303,19 @@ namespace Tests
             dev.Close();
             Assert.Equal(new[] { 3000, 3000, 3000 }, tsv);
         }
+
+        // A unit that answers 500 ms late: its segments are waited for, not reported read as zeros.
+        [Fact]
+        public void Th3SegmentsFromASlowUnitAreWaitedFor()
+        {
+            Environment.SetEnvironmentVariable("DEVSIM_DELAY_MS", "500");
+            try { bench.Start("TH3:9"); } finally { Environment.SetEnvironmentVariable("DEVSIM_DELAY_MS", null); }
+            Dev_TH3 dev = Open(new Dev_TH3(), 9, "TH3");
+            var prog = new Equip_Prog();
+            dev.ReadProgData(ref prog, 0, 1, 1);
+            dev.Close();
+            Assert.True(prog.dataOK);
+            Assert.Equal(3000, prog.th_seg[0].TSV);
+        }
     }
 }

@@ -544,9 +544,12 @@ namespace PelleFen.Dev
 
                     serialP.Write(bPacket, 0, bPacket.Length);
 
-                    // The port is not read until 350 ms have passed. A reply that arrives later is
-                    // missed in this call and stays in the input buffer.
+                    // The reply is a 10-byte header, 30 bytes per segment asked for and a 2-byte
+                    // CRC. It is waited for from 350 ms up to the port's read timeout.
+                    int replyLength = 12 + bPacket[7] * 30;
                     Thread.Sleep(350);
+                    for (int waited = 350; serialP.BytesToRead < replyLength && waited < serialP.ReadTimeout; waited += 50)
+                        Thread.Sleep(50);
 
                     int bytesToRead = serialP.BytesToRead;
                     byte[] receiveBuffer = new byte[bytesToRead];
@@ -560,8 +563,7 @@ namespace PelleFen.Dev
                         serialP.Read(receiveBuffer, 0, receiveBuffer.Length);
 
                         // The reply length decides the segment count. 192 bytes is a 10-byte
-                        // header, six 30-byte segments and a 2-byte CRC (10 + 180 + 2). Any other
-                        // length leaves data.th_seg unchanged.
+                        // header, six 30-byte segments and a 2-byte CRC (10 + 180 + 2).
                         if (receiveBuffer.Length == 192)
                         {
                             for (int i = 0; i < 6; i++)
@@ -585,12 +587,13 @@ namespace PelleFen.Dev
                         }
 
                     }
+                    // A missing, late or other-length reply fails the read.
+                    if (bytesToRead != replyLength)
+                        throw new TimeoutException("Segment reply " + bytesToRead + " bytes, expected " + replyLength);
                     // The lock is held over the raw segment exchange too, so no poll interleaves
                     // on the bus.
                     th3mutex.ReleaseMutex();
 
-                    // dataOK is set even when no bytes or an unexpected length arrived. Only an
-                    // exception marks the read as failed.
                     comfail_cnt_program = 0;
                     data.dataOK = true;
                 }
